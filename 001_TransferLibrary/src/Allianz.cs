@@ -1,0 +1,240 @@
+/*
+ * Posts the report date range and doh to the portal with the stored session cookies, keeps any
+ * cookie the reply sets, takes the report file name from the reply body and opens that file in
+ * Excel. Each data row is looked up in the shared havuz list through ham.HavuzAra after its policy
+ * and adjusted endorsement numbers are set. Rows with no match become new pool entries filled from
+ * fixed columns, and matched rows only get their gross premium refreshed. A row that throws is
+ * skipped without notice.
+ */
+using System;
+using System.Net;
+using System.Text;
+using System.IO;
+using System.IO.Compression;
+using System.Data;
+
+using Excel = Microsoft.Office.Interop.Excel;
+
+using TransferLibrary.ServicePolice;
+using System.Text.RegularExpressions;
+
+namespace TransferLibrary
+{
+    public partial class Allianz
+    {
+        #region excelProcess
+        /// <summary>
+        /// Needs baslamatarihi, bitistarihi, doh, doi and kukiler set before the call, and changes
+        /// dosyaAdi and havuz as side effects.
+        /// </summary>
+        private string excelProcess()
+        {
+            string kzm;
+            int zeyilNo;
+            Branslar.Brans br;
+
+            // The values are joined as they are, and the UTF-8 byte count of this body is what
+            // ContentLength is set to below.
+            string postData = "param1=" + baslamatarihi + "&param2=" + bitistarihi + "&param3=" + doh;
+            byte[] data = Encoding.UTF8.GetBytes(postData);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://portal.example/report");
+            CookieContainer cookies = new CookieContainer();
+            // Every session cookie held in kukiler goes into a fresh container scoped to the
+            // portal host.
+            foreach (kuki k in kukiler)
+            {
+                cookies.Add(new Uri("https://portal.example"), new Cookie(k.isim, k.deger));
+            }
+            // With redirects off, the headers read below belong to this reply itself and not to a
+            // redirect target.
+            request.AllowAutoRedirect = false;
+            request.Method = "POST";
+            request.ContentLength = data.Length;
+            request.CookieContainer = cookies;
+            request.Accept = "*/*";
+            request.Referer = "https://portal.example/report?id=" + doi;
+            request.UserAgent = "Mozilla/5.0";
+            request.Host = "portal.example";
+            request.Headers.Add("X-Placeholder: 1");
+            request.ContentType = "application/x-www-form-urlencoded";
+            // The body has to be written and the stream closed before GetResponse sends the
+            // request.
+            Stream requestStream = request.GetRequestStream();
+            requestStream.Write(data, 0, data.Length);
+            requestStream.Close();
+
+            WebResponse response = request.GetResponse();
+            WebHeaderCollection headers = response.Headers;
+            string content = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            // The pattern's .* stops at the line end, so only the first Set-Cookie line is taken,
+            // and Substring(12) drops the "Set-Cookie: " prefix before the value goes to kukiAl.
+            string headerText = headers.ToString() + Environment.NewLine + Environment.NewLine;
+            Regex cookieRegex = new Regex(@"Set-Cookie:.*", RegexOptions.IgnoreCase);
+            Match match = cookieRegex.Match(headerText);
+            if (match.Value != String.Empty)
+            {
+                string cookieText = match.Value.Substring(12);
+                kukiAl(cookieText);
+            }
+
+            // The name is the text between "filename=" and the next double quote, so a body
+            // holding filename=report.xlsx" gives report.xlsx.
+            int start = content.IndexOf("filename=") + 9;
+            int end = content.IndexOf("\"", start);
+            string fileName = content.Substring(start, end - start);
+            dosyaAdi = "https://portal.example/files/" + fileName;
+
+            Excel.Application excel = new Excel.Application();
+            // The workbook is opened read-only, straight from the portal address built above.
+            Excel.Workbook excelWorkbook = excel.Workbooks.Open(dosyaAdi, 0, true, 5, String.Empty, String.Empty, true, Excel.XlPlatform.xlWindows, @"(a5786512.zqg", false, false, 0, true, 1, 0);
+
+            Excel.Worksheet excWorkSheet = excelWorkbook.Sheets[1];
+            Excel.Range excRange = excWorkSheet.UsedRange;
+            // Counting starts at row 2, so the header row of the used range is never read.
+            int rowCount = excRange.Rows.Count;
+            for (int i = 2; i <= rowCount; i++)
+            {
+                try
+                {
+                    // Rows with an empty column 5 (policy number) are skipped.
+                    if (excRange.Cells[i, 5].Value != null)
+                    {
+                        HavuzArama ham = new HavuzArama();
+                        ham.PoliceNo = String.Empty;
+                        ham.ZeyilNo = String.Empty;
+
+                        if (excRange.Cells[i, 5].Value != null)
+                        {
+                            ham.PoliceNo = excRange.Cells[i, 5].Value.ToString();
+                        }
+
+                        if (excRange.Cells[i, 6].Value != null)
+                        {
+                            ham.ZeyilNo = excRange.Cells[i, 6].Value.ToString();
+                        }
+
+                        // The endorsement number is lowered by one, so "3" becomes "2", and an
+                        // empty cell becomes "0". A non-numeric value throws, and the outer catch
+                        // drops the row.
+                        if (ham.ZeyilNo != String.Empty)
+                        {
+                            zeyilNo = Int32.Parse(ham.ZeyilNo);
+                            zeyilNo = zeyilNo - 1;
+                            ham.ZeyilNo = zeyilNo.ToString();
+                        }
+                        else
+                        {
+                            ham.ZeyilNo = "0";
+                        }
+
+                        // PoliceNo and ZeyilNo are set on ham before this lookup, so HavuzAra and
+                        // BransAra can read them.
+                        ham.hs = havuz.Find(new Predicate<HavuzSurregate>(ham.HavuzAra));
+                        if (ham.hs == null)
+                        {
+                            ham.hs = new HavuzSurregate();
+                            ham.hs.PoliceNo = ham.PoliceNo;
+                            ham.hs.ZeyilNo = ham.ZeyilNo;
+
+                            if (excRange.Cells[i, 13].Value != null)
+                            {
+                                // An eight-digit yyyyMMdd value is reordered to dd.MM.yyyy text
+                                // and parsed under the current culture.
+                                ham.hs.TanzimTarihi = Convert.ToDateTime(excRange.Cells[i, 13].Value.ToString().Substring(6, 2) + "." + excRange.Cells[i, 13].Value.ToString().Substring(4, 2) + "." + excRange.Cells[i, 13].Value.ToString().Substring(0, 4));
+                            }
+
+                            if (excRange.Cells[i, 4].Value != null)
+                            {
+                                ham.hs.UrunKodu = Convert.ToString(excRange.Cells[i, 4].Value);
+                            }
+
+                            if (excRange.Cells[i, 8].Value != null)
+                            {
+                                ham.hs.SigortaliUnvan = Convert.ToString(excRange.Cells[i, 8].Value);
+                            }
+
+                            if (excRange.Cells[i, 15].Value != null)
+                            {
+                                ham.hs.DovizTipi = Convert.ToString(excRange.Cells[i, 15].Value);
+                            }
+
+                            if (excRange.Cells[i, 18].Value != null)
+                            {
+                                // A comma decimal such as "1250,50" becomes "1250.50" before
+                                // Convert.ToDecimal parses it under the current culture.
+                                ham.hs.BrutPrimTL = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."));
+                            }
+
+                            // For product 862 the first four characters of column 6 are dropped
+                            // first. After that the same minus-one rule applies, and "0" stays
+                            // "0".
+                            kzm = Convert.ToString(excRange.Cells[i, 6].Value);
+                            if (ham.hs.UrunKodu == "862")
+                            {
+                                kzm = Convert.ToString(excRange.Cells[i, 6].Value).Substring(4);
+                            }
+
+                            if (kzm != "0")
+                            {
+                                zeyilNo = Int32.Parse(kzm);
+                                zeyilNo = zeyilNo - 1;
+                                kzm = zeyilNo.ToString();
+                            }
+                            else
+                            {
+                                kzm = "0";
+                            }
+
+
+                            // Every new entry gets this fixed company code and name.
+                            ham.hs.SirketKodu = "16";
+                            ham.hs.SirketAdi = "ALLIANZ";
+
+                            try
+                            {
+                                // A branch that is not found gives BransNo 99. If the lookup
+                                // throws, both branch fields stay unset, but the entry is still
+                                // added.
+                                br = Branslar.branslar.Find(new Predicate<Branslar.Brans>(ham.BransAra));
+                                if (br != null)
+                                {
+                                    ham.hs.Brans = br.BransAdi;
+                                    ham.hs.BransNo = br.BransNo;
+                                }
+                                else
+                                {
+                                    ham.hs.BransNo = 99;
+                                }
+                            }
+                            catch
+                            {
+                            }
+
+
+                            // Only new entries are added, so a later row with the same numbers
+                            // takes the update branch below.
+                            havuz.Add(ham.hs);
+
+                        }
+                        else
+                        {
+                            // For an entry already in the pool, only BrutPrim is refreshed from
+                            // column 18, and all its other fields are left as they were.
+                            if (excRange.Cells[i, 18].Value != null)
+                            {
+                                ham.hs.BrutPrim = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."));
+                            }
+                        }
+                    }
+                }
+                catch
+                {
+                }
+            }
+            // Every path ends with an empty string. Results reach the caller only through havuz
+            // and dosyaAdi.
+            return String.Empty;
+        }
+        #endregion
+    }
+}

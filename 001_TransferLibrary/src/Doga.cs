@@ -1,0 +1,495 @@
+/*
+ * Pulls policy records from a SOAP agency service for the date range t1 to t2 and turns each one
+ * into a HavuzSurregate that is appended to gwj. DogaTransfer first calls PoliceListesi to get the
+ * policy keys, then calls TekPolice once per key and maps each Tahsilatlar element into the shared
+ * record: dates, parties, signed premiums, currency conversion, plate, instalments, branch and
+ * activity flag. The kontrol list and the isKosullu switch decide whether each record is kept or
+ * counted as already registered. The shared counters IsOkunan, IsKayitli, IsTransfer and IsHatali,
+ * plus barDurum.Durum, track progress, and a failure at each level is isolated so processing can
+ * continue where possible.
+ */
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.IO.Compression;
+using HtmlAgilityPack;
+using System.Xml.Linq;
+using System.Linq;
+using System.ServiceModel;
+using TransferLibrary.ServicePolice;
+using System.Xml.Serialization;
+using TransferLibrary.Klas;
+
+namespace TransferLibrary
+{
+    public partial class Doga
+    {
+        /// <summary>
+        /// Runs the whole transfer on the instance state (credentials, t1/t2, kontrol, isKosullu,
+        /// gwj and the counters). It returns nothing: results are appended to gwj, and outcomes are
+        /// reflected in the counters and in HataYaz logging.
+        /// </summary>
+        private void DogaTransfer()
+        {
+            // Sets the allowed protocols process-wide before the client is created, so the service
+            // connection can negotiate TLS 1.0, 1.1 or 1.2.
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
+            TransferLibrary.ServiceDoga.AcenteBilgiServisleriSoapClient AcenteBilgiServislerie = new TransferLibrary.ServiceDoga.AcenteBilgiServisleriSoapClient();
+            try
+            {
+                // Both dates are sent as short date strings in the current culture, and the two
+                // middle arguments are passed as the text "-1". Any failure here or in parsing the
+                // list falls to the outer catch, which ends the transfer.
+                TransferLibrary.ServiceDoga.GeriyePoliceTransferCevap Result = AcenteBilgiServislerie.PoliceListesi(kullaniciAdi, sifre, acentekodu, Convert.ToString(-1), Convert.ToString(-1), t1.Date.ToShortDateString(), t2.Date.ToShortDateString());
+                log = Durum.Log(6);
+                barDurum.Durum++;
+                // Each Item under Policeler becomes an anonymous key (Id, PoliceNo, ZeyilNo,
+                // YenilemeNo), with an empty string when the tag is absent. These four values are
+                // passed unchanged to TekPolice below.
+                var DataList = XDocument.Parse(Result.Policeler.OuterXml).Descendants("Item").Select(x => new
+                {
+                    Id = x.Descendants("Id").Any() ? ((string)x.Element("Id")) : "",
+                    PoliceNo = x.Descendants("PoliceNumarasi").Any() ? ((string)x.Element("PoliceNumarasi")) : "",
+                    ZeyilNo = x.Descendants("ZeyilNumarasi").Any() ? ((string)x.Element("ZeyilNumarasi")) : "",
+                    YenilemeNo = x.Descendants("YenilemeNumarasi").Any() ? ((string)x.Element("YenilemeNumarasi")) : ""
+                }).ToList();
+                if (DataList.Count > 0)
+                {
+                    // IsOkunan counts listed policies, not Tahsilatlar rows. With 12 Items it
+                    // grows by 12, even if some policies later fail.
+                    IsOkunan += DataList.Count;
+                    barDurum.Durum++;
+                    foreach (var item in DataList)
+                    {
+                        // This try isolates one policy. If the TekPolice call or its XML parse
+                        // fails, the failure is logged and the loop moves on to the next key.
+                        try
+                        {
+                            // One HavuzSurregate is created per policy. Every Tahsilatlar element
+                            // of every detail Item writes into this same object.
+                            HavuzSurregate havuzSurregate = new HavuzSurregate();
+                            // Tahsilatlar is searched at any depth, while Taksitler and Odemeler
+                            // must be direct children of the Item. The query is lazy, so the
+                            // TekPolice call is only evaluated when the foreach below enumerates
+                            // it.
+                            var DetayResult = XDocument.Parse(AcenteBilgiServislerie.TekPolice(kullaniciAdi, sifre, acentekodu, item.Id, item.ZeyilNo, item.YenilemeNo, item.PoliceNo).Policeler.OuterXml).Descendants("Item").Select(s => new
+                            {
+                                Itemlar = s.Descendants("Tahsilatlar"),
+                                Taksitler = s.Elements("Taksitler"),
+                                Odemeler = s.Elements("Odemeler"),
+                            });
+                            foreach (var itm in DetayResult)
+                            {
+                                // Any exception while building the record, such as a bad date, a
+                                // non-numeric Zeyil or a missing element, lands in the catch
+                                // below. That catch increments IsHatali, and the record is then
+                                // not added to gwj.
+                                try
+                                {
+                                    // Kosullu is declared outside the inner loop because the
+                                    // instalment step after the loop reuses the value left by the
+                                    // last Tahsilatlar element.
+                                    bool Kosullu = false;
+                                    foreach (var fatura in itm.Itemlar)
+                                    {
+                                        // A non-empty Zeyil is parsed as an integer and written
+                                        // back, which drops leading zeros: "007" becomes "7". An
+                                        // empty value becomes "-1", and non-numeric text throws
+                                        // into the catch that counts IsHatali.
+                                        havuzSurregate.ZeyilNo = (fatura.Element("Zeyil").Value == String.Empty ? "-1" : int.Parse(fatura.Element("Zeyil").Value).ToString());
+                                        havuzSurregate.YenilemeNo = (fatura.Element("Yenileme").Value == null | fatura.Element("Yenileme").Value == String.Empty ? "-1" : fatura.Element("Yenileme").Value);
+                                        // Kosullu is true when kontrol already holds a record with
+                                        // the same PoliceNo, ZeyilNo and YenilemeNo. ZeyilNo and
+                                        // YenilemeNo are compared in the normalised form built
+                                        // just above.
+                                        Kosullu = (kontrol.Where(x => x.PoliceNo == fatura.Element("PoliceNumarasi").Value & x.ZeyilNo == havuzSurregate.ZeyilNo & x.YenilemeNo == havuzSurregate.YenilemeNo)).Count() > 0;
+                                        // A row is processed only when Kosullu equals isKosullu.
+                                        // With isKosullu false, only records not found in kontrol
+                                        // are built; with isKosullu true, only records already in
+                                        // kontrol are built. All other rows go to IsKayitli.
+                                        if ((!Kosullu & !isKosullu) | (Kosullu & isKosullu))
+                                        {
+                                            havuzSurregate.PoliceNo = fatura.Element("PoliceNumarasi").Value;
+                                            // DateTime.Parse uses the current culture. An
+                                            // unparsable date throws and the whole record is
+                                            // counted in IsHatali.
+                                            havuzSurregate.TanzimTarihi = DateTime.Parse(fatura.Element("DüzenlenmeTarihi").Value);
+                                            havuzSurregate.BaslangicTarihi = DateTime.Parse(fatura.Element("BaslangıçTarihi").Value);
+                                            havuzSurregate.BitisTarihi = DateTime.Parse(fatura.Element("BitisTarihi").Value);
+                                            // The cast to string gives null when UrunKodu is
+                                            // absent, and that case is stored as "-1". Most other
+                                            // fields use .Value and so require their element to
+                                            // exist.
+                                            havuzSurregate.UrunKodu = ((string)fatura.Element("UrunKodu") == null ? "-1" : (string)fatura.Element("UrunKodu"));
+                                            havuzSurregate.ZeyilKodu = fatura.Element("ZeyilKodu").Value;
+                                            havuzSurregate.SirketAdi = "Doğa Sigorta";
+                                            havuzSurregate.SirketKodu = "15";
+                                            havuzSurregate.AcenteNo = fatura.Element("AcenteSubeKodu").Value;
+                                            havuzSurregate.SirketID = SirketSifre;
+                                            havuzSurregate.KayitTarihi = DateTime.Parse(fatura.Element("DüzenlenmeTarihi").Value);
+                                            havuzSurregate.SigortaEttirenAdi = fatura.Element("SigortaEttirenAdi").Value;
+                                            havuzSurregate.SigortaEttirenIlAdi = fatura.Element("SigortaEttirenIlKodu").Value;
+                                            havuzSurregate.SigortaEttirenIlceAdi = fatura.Element("SigortaEttirenIlAdi").Value;
+                                            havuzSurregate.SigortaEttirenIlceKodu = fatura.Element("SigortaEttirenIlceKodu").Value;
+                                            havuzSurregate.SigortaEttirenIlKodu = fatura.Element("SigortaEttirenIlceAdi").Value;
+                                            // A TC number is recognised purely by length: exactly
+                                            // 11 characters selects SigortaEttirenTCNo, otherwise
+                                            // SigortaEttirenVergiNo is stored.
+                                            havuzSurregate.SigortaEttirenisTC = fatura.Element("SigortaEttirenTCNo").Value.Length == 11 ? true : false;
+                                            havuzSurregate.SigortaEttirenSoyadi = fatura.Element("SigortaEttirenSoyadi").Value;
+                                            if (havuzSurregate.SigortaEttirenisTC)
+                                            {
+                                                havuzSurregate.SigortaEttirenTCVergi = Convert.ToString(fatura.Element("SigortaEttirenTCNo").Value);
+                                            }
+                                            else
+                                            {
+                                                havuzSurregate.SigortaEttirenTCVergi = Convert.ToString(fatura.Element("SigortaEttirenVergiNo").Value);
+                                            }
+                                            havuzSurregate.SigortaliAdi = fatura.Element("SigortaliAdi").Value;
+                                            havuzSurregate.SigortaliDogumTarihi = fatura.Element("SigortaliDogumTarihi").Value;
+                                            havuzSurregate.SigortaliEPosta = fatura.Element("SigortaliEPosta").Value;
+                                            havuzSurregate.SigortaliIlAdi = fatura.Element("SigortaliIlceKodu").Value;
+                                            havuzSurregate.SigortaliIlceAdi = fatura.Element("SigortaliIlceAdi").Value;
+                                            havuzSurregate.SigortaliSoyadi = fatura.Element("SigortaliSoyadi").Value;
+                                            havuzSurregate.SigortaliUnvan = fatura.Element("SigortaliAdi").Value + " " + fatura.Element("SigortaliSoyadi").Value;
+                                            havuzSurregate.TCVergiNo = fatura.Element("SigortaliTcVergi").Value;
+                                            // The same 11-character rule decides isTC for the
+                                            // insured. TCVergiNo is then re-read from
+                                            // SigortaliTcVergi or SigortaliVergiNo in the branch
+                                            // below.
+                                            havuzSurregate.isTC = havuzSurregate.TCVergiNo.Length == 11 ? true : false;
+                                            // Ay and Yil are taken from TanzimTarihi, the issue
+                                            // date parsed above.
+                                            havuzSurregate.Ay = havuzSurregate.TanzimTarihi.Month;
+                                            havuzSurregate.Yil = havuzSurregate.TanzimTarihi.Year;
+                                            havuzSurregate.SanalPos = SanalPos;
+                                            if (havuzSurregate.isTC)
+                                            {
+                                                havuzSurregate.TCVergiNo = fatura.Element("SigortaliTcVergi").Value;
+                                            }
+                                            else
+                                            {
+                                                havuzSurregate.TCVergiNo = fatura.Element("SigortaliVergiNo").Value;
+                                            }
+                                            // Amounts are negated when ZeyilNo is not "-1" and
+                                            // ZeyilKodu is not one of the listed codes. For
+                                            // example, ZeyilNo "2" with ZeyilKodu "10" and NetPrim
+                                            // 150 stores -150. BSMV is added to BrutPrim with the
+                                            // same sign as the other amounts.
+                                            if (
+                                              havuzSurregate.ZeyilNo != "-1" &
+                                              (havuzSurregate.ZeyilKodu != "31" &
+                                              havuzSurregate.ZeyilKodu != "33" &
+                                              havuzSurregate.ZeyilKodu != "50" &
+                                              havuzSurregate.ZeyilKodu != "52" &
+                                              havuzSurregate.ZeyilKodu != "51")
+                                              )
+                                            {
+                                                havuzSurregate.NetPrim = (decimal)ForConvert(fatura.Element("NetPrim").Value) * -1;
+                                                havuzSurregate.BrutPrim = (decimal)ForConvert(fatura.Element("BrutPrim").Value) * -1;
+                                                havuzSurregate.Komisyon = (decimal)ForConvert(fatura.Element("Komisyon").Value) * -1;
+                                                if (fatura.Element("BSMV").Value != null)
+                                                    havuzSurregate.BrutPrim = havuzSurregate.BrutPrim + (decimal)(ForConvert(fatura.Element("BSMV").Value) * -1);
+                                            }
+                                            else
+                                            {
+                                                // Unnegated branch: this applies to records without
+                                                // a Zeyil (ZeyilNo "-1") and to the listed ZeyilKodu
+                                                // values. BSMV is again folded into BrutPrim.
+                                                havuzSurregate.NetPrim = (decimal)ForConvert(fatura.Element("NetPrim").Value);
+                                                havuzSurregate.Komisyon = (decimal)ForConvert(fatura.Element("Komisyon").Value);
+                                                havuzSurregate.BrutPrim = (decimal)ForConvert(fatura.Element("BrutPrim").Value);
+                                                if (fatura.Element("BSMV").Value != null)
+                                                    havuzSurregate.BrutPrim = havuzSurregate.BrutPrim + (decimal)ForConvert(fatura.Element("BSMV").Value);
+                                            }
+                                            havuzSurregate.DKomisyon = 0;
+                                            // Currency code "01" is stored as YTL and "02" as USD.
+                                            // Any other code is kept as the raw text, which sends
+                                            // it through the conversion branch below without the
+                                            // USD relabelling.
+                                            if (fatura.Element("DovizTipi").Value == "01")
+                                            {
+                                                havuzSurregate.DovizTipi = "YTL";
+                                            }
+                                            else if (fatura.Element("DovizTipi").Value == "02")
+                                            {
+                                                havuzSurregate.DovizTipi = "USD";
+                                            }
+                                            else
+                                            {
+                                                havuzSurregate.DovizTipi = fatura.Element("DovizTipi").Value;
+                                            }
+                                            // Convert.ToSingle uses the current culture and sits
+                                            // outside the try below, so an unparsable rate fails
+                                            // the whole record into IsHatali.
+                                            havuzSurregate.Kur = Convert.ToSingle(fatura.Element("DovizKuru").Value);
+                                            try
+                                            {
+                                                if (object.Equals(havuzSurregate.Kur, null) || havuzSurregate.Kur == 0)
+                                                {
+                                                    // A zero rate is replaced by 1, so that conversion
+                                                    // never zeroes the amounts.
+                                                    havuzSurregate.Kur = 1;
+                                                }
+
+                                                // For YTL, the TL columns simply copy the original
+                                                // amounts.
+                                                if (havuzSurregate.DovizTipi == "YTL")
+                                                {
+                                                    havuzSurregate.NetPrimTL = havuzSurregate.NetPrim;
+                                                    havuzSurregate.BrutPrimTL = havuzSurregate.BrutPrim;
+                                                    havuzSurregate.KomisyonTL = havuzSurregate.Komisyon;
+                                                    havuzSurregate.GiderVergisiTL = havuzSurregate.GiderVergisi;
+                                                    havuzSurregate.YSVTL = havuzSurregate.YSV;
+                                                    havuzSurregate.TrafikGelistirmeFonuTL = havuzSurregate.TrafikGelistirmeFonu;
+                                                    havuzSurregate.GuvenceHesapPayiTL = havuzSurregate.GuvenceHesapPayi;
+                                                }
+                                                else
+                                                {
+                                                    // Foreign amounts are multiplied by Kur in float
+                                                    // arithmetic and rounded to 2 decimals. For example,
+                                                    // NetPrim 100 with Kur 30.5 gives NetPrimTL 3050.00.
+                                                    havuzSurregate.NetPrimTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.NetPrim * havuzSurregate.Kur), 2);
+                                                    havuzSurregate.BrutPrimTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.BrutPrim * havuzSurregate.Kur), 2);
+                                                    havuzSurregate.KomisyonTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.Komisyon * havuzSurregate.Kur), 2);
+                                                    havuzSurregate.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.GiderVergisi * havuzSurregate.Kur), 2);
+                                                    havuzSurregate.YSVTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.YSV * havuzSurregate.Kur), 2);
+                                                    havuzSurregate.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.TrafikGelistirmeFonu * havuzSurregate.Kur), 2);
+                                                    havuzSurregate.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.GuvenceHesapPayi * havuzSurregate.Kur), 2);
+                                                    // Only USD records are rewritten into TL: the
+                                                    // original amounts are replaced by the TL values,
+                                                    // Kur becomes 1 and DovizTipi becomes YTL. Other
+                                                    // currencies keep their foreign amounts alongside
+                                                    // the TL columns.
+                                                    if (havuzSurregate.DovizTipi == "USD")
+                                                    {
+                                                        havuzSurregate.NetPrim = havuzSurregate.NetPrimTL;
+                                                        havuzSurregate.BrutPrim = havuzSurregate.BrutPrimTL;
+                                                        havuzSurregate.Komisyon = havuzSurregate.KomisyonTL;
+                                                        havuzSurregate.Kur = 1;
+                                                        havuzSurregate.DovizTipi = "YTL";
+                                                    }
+                                                }
+                                            }
+                                            catch
+                                            { }
+                                            // An empty plate stays empty. Otherwise a single
+                                            // leading "0" is removed, so "034ABC" becomes "34ABC".
+                                            havuzSurregate.Plaka = fatura.Element("Plaka").Value == null | fatura.Element("Plaka").Value == String.Empty ? String.Empty : fatura.Element("Plaka").Value.Substring(0, 1) == "0" ? fatura.Element("Plaka").Value.Substring(1) : fatura.Element("Plaka").Value;
+                                            havuzSurregate.AracMarkasi = fatura.Element("AracMarkasi").Value;
+                                            havuzSurregate.AracMarkaTipi = fatura.Element("AracMarkaTipi").Value;
+                                            havuzSurregate.AracKodu = fatura.Element("AracKodu").Value;
+                                            havuzSurregate.AracModelYili = fatura.Element("AracModelYili").Value;
+                                            havuzSurregate.AracMotorNo = fatura.Element("AracMotorNo").Value;
+                                            havuzSurregate.AracSasiNo = fatura.Element("AracSasiNo").Value;
+                                            // Normalises the leading digits of the plate. The
+                                            // digits among its first two characters are counted,
+                                            // and when exactly one is a digit a "0" is prepended:
+                                            // "6ABC12" has one digit in "6A" and becomes
+                                            // "06ABC12". A plate shorter than two characters
+                                            // throws inside the try and is left as it is.
+                                            if (havuzSurregate.Plaka != String.Empty)
+                                            {
+                                                try
+                                                {
+                                                    string data = String.Empty;
+                                                    string tickets = havuzSurregate.Plaka.Substring(0, 2);
+                                                    for (int i = 0; i < tickets.Length; i++)
+                                                    {
+                                                        char c = tickets[i];
+                                                        if (char.IsDigit(c))
+                                                        {
+                                                            data += c.ToString();
+                                                        }
+                                                    }
+
+                                                    if (data.Length == 1)
+                                                    {
+                                                        havuzSurregate.Plaka = "0" + havuzSurregate.Plaka;
+                                                    }
+                                                    else if (data.Length == 3)
+                                                    {
+                                                        havuzSurregate.Plaka = havuzSurregate.Plaka.Substring(1);
+                                                    }
+                                                }
+                                                catch
+                                                {
+
+                                                }
+                                            }
+                                        }
+                                        else
+                                        {
+                                            // IsKayitli counts rows skipped by the
+                                            // kontrol/isKosullu rule.
+                                            IsKayitli++;
+                                        }
+                                        barDurum.Durum++;
+                                    }
+
+                                    // This test uses the Kosullu value from the last Tahsilatlar
+                                    // element. Instalments and the add to gwj happen only when
+                                    // that row passed the keep rule.
+                                    if ((!Kosullu & !isKosullu) | (Kosullu & isKosullu))
+                                    {
+                                        havuzSurregate.Taksit = new List<TaksitlerSurregate>();
+                                        // Sayi numbers instalments from 1, continuously across all
+                                        // Taksitler groups of this Item.
+                                        int Sayi = 1;
+                                        if (itm.Taksitler != null)
+                                        {
+                                            foreach (var fat in itm.Taksitler)
+                                            {
+                                                foreach (var faturas in fat.Descendants("Taksit"))
+                                                {
+                                                    // SanalPos only turns on. It starts from the
+                                                    // instance setting and becomes true at the first
+                                                    // Taksit with SanalPOS equal to "E". Each instalment
+                                                    // copies the flag as it stands when that instalment
+                                                    // is built.
+                                                    if (!havuzSurregate.SanalPos)
+                                                    {
+                                                        havuzSurregate.SanalPos = ((string)faturas.Element("SanalPOS")) == "E" ? true : false;
+                                                    }
+                                                    TaksitlerSurregate taksitlerSurregate = new TaksitlerSurregate();
+                                                    taksitlerSurregate.TaksitNo = Sayi;
+                                                    taksitlerSurregate.Tarih = Convert.ToDateTime(faturas.Element("TaksitTarihi").Value);
+                                                    taksitlerSurregate.Tutar = (decimal)ForConvert(faturas.Element("TaksitTutari").Value);
+                                                    // A positive instalment is negated when BrutPrim is
+                                                    // negative, so instalments carry the same sign as
+                                                    // the premium.
+                                                    if (havuzSurregate.BrutPrim < 0 & taksitlerSurregate.Tutar > 0)
+                                                    {
+                                                        taksitlerSurregate.Tutar = taksitlerSurregate.Tutar * -1;
+                                                    }
+                                                    taksitlerSurregate.OdenenTutar = 0;
+                                                    taksitlerSurregate.AlinanTutar = 0;
+                                                    taksitlerSurregate.SanalPos = havuzSurregate.SanalPos;
+                                                    taksitlerSurregate.isPolice = false;
+                                                    taksitlerSurregate.isSirket = true;
+                                                    // Empty card name, number and expiry are stored as
+                                                    // null, and the expiry is upper-cased.
+                                                    taksitlerSurregate.KKAdi = ((string)faturas.Element("KKIsmi") == String.Empty ? null : faturas.Element("KKIsmi").Value);
+                                                    taksitlerSurregate.KKNo = ((string)faturas.Element("KKno") == String.Empty ? null : faturas.Element("KKno").Value);
+                                                    taksitlerSurregate.KKSK = ((string)faturas.Element("KKSkt") == String.Empty ? null : faturas.Element("KKSkt").Value.ToUpper());
+                                                    havuzSurregate.Taksit.Add(taksitlerSurregate);
+                                                    Sayi += 1;
+                                                }
+                                            }
+                                        }
+                                        else
+                                        {
+                                            // The Odemeler path builds instalments the same way,
+                                            // but without the SanalPOS and card fields.
+                                            foreach (var odeme in itm.Odemeler)
+                                            {
+                                                foreach (var faturas in odeme.Descendants("Odeme"))
+                                                {
+                                                    TaksitlerSurregate taksitlerSurregate = new TaksitlerSurregate();
+                                                    taksitlerSurregate.TaksitNo = Sayi;
+                                                    taksitlerSurregate.Tarih = Convert.ToDateTime(faturas.Element("TaksitTarihi").Value);
+                                                    taksitlerSurregate.Tutar = (decimal)ForConvert(faturas.Element("TaksitTutari").Value);
+                                                    if (havuzSurregate.BrutPrim < 0 & taksitlerSurregate.Tutar > 0)
+                                                    {
+                                                        taksitlerSurregate.Tutar = taksitlerSurregate.Tutar * -1;
+                                                    }
+                                                    taksitlerSurregate.OdenenTutar = 0;
+                                                    taksitlerSurregate.AlinanTutar = 0;
+                                                    taksitlerSurregate.SanalPos = havuzSurregate.SanalPos;
+                                                    taksitlerSurregate.isPolice = false;
+                                                    taksitlerSurregate.isSirket = true;
+                                                    havuzSurregate.Taksit.Add(taksitlerSurregate);
+                                                    Sayi += 1;
+                                                }
+                                            }
+                                        }
+                                        // When the instalment total differs from BrutPrim and at
+                                        // least one instalment exists, the first instalment is
+                                        // changed by the amount (sum of instalments minus
+                                        // BrutPrim).
+                                        if (havuzSurregate.Taksit.Sum(x => x.Tutar) != havuzSurregate.BrutPrim && havuzSurregate.Taksit.Count > 0)
+                                        {
+                                            havuzSurregate.Taksit.First().Tutar += havuzSurregate.Taksit.Sum(x => x.Tutar) - havuzSurregate.BrutPrim;
+                                        }
+                                        try
+                                        {
+                                            // The branch lookup must run before the line that
+                                            // overwrites ZeyilKodu, because it matches on the
+                                            // original code. When no entry is found, BransNo is
+                                            // set to 99 and Brans is left unset.
+                                            var br = Branslar.branslar.Find(x => x.ZeyilKodu == havuzSurregate.ZeyilKodu);
+                                            if (!object.Equals(br, null))
+                                            {
+                                                havuzSurregate.Brans = br.BransAdi;
+                                                havuzSurregate.BransNo = br.BransNo;
+                                            }
+                                            else
+                                            {
+                                                havuzSurregate.BransNo = 99;
+                                            }
+                                        }
+                                        catch
+                                        { }
+                                        // The default activity flag is a positive gross premium.
+                                        // It may be overridden by the ZeyilTipi result below.
+                                        havuzSurregate.isAktif = havuzSurregate.BrutPrim > 0 ? true : false;
+
+                                        try
+                                        {
+                                            // ZeyilTipi.Zeyil is called with the original
+                                            // ZeyilKodu and the literal "15" before ZeyilKodu is
+                                            // replaced by "1" or "0" according to the sign of
+                                            // BrutPrim. A non-null second element of its result is
+                                            // parsed as the isAktif value.
+                                            string[] objects = ZeyilTipi.Zeyil(havuzSurregate.ZeyilKodu, "15");
+                                            havuzSurregate.ZeyilKodu = (havuzSurregate.BrutPrim > 0 ? "1" : "0");
+                                            if (objects[1] != null)
+                                            {
+                                                havuzSurregate.isAktif = Boolean.Parse(objects[1].ToString());
+                                            }
+                                        }
+                                        catch
+                                        {
+
+                                        }
+                                        havuzSurregate.isPolice = false;
+                                        havuzSurregate.DisAcente = isDisAcente;
+                                        // The finished record is appended to gwj and IsTransfer
+                                        // counts it. Because one object is shared per policy, a
+                                        // policy yields at most one record per detail Item.
+                                        gwj.Add(havuzSurregate);
+                                        IsTransfer++;
+                                        barDurum.Durum++;
+                                    }
+                                }
+                                catch
+                                {
+                                    // A failure inside one detail Item counts that Item as
+                                    // IsHatali, and the loop continues with the next Item.
+                                    IsHatali++;
+                                    barDurum.Durum++;
+                                }
+                            }
+                        }
+                        catch
+                        {
+                            // A failure of TekPolice or of its parse for one policy is logged
+                            // under "PoliceBilgileri", and the next policy is tried.
+                            log = Durum.Log(5);
+                            barDurum.Durum++;
+                            HataYaz(log, "PoliceBilgileri");
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // A failure of the list request or of its parse ends the transfer after logging
+                // under "PoliceBilgileri". Records already added to gwj stay there.
+                log = Durum.Log(5);
+                barDurum.Durum++;
+                HataYaz(log, "PoliceBilgileri");
+            }
+        }
+    }
+}

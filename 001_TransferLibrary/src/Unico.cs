@@ -1,0 +1,179 @@
+using System;
+using TransferLibrary.ServicePolice;
+using Excel = Microsoft.Office.Interop.Excel;
+namespace TransferLibrary
+{
+    public partial class Unico
+    {
+        void ExceleAktar(string dosyaYol)
+        {
+            try
+            {
+                Excel.Workbook oWB = null;
+                oWB = oExcel.Workbooks.Open(dosyaYol, Type.Missing,
+         Type.Missing, Type.Missing, Type.Missing,
+         Type.Missing, Type.Missing, Type.Missing,
+         Type.Missing, Type.Missing, Type.Missing,
+         Type.Missing, Type.Missing, Type.Missing,
+         Type.Missing);
+                Excel._Worksheet mSheet = (Excel._Worksheet)oWB.Sheets[1]; ;
+                Excel.Range xRng = mSheet.UsedRange;
+                int rCnt = xRng.Rows.Count;
+                int cCnt = xRng.Columns.Count;
+                #region Kolon Tespiti
+                HasarBaslik hasarBaslik = new HasarBaslik();
+                for (int i = 9; i <= rCnt; i++)
+                {
+                    try
+                    {
+                        if (xRng.Cells[i, 1] != null)
+                        {
+                            if (hasarBaslik.SatirNo == 0)
+                            {
+                                for (int j = 1; j < cCnt; j++)//Baslik Kolon Tespiti
+                                {
+                                    if (xRng.Cells[i, j] != null)
+                                    {
+                                        switch (xRng.Cells[i, j].ToString())
+                                        {
+                                            case "D O S Y A   N O":
+                                                hasarBaslik.DosyaNo = j;
+                                                hasarBaslik.SatirNo = i;
+                                                break;
+                                            case "BRANŞI":
+                                                hasarBaslik.Brans = j;
+                                                break;
+                                            case "P O L İ Ç E   N O":
+                                                hasarBaslik.PoliceNo = j;
+                                                break;
+                                            case "S İ G O R T A L I   A D I":
+                                                hasarBaslik.SigortaliAdi = j;
+                                                break;
+                                            case "M A Ğ D U R   A D I":
+                                                hasarBaslik.MagdurAdi = j;
+                                                break;
+                                            case "İ H B A R   T A R İ H İ":
+                                                hasarBaslik.IhbarTarihi = j;
+                                                break;
+                                            case "D U R U M":
+                                                hasarBaslik.Durum = j;
+                                                break;
+                                            case "H A S A R   N E D E N İ":
+                                                hasarBaslik.HasarNedeni = j;
+                                                break;
+                                            case "E K S P E R   A D I":
+                                                hasarBaslik.EksperAdi = j;
+                                                break;
+                                            case "E K S P E R T İ Z   T E L E F O N   N O":
+                                                hasarBaslik.EksperTelefon = j;
+                                                break;
+                                            case "H A S A R   T A R İ H İ":
+                                                hasarBaslik.HasarTarihi = j;
+                                                break;
+                                            case "M U A L L A K   T U T A R ı":
+                                                hasarBaslik.MuallakTutar = j;
+                                                break;
+                                            case "M U A L L A K   T U T A R ":
+                                                hasarBaslik.MuallakTutar2 = j;
+                                                break;
+                                            case "S İ G O R T A   B E D E L İ":
+                                                hasarBaslik.SigortaBedeli = j;
+                                                break;
+                                            case "T A M İ R H A N E   A D I":
+                                                hasarBaslik.TamirhaneAdi = j;
+                                                break;
+                                            case "T A M İ R H A N E   T E L E F O N ":
+                                                hasarBaslik.TamirhaneTelefon = j;
+                                                break;
+                                            case "İ H B A R   E D E N":
+                                                hasarBaslik.IhbarEden = j;
+                                                break;
+                                            case "T A M İ R H A N E   A D R E S İ":
+                                                hasarBaslik.TamirhaneAdres = j;
+                                                break;
+                                            case "M A Ğ D U R   P L A K A   N O":
+                                                hasarBaslik.MagdurPlaka = j;
+                                                break;
+                                            case "R Ü C U   D U R U M":
+                                                hasarBaslik.RucuDurum = j;
+                                                break;
+                                            default:
+                                                break;
+                                        }
+                                    }
+                                }
+                            }
+                            if (hasarBaslik.SatirNo > 0 && hasarBaslik.SatirNo < i)//Baslik Satiri Bulundu
+                            {
+                                try
+                                {
+                                    if (!hasarListesi.Exists(d => d.DosyaNo == xRng.Cells[i, hasarBaslik.DosyaNo].ToString().ToUpper() &&
+                                        d.SigortaliAdi == (xRng.Cells[i, hasarBaslik.SigortaliAdi] != null ? xRng.Cells[i, hasarBaslik.SigortaliAdi].ToString().ToUpper() : string.Empty) &&
+                                        d.MagdurAdi == (xRng.Cells[i, hasarBaslik.MagdurAdi] != null ? xRng.Cells[i, hasarBaslik.MagdurAdi].ToString().ToUpper() : string.Empty) &&
+                                        d.TamirhaneAdi == (xRng.Cells[i, hasarBaslik.TamirhaneAdi] != null ? xRng.Cells[i, hasarBaslik.TamirhaneAdi].ToString().ToUpper() : string.Empty) &&
+                                        d.TamirhaneTelefon == (xRng.Cells[i, hasarBaslik.TamirhaneTelefon] != null ? xRng.Cells[i, hasarBaslik.TamirhaneTelefon].ToString().Replace(" ", "") : string.Empty) &&
+                                        d.PoliceNo == (xRng.Cells[i, hasarBaslik.PoliceNo] != null ? xRng.Cells[i, hasarBaslik.PoliceNo].ToString().ToUpper() : string.Empty) &&
+                                        d.MagdurPlaka == (xRng.Cells[i, hasarBaslik.MagdurPlaka] != null ? xRng.Cells[i, hasarBaslik.MagdurPlaka].ToString().ToUpper() : string.Empty)
+                                        ))
+                                    {
+                                        HasarSurregate hasar = new HasarSurregate();
+                                        hasar.DosyaNo = xRng.Cells[i, hasarBaslik.DosyaNo].ToString();
+
+                                        if (xRng.Cells[i, hasarBaslik.Brans].ToString() == "Kara Motorlu Araçlar Zorunlu Trafik Sigortası")
+                                        {
+                                            hasar.Brans = "Kasko"; //Servicepolice Kasko Diger Zorunlu Trafik sigortasi gonderilmediginden default olarak Kasko set edilecek.
+                                            hasar.BransNo = 0;//Default olarak Kasko gonderilecek.
+                                        }
+                                        hasar.SigortaliAdi = xRng.Cells[i, hasarBaslik.SigortaliAdi] != null ? xRng.Cells[i, hasarBaslik.SigortaliAdi].ToString() : string.Empty;
+                                        hasar.MagdurAdi = xRng.Cells[i, hasarBaslik.MagdurAdi] != null ? xRng.Cells[i, hasarBaslik.MagdurAdi].ToString() : string.Empty;
+                                        hasar.Durum = DosyaDurumListesi(xRng.Cells[i, hasarBaslik.Durum].ToString());
+                                        hasar.DurumAdi = Hasar.DurumListesi(hasar.Durum);
+                                        hasar.PoliceNo = xRng.Cells[i, hasarBaslik.PoliceNo] != null ? xRng.Cells[i, hasarBaslik.PoliceNo].ToString() : string.Empty;
+                                        hasar.HasarTarihi = DateTime.Parse(xRng.Cells[i, hasarBaslik.HasarTarihi].ToString());
+                                        hasar.IhbarTarihi = DateTime.Parse(xRng.Cells[i, hasarBaslik.IhbarTarihi].ToString());
+                                        hasar.EksperAdi = xRng.Cells[i, hasarBaslik.EksperAdi] != null ? xRng.Cells[i, hasarBaslik.EksperAdi].ToString() : string.Empty;
+                                        hasar.EksperTelefon = xRng.Cells[i, hasarBaslik.EksperTelefon] != null ? xRng.Cells[i, hasarBaslik.EksperTelefon].ToString() : string.Empty;
+                                        hasar.HasarNedeni = HasarNedenListesi(xRng.Cells[i, hasarBaslik.HasarNedeni].ToString());
+                                        if (Convert.ToDecimal(xRng.Cells[i, hasarBaslik.MuallakTutar].ToString()) == 0)
+                                            hasar.MuallakTutar = Convert.ToDecimal(xRng.Cells[i, hasarBaslik.MuallakTutar2].ToString());
+                                        else
+                                            hasar.MuallakTutar = Convert.ToDecimal(xRng.Cells[i, hasarBaslik.MuallakTutar].ToString());
+
+                                        hasar.SigortaBedeli = Convert.ToDecimal(xRng.Cells[i, hasarBaslik.SigortaBedeli].ToString());
+                                        hasar.TamirhaneAdi = xRng.Cells[i, hasarBaslik.TamirhaneAdi] != null ? xRng.Cells[i, hasarBaslik.TamirhaneAdi].ToString() : string.Empty;
+                                        hasar.TamirhaneTelefon = xRng.Cells[i, hasarBaslik.TamirhaneTelefon] != null ? xRng.Cells[i, hasarBaslik.TamirhaneTelefon].ToString() : string.Empty;
+                                        hasar.TamirhaneAdres = xRng.Cells[i, hasarBaslik.TamirhaneAdres] != null ? xRng.Cells[i, hasarBaslik.TamirhaneAdres].ToString() : string.Empty;
+                                        hasar.IhbarEden = xRng.Cells[i, hasarBaslik.IhbarEden] != null ? xRng.Cells[i, hasarBaslik.IhbarEden].ToString() : string.Empty;
+                                        hasar.MagdurPlaka = xRng.Cells[i, hasarBaslik.MagdurPlaka] != null ? xRng.Cells[i, hasarBaslik.MagdurPlaka].ToString() : string.Empty;
+
+                                        hasar.SirketKodu = KOD;
+                                        hasar.SirketAdi = UNVAN;
+                                        hasar.SirketID = SirketSifre;
+                                        hasarListesi.Add(hasar);
+                                    }
+                                }
+                                catch (Exception ex)
+                                {
+
+                                }
+
+                            }
+                        }
+                    }
+                    catch(Exception ex)
+                    {
+                        
+                    }
+
+                }
+
+
+            }
+            catch(Exception ex)
+            {
+                
+            }
+            #endregion
+        }
+    }
+}
