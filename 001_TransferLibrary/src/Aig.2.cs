@@ -12,9 +12,7 @@ using Newtonsoft.Json;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using TransferLibrary.ServicePolice;
-using ImageComparison;
 using System.IO.Compression;
-using Tesseract;
 
 namespace TransferLibrary
 {

@@ -16,9 +16,9 @@ using System.Net;
 using System.Text;
 using System.Web;
 using HtmlAgilityPack;
-using XnaFan.ImageComparison;
 using File = System.IO.File;
 
+using static TransferLibrary.DosyaIslemleri;
 namespace TransferLibrary
 {
     public partial class Aig

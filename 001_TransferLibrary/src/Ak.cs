@@ -131,5 +131,11 @@ namespace TransferLibrary
         public bool isKosullu;
         public List<kuki> kukiler = new List<kuki>();
         public bool TCNoMu;
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
     }
 }

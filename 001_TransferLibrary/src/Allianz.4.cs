@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Security;
 using System.Web;
 using System.Linq;
-using TrmCap;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using HtmlAgilityPack;
@@ -13,10 +12,8 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text.RegularExpressions;
 using System.IO.Compression;
 using Newtonsoft.Json.Converters;
-using Tesseract;
 using System.Drawing.Imaging;
 using System.ServiceModel;
-using XnaFan.ImageComparison;
 
 
 

@@ -4,22 +4,17 @@
  */
 using System.Data.SqlClient;
 using System.Dynamic;
-using XnaFan.ImageComparison;
 using TransferLibrary.ServicePolice;
 using Microsoft.Office.Interop.Excel;
 using System.Management.Instrumentation;
-using TrmCap;
 using System.Xml.XPath;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
-using Tesseract;
 using System.Web.UI;
-using whois;
 using System.ServiceModel;
 using System.Web;
 using System.Security.Cryptography;
 using System.Web.UI.WebControls;
-using OpenQA.Selenium;
 
 namespace TransferLibrary
 {

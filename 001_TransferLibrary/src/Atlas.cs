@@ -12,6 +12,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 
+using static TransferLibrary.DosyaIslemleri;
 namespace TransferLibrary
 {
     public partial class Atlas

@@ -17,7 +17,7 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Xml.Linq;
-using bar;
+using TransferLibrary.bar;
 using TransferLibrary.ServicePolice;
 
 namespace TransferLibrary

@@ -10,17 +10,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CommonTools.Tools;
 using System.IO;
 using System.Xml.Linq;
-using Utility.NetworkUtilities;
-using bar;
-using ImageComparison.Ocr;
-using CommonTools.File;
-using ImageComparison.Compare;
-using Tesseract;
-using ImageComparison.Util.Format;
-using TrmCap;
+using TransferLibrary.bar;
 
 namespace TransferLibrary
 {

@@ -17,6 +17,7 @@ using System.Text;
 using TransferLibrary.ServicePolice;
 
 // ReSharper disable once CheckNamespace
+using static TransferLibrary.DosyaIslemleri;
 namespace TransferLibrary
 {
     public partial class Liberty

@@ -22,6 +22,7 @@ using System.Web;
 using TransferLibrary.ServicePolice;
 using static TransferLibrary.Quick;
 
+using static TransferLibrary.DosyaIslemleri;
 namespace TransferLibrary
 {
     public partial class Quick

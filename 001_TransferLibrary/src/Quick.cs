@@ -16,8 +16,6 @@ using System.Net;
 using System.Text;
 using System.Web;
 using System.Xml.Serialization;
-using Tesseract;
-using XnaFan.ImageComparison;
 
 namespace TransferLibrary
 {

@@ -16,11 +16,8 @@ using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.RegularExpressions;
 using HtmlAgilityPack;
-using Tesseract;
-using TrmCap;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using XnaFan.ImageComparison;
 using System.Web;
 
 namespace TransferLibrary

@@ -18,7 +18,6 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using TransferLibrary.ServicePoliceWeb;
 using System.Text.RegularExpressions;
-using Tesseract;
 using Newtonsoft.Json.Linq;
 using TransferLibrary.ServicePolice;
 using Microsoft.Office.Interop.Excel;

@@ -15,7 +15,6 @@ using System.Net;
 using System.Text;
 using System.Web;
 using System.Text.RegularExpressions;
-using BarTakip2015;
 using System.Drawing.Imaging;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;

@@ -19,9 +19,7 @@ using Microsoft.Office.Interop.Excel;
 
 using System.ServiceModel;
 
-using TrmCap;
 
-using XnaFan.ImageComparison;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -29,7 +27,6 @@ using System.IO.Compression;
 using System.Web;
 
 using HtmlAgilityPack;
-using Tesseract;
 
 using TransferLibrary.ServicePolice;
 

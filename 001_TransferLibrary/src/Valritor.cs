@@ -14,7 +14,7 @@ using System.Linq;
 using System.Net;
 using System.Runtime.CompilerServices;
 using System.Web;
-using bar;
+using TransferLibrary.bar;
 using HtmlAgilityPack;
 using TransferLibrary.ServicePolice;
 
