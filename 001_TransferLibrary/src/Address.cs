@@ -34,4 +34,19 @@ namespace TransferLibrary
         [XmlElement(ElementName = "Countries", Namespace = "http://tempuri.org/")]
         public Countries Countries { get; set; }
     }
+
+    [XmlRoot(ElementName = "CityRegions", Namespace = "http://tempuri.org/")]
+    public class CityRegions
+    {
+    }
+
+    [XmlRoot(ElementName = "City", Namespace = "http://tempuri.org/")]
+    public class City
+    {
+    }
+
+    [XmlRoot(ElementName = "Countries", Namespace = "http://tempuri.org/")]
+    public class Countries
+    {
+    }
 }

@@ -16,6 +16,7 @@ using System.Net;
 using System.Text;
 using System.Web;
 using HtmlAgilityPack;
+using TransferLibrary.ServicePolice;
 using File = System.IO.File;
 
 using static TransferLibrary.DosyaIslemleri;
@@ -23,6 +24,38 @@ namespace TransferLibrary
 {
     public partial class Aig
     {
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        public string log = string.Empty;
+        public bool SanalPos;
+        public int SirketSifre;
+        public bool isDisAcente;
+        public bool isProxy;
+        public string kullanici = string.Empty;
+        public string sifre = string.Empty;
+        public string proxy = string.Empty;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        public string Dosya = string.Empty;
+        public List<kuki> kukiler = new List<kuki>();
+
+        // Values the steps pass on: cps the province id, cpp the time-stamped VT value, cpq the
+        // Referer for later GETs, cpr the tipi_id read by MahalleIdAl, cpt the map image path.
+        string cps = string.Empty;
+        string cpp = string.Empty;
+        string cpq = string.Empty;
+        string cpr = string.Empty;
+        string cpt = string.Empty;
+
+        /// <summary>
+        /// The form's call, online or for one export file in Dosya.
+        /// </summary>
+        public List<HavuzSurregate> transfer()
+        {
+            // This class holds no step of a policy transfer (only parcel-registry pages), so nothing is collected.
+            return null;
+        }
+
         /// <summary>
         /// Posts the `Bolum` command with the province id and -1 for the other ids. The response
         /// text goes into a local that is never used, so the call matters only for having been sent

@@ -1,7 +1,8 @@
 /*
  * Holds the state one Ak instance keeps: login, proxy and endpoint settings, a date range and
  * customer search fields, session cookies and page form fields, lists that collect results, and
- * progress counters. Only fields and their initializers are declared here, with no methods. Every
+ * progress counters. Only fields and their initializers are declared here, and the form's call
+ * transferAl. Every
  * list is created empty and nearly every string starts as string.Empty, so these can be read
  * before anything is assigned without a null check.
  */
@@ -136,6 +137,15 @@ namespace TransferLibrary
         {
             public string isim { get; set; }
             public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// The form's call, online or for one export file in Dosya.
+        /// </summary>
+        public List<HavuzSurregate> transferAl()
+        {
+            // This class holds no step of a transfer (no address, request or reader), so nothing is collected.
+            return null;
         }
     }
 }

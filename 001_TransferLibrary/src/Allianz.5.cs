@@ -723,5 +723,24 @@ namespace TransferLibrary
             // on it.
             return hasar;
         }
+
+        /// <summary>
+        /// The step each row of the list pages passes through: it completes the record with the
+        /// detail request of HasarDetayGetir and returns it.
+        /// </summary>
+        private ServicePolice.HasarSurregate dpa(ServicePolice.HasarSurregate hasar)
+        {
+            return HasarDetayGetir(hasar);
+        }
+
+        /// <summary>
+        /// Turns the cause text cut from the detail page into its number: the first space-separated
+        /// word, read as an integer ("12 xyz" gives 12). Text that is no number throws, and the
+        /// caller's catch leaves HasarNedeni unset.
+        /// </summary>
+        private Int32 ngj(String neden)
+        {
+            return Int32.Parse(neden.Trim().Split(' ')[0]);
+        }
     }
 }

@@ -12,16 +12,203 @@ using System.Text;
 using System.IO;
 using System.IO.Compression;
 using System.Data;
+using System.Collections.Generic;
+using System.Linq;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
 using TransferLibrary.ServicePolice;
 using System.Text.RegularExpressions;
+using static TransferLibrary.DosyaIslemleri;
 
 namespace TransferLibrary
 {
     public partial class Allianz
     {
+        #region Form
+        /// <summary>
+        /// Set by the form before transferBaslat is called. kullanici and sifre are the web-service
+        /// credentials; baslamatarihi and bitistarihi are the form's short date texts. In folder
+        /// mode dosyaAdi is the export file to read.
+        /// </summary>
+        public string kullanici = string.Empty;
+        public string sifre = string.Empty;
+        public string proxy = string.Empty;
+        public bool isProxy;
+        public string baslamatarihi = string.Empty;
+        public string bitistarihi = string.Empty;
+        public bool isFolder;
+        public bool isDelete;
+        public string Folder = string.Empty;
+        public string dosyaAdi = string.Empty;
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        public bool SanalPos;
+        public int SirketSifre;
+        public bool isDisAcente;
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        #endregion
+
+        #region Durum
+        public List<HavuzSurregate> havuz = new List<HavuzSurregate>();
+        public List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
+        public int IsOkunan;
+        public int IsTransfer;
+        public string log = string.Empty;
+        #endregion
+
+        #region Oturum
+        /// <summary>
+        /// Session cookies: kukiler is sent by excelProcess, the other lists by the page steps of
+        /// Allianz.3 to Allianz.8, each merged with the reply's cookie text by doz.
+        /// </summary>
+        public List<kuki> kukiler = new List<kuki>();
+        List<kuki> dnv = new List<kuki>();
+        List<kuki> dnw = new List<kuki>();
+        List<kuki> dnx = new List<kuki>();
+        List<kuki> dny = new List<kuki>();
+        List<kuki> dnz = new List<kuki>();
+
+        /// <summary>
+        /// Page and form values the steps pass on to each other. No step of the class fills doh
+        /// and doi, which excelProcess posts, so they keep their empty starting values unless set
+        /// from outside.
+        /// </summary>
+        public string doh = string.Empty;
+        public string doi = string.Empty;
+        string dod = string.Empty;
+        string doe = string.Empty;
+        string dof = string.Empty;
+        string dog = string.Empty;
+        string doj = string.Empty;
+        string dok = string.Empty;
+        string dom = string.Empty;
+        string don = string.Empty;
+        string dou = string.Empty;
+        string dow = string.Empty;
+        string link = string.Empty;
+        public string tcNo = string.Empty;
+        public string PoliceNo = string.Empty;
+        public string ZeyilNo = string.Empty;
+        ZeyilDurum dns = new ZeyilDurum();
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// The policy whose endorsement the steps of Allianz.6 to Allianz.8 check and enter, and
+        /// what the check found.
+        /// </summary>
+        public class ZeyilDurum
+        {
+            public string AcenteNo = string.Empty;
+            public string PoliceNo = string.Empty;
+            public string ZeyilNo = string.Empty;
+            public int BransNo;
+            public string ZeyilKodu = string.Empty;
+            public int Durum;
+            public bool isAktif;
+            public bool isHata;
+            public bool isTramer;
+            public string HataLog = string.Empty;
+        }
+        #endregion
+
+        #region transferBaslat
+        /// <summary>
+        /// The method the form calls. Online it runs excelProcess (the report request, then its
+        /// rows); in folder mode it reads dosyaAdi with ReadExcel. havuz is renewed on each call,
+        /// so a call returns only the records it read, less those kontrol already holds (same
+        /// PoliceNo and ZeyilNo). An exception is kept in log and ends the call with what havuz
+        /// holds.
+        /// </summary>
+        public List<HavuzSurregate> transferBaslat()
+        {
+            havuz = new List<HavuzSurregate>();
+            try
+            {
+                if (!isFolder)
+                {
+                    excelProcess();
+                }
+                else
+                {
+                    ReadExcel(dosyaAdi);
+                }
+            }
+            catch (Exception ex)
+            {
+                log = ex.Message;
+            }
+            havuz.RemoveAll(h => kontrol.Where(k => k.PoliceNo == h.PoliceNo && k.ZeyilNo == h.ZeyilNo).Count() > 0);
+            return havuz;
+        }
+        #endregion
+
+        #region kuki
+        /// <summary>
+        /// Merges the cookie text of a reply (what follows "Set-Cookie: ", e.g.
+        /// "a=1; path=/; HttpOnly,b=2; path=/") into liste: each name=value pair that is not a
+        /// cookie attribute replaces the value of the entry with that name or is added. The same
+        /// list is returned.
+        /// </summary>
+        private List<kuki> doz(List<kuki> liste, string cookieText)
+        {
+            foreach (string parca in cookieText.Split(';', ','))
+            {
+                int esittir = parca.IndexOf('=');
+                if (esittir < 1)
+                {
+                    continue;
+                }
+                string isim = parca.Substring(0, esittir).Trim();
+                string deger = parca.Substring(esittir + 1).Trim();
+                switch (isim.ToLowerInvariant())
+                {
+                    case "path":
+                    case "domain":
+                    case "expires":
+                    case "max-age":
+                    case "samesite":
+                        continue;
+                }
+                kuki k = liste.Find(x => x.isim == isim);
+                if (k != null)
+                {
+                    k.deger = deger;
+                }
+                else
+                {
+                    liste.Add(new kuki { isim = isim, deger = deger });
+                }
+            }
+            return liste;
+        }
+
+        /// <summary>
+        /// The same merge under the names Allianz.4 and Allianz.8 call it by.
+        /// </summary>
+        private List<kuki> getKukiList(List<kuki> liste, string cookieText)
+        {
+            return doz(liste, cookieText);
+        }
+
+        private List<kuki> CookieAl(List<kuki> liste, string cookieText)
+        {
+            return doz(liste, cookieText);
+        }
+
+        /// <summary>
+        /// Merges the reply's cookie text into kukiler, which excelProcess sends.
+        /// </summary>
+        private void kukiAl(string cookieText)
+        {
+            kukiler = doz(kukiler, cookieText);
+        }
+        #endregion
+
         #region excelProcess
         /// <summary>
         /// Needs baslamatarihi, bitistarihi, doh, doi and kukiler set before the call, and changes
@@ -48,6 +235,15 @@ namespace TransferLibrary
             // With redirects off, the headers read below belong to this reply itself and not to a
             // redirect target.
             request.AllowAutoRedirect = false;
+            if (isProxy || Degiskenler.isProxySifreKullan)
+            {
+                WebProxy myProxy = new WebProxy(proxy, true);
+                if (Degiskenler.isProxySifreKullan)
+                {
+                    myProxy.Credentials = new NetworkCredential(Degiskenler.proxyKullaniciAdi, Degiskenler.proxySifre);
+                }
+                request.Proxy = myProxy;
+            }
             request.Method = "POST";
             request.ContentLength = data.Length;
             request.CookieContainer = cookies;
@@ -84,8 +280,20 @@ namespace TransferLibrary
             string fileName = content.Substring(start, end - start);
             dosyaAdi = "https://portal.example/files/" + fileName;
 
+            // The file is fetched with the same cookies and proxy rule and kept in the temp folder
+            // under its own name; dosyaAdi then names that local copy.
+            HttpWebRequest fileRequest = (HttpWebRequest)WebRequest.Create(dosyaAdi);
+            fileRequest.CookieContainer = cookies;
+            fileRequest.Proxy = request.Proxy;
+            fileRequest.UserAgent = "Mozilla/5.0";
+            dosyaAdi = Path.Combine(Path.GetTempPath(), fileName);
+            using (WebResponse fileResponse = fileRequest.GetResponse())
+            {
+                CopyStreamFile(fileResponse.GetResponseStream(), dosyaAdi);
+            }
+
             Excel.Application excel = new Excel.Application();
-            // The workbook is opened read-only, straight from the portal address built above.
+            // The workbook is opened read-only from the local copy.
             Excel.Workbook excelWorkbook = excel.Workbooks.Open(dosyaAdi, 0, true, 5, String.Empty, String.Empty, true, Excel.XlPlatform.xlWindows, @"(a5786512.zqg", false, false, 0, true, 1, 0);
 
             Excel.Worksheet excWorkSheet = excelWorkbook.Sheets[1];
@@ -161,8 +369,8 @@ namespace TransferLibrary
                             if (excRange.Cells[i, 18].Value != null)
                             {
                                 // A comma decimal such as "1250,50" becomes "1250.50" before
-                                // Convert.ToDecimal parses it under the current culture.
-                                ham.hs.BrutPrimTL = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."));
+                                // Convert.ToDecimal parses it with the invariant culture.
+                                ham.hs.BrutPrimTL = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                             }
 
                             // For product 862 the first four characters of column 6 are dropped
@@ -222,7 +430,7 @@ namespace TransferLibrary
                             // column 18, and all its other fields are left as they were.
                             if (excRange.Cells[i, 18].Value != null)
                             {
-                                ham.hs.BrutPrim = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."));
+                                ham.hs.BrutPrim = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                             }
                         }
                     }

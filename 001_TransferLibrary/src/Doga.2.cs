@@ -135,7 +135,7 @@ namespace TransferLibrary
 					havuzSurregate.YenilemeNo = (police.YenilemeNo == string.Empty) ? bv.bit(-1534224475) : police.YenilemeNo;
 					// True when kontrol already holds an entry with this endorsement number and
 					// renewal number; the policy number is not part of the match.
-					flag = (this.kontrol.Where(k => k.jk == havuzSurregate.ZeyilNo && k.yn == havuzSurregate.YenilemeNo).Count<HavuzKontrol>() > 0);
+					flag = (this.kontrol.Where(k => k.ZeyilNo == havuzSurregate.ZeyilNo && k.YenilemeNo == havuzSurregate.YenilemeNo).Count<HavuzKontrol>() > 0);
 					// With isKosullu false only entries missing from kontrol are filled; with it
 					// true only entries already present are filled.
 					if ((!flag && !this.isKosullu) || (flag && this.isKosullu))
@@ -342,7 +342,7 @@ namespace TransferLibrary
 					// Instalment numbers start at 1 and continue across all payment groups of the
 					// record.
 					int num = 1;
-					if (kayit.KartliOdemeler != null)
+					if (kayit.KartliOdemeler.Any())
 					{
 						foreach (var odeme in kayit.KartliOdemeler)
 						{
@@ -414,11 +414,11 @@ namespace TransferLibrary
 						}
 					}
 					// Runs only when instalments exist and their total differs from the gross
-					// premium. The first instalment then gets the total minus the gross added to
-					// its amount.
+					// premium. The first instalment then gets the gross minus the total added to
+					// its amount, so that the total equals the gross.
 					if (havuzSurregate.Taksit.Sum(t => t.Tutar) != havuzSurregate.BrutPrim && havuzSurregate.Taksit.Count > 0)
 					{
-						havuzSurregate.Taksit.First<TaksitlerSurregate>().Tutar += havuzSurregate.Taksit.Sum(t => t.Tutar) - havuzSurregate.BrutPrim;
+						havuzSurregate.Taksit.First<TaksitlerSurregate>().Tutar += havuzSurregate.BrutPrim - havuzSurregate.Taksit.Sum(t => t.Tutar);
 					}
 					try
 					{

@@ -18,12 +18,122 @@ using System.Linq;
 using System.ServiceModel;
 using TransferLibrary.ServicePolice;
 using System.Xml.Serialization;
-using TransferLibrary.Klas;
 
 namespace TransferLibrary
 {
     public partial class Doga
     {
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        /// <summary>
+        /// Records built by DogaTransfer and xmlOku; never cleared.
+        /// </summary>
+        public List<HavuzSurregate> gwj = new List<HavuzSurregate>();
+        public int IsOkunan;
+        public int IsTransfer;
+        public int IsKayitli;
+        public int IsHatali;
+        public bool isKosullu;
+        public string log = string.Empty;
+        public bool SanalPos;
+        public int SirketSifre;
+        public bool isDisAcente;
+        public bool isProxy;
+        public string proxy = string.Empty;
+        public string kullaniciAdi = string.Empty;
+        public string sifre = string.Empty;
+        public string acentekodu = string.Empty;
+        public string EPosta = string.Empty;
+        public DateTime t1;
+        public DateTime t2;
+        public List<kuki> kukiler = new List<kuki>();
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// The two calls of the agency service as DogaTransfer makes them. Doga's and Koru's
+        /// generated clients both answer them, each with its own reply type.
+        /// </summary>
+        internal interface IAcenteBilgiServisleri
+        {
+            IPoliceTransferCevap PoliceListesi(string kullaniciAdi, string parola, string acenteNo, string baslangicBrans, string bitisBrans, string baslangicTarihi, string bitisTarihi);
+            IPoliceTransferCevap TekPolice(string kullaniciAdi, string parola, string acenteNo, string brans, string policeNo, string tecditNo, string zeyilNo);
+        }
+
+        /// <summary>
+        /// The part of a reply that DogaTransfer reads.
+        /// </summary>
+        internal interface IPoliceTransferCevap
+        {
+            System.Xml.XmlElement Policeler { get; }
+        }
+
+        /// <summary>
+        /// The client DogaTransfer calls: Doga's, with its endpoint from the configuration.
+        /// </summary>
+        internal virtual IAcenteBilgiServisleri servisAc()
+        {
+            return new TransferLibrary.ServiceDoga.AcenteBilgiServisleriSoapClient();
+        }
+
+        /// <summary>
+        /// Company name and code written into each record and given to ZeyilTipi.
+        /// </summary>
+        internal virtual string sirketAdi { get { return "Doğa Sigorta"; } }
+        internal virtual string sirketKodu { get { return "15"; } }
+
+        /// <summary>
+        /// Online transfer: runs DogaTransfer, whose records are appended to gwj. Gives false only
+        /// when the run fails before the service is asked (for example, no endpoint configured).
+        /// </summary>
+        public bool transfer()
+        {
+            try
+            {
+                DogaTransfer();
+                return true;
+            }
+            catch (Exception)
+            {
+                log = Durum.Log(5);
+                HataYaz(log, "PoliceBilgileri");
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Reads an amount. Text with a comma is read in the Turkish form ("1.234,56"), other text
+        /// with the dot as the decimal mark ("1234.56"); empty text gives 0.
+        /// </summary>
+        private double ForConvert(string rakam)
+        {
+            if (string.IsNullOrEmpty(rakam))
+                return 0;
+            if (rakam.IndexOf(',') > -1)
+                return double.Parse(rakam, System.Globalization.NumberStyles.Any, new System.Globalization.CultureInfo("tr-TR"));
+            return double.Parse(rakam, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// xmlOku's name for ForConvert.
+        /// </summary>
+        private double njo(string rakam)
+        {
+            return ForConvert(rakam);
+        }
+
+        /// <summary>
+        /// Writes a failure with the name of the step where it happened to the trace listeners.
+        /// </summary>
+        private void HataYaz(string hata, string yer)
+        {
+            System.Diagnostics.Trace.WriteLine(yer + " " + hata);
+        }
+
         /// <summary>
         /// Runs the whole transfer on the instance state (credentials, t1/t2, kontrol, isKosullu,
         /// gwj and the counters). It returns nothing: results are appended to gwj, and outcomes are
@@ -34,13 +144,13 @@ namespace TransferLibrary
             // Sets the allowed protocols process-wide before the client is created, so the service
             // connection can negotiate TLS 1.0, 1.1 or 1.2.
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-            TransferLibrary.ServiceDoga.AcenteBilgiServisleriSoapClient AcenteBilgiServislerie = new TransferLibrary.ServiceDoga.AcenteBilgiServisleriSoapClient();
+            IAcenteBilgiServisleri AcenteBilgiServislerie = servisAc();
             try
             {
                 // Both dates are sent as short date strings in the current culture, and the two
                 // middle arguments are passed as the text "-1". Any failure here or in parsing the
                 // list falls to the outer catch, which ends the transfer.
-                TransferLibrary.ServiceDoga.GeriyePoliceTransferCevap Result = AcenteBilgiServislerie.PoliceListesi(kullaniciAdi, sifre, acentekodu, Convert.ToString(-1), Convert.ToString(-1), t1.Date.ToShortDateString(), t2.Date.ToShortDateString());
+                IPoliceTransferCevap Result = AcenteBilgiServislerie.PoliceListesi(kullaniciAdi, sifre, acentekodu, Convert.ToString(-1), Convert.ToString(-1), t1.Date.ToShortDateString(), t2.Date.ToShortDateString());
                 log = Durum.Log(6);
                 barDurum.Durum++;
                 // Each Item under Policeler becomes an anonymous key (Id, PoliceNo, ZeyilNo,
@@ -72,7 +182,7 @@ namespace TransferLibrary
                             // must be direct children of the Item. The query is lazy, so the
                             // TekPolice call is only evaluated when the foreach below enumerates
                             // it.
-                            var DetayResult = XDocument.Parse(AcenteBilgiServislerie.TekPolice(kullaniciAdi, sifre, acentekodu, item.Id, item.ZeyilNo, item.YenilemeNo, item.PoliceNo).Policeler.OuterXml).Descendants("Item").Select(s => new
+                            var DetayResult = XDocument.Parse(AcenteBilgiServislerie.TekPolice(kullaniciAdi, sifre, acentekodu, item.Id, item.PoliceNo, item.YenilemeNo, item.ZeyilNo).Policeler.OuterXml).Descendants("Item").Select(s => new
                             {
                                 Itemlar = s.Descendants("Tahsilatlar"),
                                 Taksitler = s.Elements("Taksitler"),
@@ -122,16 +232,16 @@ namespace TransferLibrary
                                             // exist.
                                             havuzSurregate.UrunKodu = ((string)fatura.Element("UrunKodu") == null ? "-1" : (string)fatura.Element("UrunKodu"));
                                             havuzSurregate.ZeyilKodu = fatura.Element("ZeyilKodu").Value;
-                                            havuzSurregate.SirketAdi = "Doğa Sigorta";
-                                            havuzSurregate.SirketKodu = "15";
+                                            havuzSurregate.SirketAdi = sirketAdi;
+                                            havuzSurregate.SirketKodu = sirketKodu;
                                             havuzSurregate.AcenteNo = fatura.Element("AcenteSubeKodu").Value;
                                             havuzSurregate.SirketID = SirketSifre;
                                             havuzSurregate.KayitTarihi = DateTime.Parse(fatura.Element("DüzenlenmeTarihi").Value);
                                             havuzSurregate.SigortaEttirenAdi = fatura.Element("SigortaEttirenAdi").Value;
-                                            havuzSurregate.SigortaEttirenIlAdi = fatura.Element("SigortaEttirenIlKodu").Value;
-                                            havuzSurregate.SigortaEttirenIlceAdi = fatura.Element("SigortaEttirenIlAdi").Value;
+                                            havuzSurregate.SigortaEttirenIlAdi = fatura.Element("SigortaEttirenIlAdi").Value;
+                                            havuzSurregate.SigortaEttirenIlceAdi = fatura.Element("SigortaEttirenIlceAdi").Value;
                                             havuzSurregate.SigortaEttirenIlceKodu = fatura.Element("SigortaEttirenIlceKodu").Value;
-                                            havuzSurregate.SigortaEttirenIlKodu = fatura.Element("SigortaEttirenIlceAdi").Value;
+                                            havuzSurregate.SigortaEttirenIlKodu = fatura.Element("SigortaEttirenIlKodu").Value;
                                             // A TC number is recognised purely by length: exactly
                                             // 11 characters selects SigortaEttirenTCNo, otherwise
                                             // SigortaEttirenVergiNo is stored.
@@ -336,7 +446,7 @@ namespace TransferLibrary
                                         // Sayi numbers instalments from 1, continuously across all
                                         // Taksitler groups of this Item.
                                         int Sayi = 1;
-                                        if (itm.Taksitler != null)
+                                        if (itm.Taksitler.Any())
                                         {
                                             foreach (var fat in itm.Taksitler)
                                             {
@@ -405,11 +515,11 @@ namespace TransferLibrary
                                         }
                                         // When the instalment total differs from BrutPrim and at
                                         // least one instalment exists, the first instalment is
-                                        // changed by the amount (sum of instalments minus
-                                        // BrutPrim).
+                                        // changed by the difference (BrutPrim minus the sum of
+                                        // instalments), so that the total equals BrutPrim.
                                         if (havuzSurregate.Taksit.Sum(x => x.Tutar) != havuzSurregate.BrutPrim && havuzSurregate.Taksit.Count > 0)
                                         {
-                                            havuzSurregate.Taksit.First().Tutar += havuzSurregate.Taksit.Sum(x => x.Tutar) - havuzSurregate.BrutPrim;
+                                            havuzSurregate.Taksit.First().Tutar += havuzSurregate.BrutPrim - havuzSurregate.Taksit.Sum(x => x.Tutar);
                                         }
                                         try
                                         {
@@ -437,11 +547,11 @@ namespace TransferLibrary
                                         try
                                         {
                                             // ZeyilTipi.Zeyil is called with the original
-                                            // ZeyilKodu and the literal "15" before ZeyilKodu is
+                                            // ZeyilKodu and the company code before ZeyilKodu is
                                             // replaced by "1" or "0" according to the sign of
                                             // BrutPrim. A non-null second element of its result is
                                             // parsed as the isAktif value.
-                                            string[] objects = ZeyilTipi.Zeyil(havuzSurregate.ZeyilKodu, "15");
+                                            string[] objects = ZeyilTipi.Zeyil(havuzSurregate.ZeyilKodu, sirketKodu);
                                             havuzSurregate.ZeyilKodu = (havuzSurregate.BrutPrim > 0 ? "1" : "0");
                                             if (objects[1] != null)
                                             {

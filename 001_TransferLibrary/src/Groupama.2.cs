@@ -176,7 +176,7 @@ namespace TransferLibrary
                             k.tescilKod = b.aracTescilKod;
                             k.tescilNo = b.aracTescilNo;
                             k.SanalPos = b.odemeTipi.IndexOf("") > -1 || b.odemeTipi.IndexOf("p") > -1 || SanalPos;
-                            k.TahsilatSekli = k.SanalPos ? ETahsilatSekli.SanalPOS : ETahsilatSekli.KrediKarti; 
+                            k.TahsilatSekli = (int)(k.SanalPos ? ETahsilatSekli.SanalPOS : ETahsilatSekli.KrediKarti); 
 
                             // Pads a plate whose first two characters hold one digit with a
                             // leading zero. For example, "6ABC123" becomes "06ABC123". A plate
@@ -438,6 +438,12 @@ namespace TransferLibrary
             // hks runs on both the success path and the failure path before the list is returned.
             hks();
             return hkc;
+        }
+        /// <summary>
+        /// Runs after each read. The first commit holds no step for it.
+        /// </summary>
+        private void hks()
+        {
         }
         #endregion
         #region Tarih Düzenleme

@@ -369,5 +369,23 @@ namespace TransferLibrary
             // process is not kept alive by it.
             Marshal.FinalReleaseComObject(xlApp);
         }
+
+        /// <summary>
+        /// The issue, start and end dates of a row, as the cell's text, for Convert.ToDateTime.
+        /// </summary>
+        private string tanzimTarihiAl(string tarih)
+        {
+            return tarih;
+        }
+
+        private string baslangicTarihiAl(string tarih)
+        {
+            return tarih;
+        }
+
+        private string bitisTarihiAl(string tarih)
+        {
+            return tarih;
+        }
     }
 }

@@ -8,6 +8,7 @@
  * cookie and puts it into its body.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Security;
@@ -17,6 +18,113 @@ namespace TransferLibrary
 {
     public partial class Groupama
     {
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public List<ServicePolice.HavuzKontrol> kontrol = new List<ServicePolice.HavuzKontrol>();
+        /// <summary>
+        /// Records built by xmlOku; excelOku's go to havuzlar.
+        /// </summary>
+        List<ServicePolice.HavuzSurregate> hkc = new List<ServicePolice.HavuzSurregate>();
+        List<ServicePolice.HavuzSurregate> havuzlar = new List<ServicePolice.HavuzSurregate>();
+        public int IsOkunan;
+        public int IsTransfer;
+        public int IsKayitli;
+        public int IsHatali;
+        public bool isKosullu;
+        public string log = string.Empty;
+        public bool SanalPos;
+        public int SirketSifre;
+        public bool isDisAcente;
+        public bool isProxy;
+        public string proxy = string.Empty;
+        /// <summary>
+        /// The two dates that girisYap sends, as the form gives them.
+        /// </summary>
+        public string t1 = string.Empty;
+        public string t2 = string.Empty;
+        public string service = string.Empty;
+        public string servicelink = string.Empty;
+        public List<kuki> kukiler = new List<kuki>();
+        /// <summary>
+        /// The host part, referer page, agency-code switch and agency code of the sign-in posts,
+        /// and the key that getservicekey finds. Nothing sets the first four.
+        /// </summary>
+        string hkm = string.Empty;
+        string hkl = string.Empty;
+        bool hko;
+        string acenteKodu = string.Empty;
+        string hkk = string.Empty;
+        /// <summary>
+        /// Set by girisYap and girisOnayla: true once the sign-in page shows success.
+        /// </summary>
+        bool devam;
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// New sign-in: sends the four opening posts. Reading the picture that the name speaks of
+        /// is no step of the first commit.
+        /// </summary>
+        public void groupamaResimAlyeni()
+        {
+            try
+            {
+                istekGonder1();
+                istekGonder2();
+                istekGonder3();
+                istekGonder4();
+            }
+            catch (Exception)
+            {
+                log = Durum.Log(5);
+                barDurum.Durum++;
+            }
+        }
+
+        /// <summary>
+        /// True when the session of the cookies in kukiler still signs in (girisYap).
+        /// </summary>
+        public bool cookieYasiyormu()
+        {
+            try
+            {
+                return girisYap();
+            }
+            catch (Exception)
+            {
+                log = Durum.Log(5);
+                barDurum.Durum++;
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Signs in with girisYap unless that is already done, then gets the service key and has
+        /// control read the result page, whose records xmlOku appends to hkc; hkc is returned.
+        /// </summary>
+        public List<ServicePolice.HavuzSurregate> transfer()
+        {
+            try
+            {
+                if (!devam)
+                    girisYap();
+                if (devam)
+                {
+                    getservicekey();
+                    control(bv.bit(-1534117163) + hkk);
+                }
+            }
+            catch (Exception)
+            {
+                log = Durum.Log(5);
+                barDurum.Durum++;
+            }
+            return hkc;
+        }
+
         /// <summary>
         /// Sends the first post and returns the raw response body. Unlike the later steps it needs
         /// no session id, and its body has only a fixed part plus, when hko is true, the agency

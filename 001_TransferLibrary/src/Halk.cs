@@ -8,11 +8,44 @@
  * workbook, and nothing is reported to the caller.
  */
 using System;
+using System.Collections.Generic;
+using TransferLibrary.ServicePolice;
 
 namespace TransferLibrary
 {
     public partial class Halk
     {
+        /// <summary>
+        /// Set by the form before transfer() is called.
+        /// </summary>
+        public bool SanalPos;
+        public string kullanici = string.Empty;
+        public string sifre = string.Empty;
+        public string proxy = string.Empty;
+        public bool isProxy;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        public string acenteNo = string.Empty;
+        public int SirketSifre;
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        public bool isDisAcente;
+        public string Dosya = string.Empty;
+
+        /// <summary>
+        /// The Excel instance HasarExcelOku opens its workbook with, and the claims it collects.
+        /// </summary>
+        Microsoft.Office.Interop.Excel.Application excelUygulamasi = new Microsoft.Office.Interop.Excel.Application();
+        List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
+
+        /// <summary>
+        /// The method the form calls, online and for each .xls file of the folder.
+        /// </summary>
+        public List<HavuzSurregate> transfer()
+        {
+            // The first commit holds no step of this transfer (HasarExcelOku reads claims): nothing is collected.
+            return null;
+        }
+
         /// <summary>
         /// Returns nothing, so its only output is the records added to hasarListesi. The workbook
         /// is opened through the excelUygulamasi field, which must already hold a running Excel

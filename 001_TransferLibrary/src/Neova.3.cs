@@ -8,7 +8,6 @@
  */
 using System;
 using System.Linq;
-using TransferLibrary.KothService;
 using System.ServiceModel;
 using TransferLibrary.ServicePolice;
 using Microsoft.Office.Interop.Excel;

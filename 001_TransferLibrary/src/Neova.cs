@@ -4,15 +4,84 @@
  * positions and stores them on the instance, parsing both the same way.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
 using System.Web;
+using TransferLibrary.ServicePolice;
 
 namespace TransferLibrary
 {
     public partial class Neova
     {
+        /// <summary>
+        /// Set by the form before transfer() is called.
+        /// </summary>
+        public bool SanalPos;
+        public string kullaniciAdi = string.Empty;
+        public string sifre = string.Empty;
+        public string proxy = string.Empty;
+        public bool isProxy;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        public string acenteNo = string.Empty;
+        public int SirketSifre;
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        public bool isDisAcente;
+        public string Dosya = string.Empty;
+
+        /// <summary>
+        /// The portal link the form saves with the cookies of giris().
+        /// </summary>
+        public string vLink = string.Empty;
+
+        /// <summary>
+        /// Report page state and cookies that TahsilatReport and nof place in their requests;
+        /// TahsilatReport fills the region and agency names and numbers. No step of the class fills
+        /// the others, so they keep their empty starting values unless set from outside.
+        /// </summary>
+        public string __coolite = string.Empty;
+        public string bolgeNo = string.Empty;
+        public string bolgeAdi = string.Empty;
+        public string acenteAdi = string.Empty;
+        public string __VIEWSTATE = string.Empty;
+        public string __VIEWSTATEGENERATOR = string.Empty;
+        public string __EVENTVALIDATION = string.Empty;
+        public List<kuki> kukiler = new List<kuki>();
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// The Excel instances of nof (iwm) and hasarOku (xlApp), and what they collect.
+        /// </summary>
+        Microsoft.Office.Interop.Excel.Application iwm = new Microsoft.Office.Interop.Excel.Application();
+        Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+        List<TahsilatHavuzuSurregate> tahsilat = new List<TahsilatHavuzuSurregate>();
+        List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
+
+        /// <summary>
+        /// The method the form calls, online and for each .xls file of the folder.
+        /// </summary>
+        public List<HavuzSurregate> transfer()
+        {
+            // The first commit holds no step of this transfer (nof reads collections, hasarOku claims): nothing is collected.
+            return null;
+        }
+
+        /// <summary>
+        /// The log-in whose cookies the form saves.
+        /// </summary>
+        public List<kuki> giris()
+        {
+            // The first commit holds no log-in step: no cookies are collected.
+            return null;
+        }
+
         public string TahsilatReport()
         {
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create("http://203.0.113.10/AcenteYonetimi/Tahsilat/Report?_coolite=" + this.__coolite);

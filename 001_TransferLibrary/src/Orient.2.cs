@@ -66,13 +66,13 @@ namespace TransferLibrary
                                 Guvence.ZeyilNo = excelRange.Cells[i, 36].Value.ToString();
                                 Guvence.YenilemeNo = "0";
                                 Guvence.YenilemeNo = excelRange.Cells[i, 33].Value2.ToString();
-                                Guvence.SirketAdi = "SOMPO";
-                                Guvence.SirketKodu = "SOMPO";
+                                Guvence.SirketAdi = "Orient Sigorta";
+                                Guvence.SirketKodu = "40";
                                 if (excelRange.Cells[i, 1].Value2 != null)
                                 {
                                     Guvence.AcenteNo = excelRange.Cells[i, 1].Value.ToString();
                                 }
-                                if (excelRange.Cells[i, 22].Value.ToString() != null)
+                                if (excelRange.Cells[i, 22].Value2 != null)
                                 {
                                     Guvence.Plaka = excelRange.Cells[i, 22].Value.ToString();
                                 }
@@ -337,6 +337,45 @@ namespace TransferLibrary
             // released even when the workbook could not be opened.
             y.Quit();
             Marshal.FinalReleaseComObject(y);
+        }
+
+        /// <summary>
+        /// The amount helpers of excelOku: each reads a cell's text as a number in the current
+        /// culture, as the rest of the reader does.
+        /// </summary>
+        private double NetPrimBul(string deger)
+        {
+            return Convert.ToDouble(deger);
+        }
+
+        private double BrutPrimBul(string deger)
+        {
+            return Convert.ToDouble(deger);
+        }
+
+        private double KomisyonBul(string deger)
+        {
+            return Convert.ToDouble(deger);
+        }
+
+        private decimal GiderVergisiBul(string deger)
+        {
+            return Convert.ToDecimal(deger);
+        }
+
+        private decimal GuvenceHesapPayiBul(string deger)
+        {
+            return Convert.ToDecimal(deger);
+        }
+
+        private decimal YSVBul(string deger)
+        {
+            return Convert.ToDecimal(deger);
+        }
+
+        private decimal TrafikGelistirmeFonuBul(string deger)
+        {
+            return Convert.ToDecimal(deger);
         }
 
     }

@@ -21,6 +21,79 @@ namespace TransferLibrary
     public partial class Orient
     {
         /// <summary>
+        /// Set by the form before Transfer() is called.
+        /// </summary>
+        public string Kullanici = string.Empty;
+        public string Sifre = string.Empty;
+        public string proxy = string.Empty;
+        public bool isProxy;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        public string acenteNo = string.Empty;
+        public int SirketSifre;
+        public List<TransferLibrary.ServicePolice.HavuzKontrol> kontrol = new List<TransferLibrary.ServicePolice.HavuzKontrol>();
+        public bool isFolder;
+        public bool isDisAcente;
+        public bool SanalPos;
+        public string Dosya = string.Empty;
+
+        /// <summary>
+        /// Report and portal state that customReport2 places in its body. No step of the class
+        /// fills these, so they keep their empty starting values unless set from outside.
+        /// </summary>
+        public string raporAdi = string.Empty;
+        public string raporId = string.Empty;
+        public string[] bolge = new string[0];
+        public string bolgeAdi = string.Empty;
+        public string acenteUzunAdi = string.Empty;
+        public string __VIEWSTATE = string.Empty;
+        public string __GENERATOR = string.Empty;
+        public string __EVENTVALIDATION = string.Empty;
+        public List<kuki> kukiler = new List<kuki>();
+
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public List<TransferLibrary.ServicePolice.HavuzSurregate> havuz = new List<TransferLibrary.ServicePolice.HavuzSurregate>();
+        public bool isKosullu;
+        public string log = string.Empty;
+        public int IsOkunan;
+        public int IsTransfer;
+        public int IsKayitli;
+        public int IsHatali;
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// The method the form calls. In folder mode it reads Dosya with excelOku; otherwise it runs
+        /// customReport2 with no currency given. havuz is renewed on each call, so a call returns only
+        /// the records it added. An exception out of either step is kept in log and ends the call
+        /// with what havuz holds.
+        /// </summary>
+        public List<TransferLibrary.ServicePolice.HavuzSurregate> Transfer()
+        {
+            havuz = new List<TransferLibrary.ServicePolice.HavuzSurregate>();
+            try
+            {
+                if (isFolder)
+                {
+                    excelOku(Dosya);
+                }
+                else
+                {
+                    customReport2(string.Empty, string.Empty);
+                }
+            }
+            catch (Exception ex)
+            {
+                log = ex.Message;
+            }
+            return havuz;
+        }
+
+        /// <summary>
         /// The parsed rows are used only inside this method; callers get records through havuz and
         /// the counters. dovizIsim and dovizDeger are placed into the body unencoded, as bare
         /// lines.
@@ -280,7 +353,7 @@ Environment.NewLine +
                         // A row matches an existing record when kontrol holds an entry with this
                         // SirketSifre and the same POL_NO, YENILEME_NO and ZEYIL_NO, compared as
                         // strings. The whole list is scanned for every row.
-                        bool kk = kontrol.Where(kod => kod.SirketID == (int)SirketSifre.SirketSifre && row["POL_NO"].ToString() == kod.PoliceNo && row["YENILEME_NO"].ToString() == kod.YenilemeNo && row["ZEYIL_NO"].ToString() == kod.ZeyilNo).Count() > 0;
+                        bool kk = kontrol.Where(kod => kod.SirketID == SirketSifre && row["POL_NO"].ToString() == kod.PoliceNo && row["YENILEME_NO"].ToString() == kod.YenilemeNo && row["ZEYIL_NO"].ToString() == kod.ZeyilNo).Count() > 0;
                         // isKosullu flips the filter. When it is false, only rows not yet in
                         // kontrol are taken; when it is true, only rows already in kontrol are
                         // taken. For example, a matched row with isKosullu false goes to

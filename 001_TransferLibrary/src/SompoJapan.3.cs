@@ -16,7 +16,6 @@ using System.Text;
 using HtmlAgilityPack;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using TransferLibrary.ServicePoliceWeb;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json.Linq;
 using TransferLibrary.ServicePolice;

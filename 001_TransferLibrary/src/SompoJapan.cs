@@ -10,6 +10,7 @@
  */
 using HtmlAgilityPack;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -20,11 +21,61 @@ using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
 using TransferLibrary;
 using Newtonsoft.Json.Linq;
+using TransferLibrary.ServicePolice;
 
 namespace TransferLibrary
 {
     public partial class SompoJapan
     {
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public string log = string.Empty;
+        public string kullaniciAdi = string.Empty;
+        public string sifre = string.Empty;
+        public string proxy = string.Empty;
+        public bool isProxy;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        public int EkranSecimi;
+        public string Dosya = string.Empty;
+        public bool SanalPos;
+        public int SirketSifre;
+        public List<kuki> kukiler = new List<kuki>();
+
+        // Values the steps pass on: link the last address (next Referer), link2 the encoded
+        // date/time string, lhj the key cut from a page, lhi, lhk and lhl further page values.
+        string link = string.Empty;
+        string link2 = string.Empty;
+        string lhi = string.Empty;
+        string lhj = string.Empty;
+        string lhk = string.Empty;
+        string lhl = string.Empty;
+
+        /// <summary>
+        /// The form's call, online or for one export file in Dosya.
+        /// </summary>
+        public List<HavuzSurregate> Transfer()
+        {
+            // No step of this class reads a policy (booking and menu pages only), so nothing is collected.
+            return null;
+        }
+
+        /// <summary>
+        /// Keeps the session cookie that a response's headers gave ("name=value") in kukiler, so
+        /// that the next step sends it: a cookie of the same name takes the new value, otherwise
+        /// it is added.
+        /// </summary>
+        void lhr(string a)
+        {
+            int esittir = a.IndexOf('=');
+            string isim = a.Substring(0, esittir);
+            string deger = a.Substring(esittir + 1);
+            kuki mevcut = kukiler.Find(k => k.isim == isim);
+            if (mevcut != null)
+                mevcut.deger = deger;
+            else
+                kukiler.Add(new kuki { isim = isim, deger = deger });
+        }
+
         /// <summary>
         /// Requests hesapnedir.jsp with today's date string appended after the page name, replaying
         /// the stored cookies, and forwards any ASPSESSIONID fragment from the response headers to

@@ -6,14 +6,62 @@
  * overwritten along the way. Proxy use depends on isProxy and on the shared Degiskenler settings.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
+using TransferLibrary.ServicePolice;
 
 namespace TransferLibrary
 {
     public partial class Turkland
     {
+        /// <summary>
+        /// Set by the form before excelOku is called.
+        /// </summary>
+        public string kullanici = string.Empty;
+        public string sifre = string.Empty;
+        public string proxy = string.Empty;
+        public bool isProxy;
+        public bool SanalPos;
+        public int SirketSifre;
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        public bool isDisAcente;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+
+        /// <summary>
+        /// Agency, region, detail and result fields of transferAl, and the portal cookies it sends.
+        /// No step of the class fills them, so they keep their empty starting values unless set
+        /// from outside.
+        /// </summary>
+        public string acenteNo = string.Empty;
+        public string lxw = string.Empty;
+        public string lxu = string.Empty;
+        public string lxv = string.Empty;
+        public string lxq = string.Empty;
+        public string lxr = string.Empty;
+        public string lxp = string.Empty;
+        public string lxy = string.Empty;
+        public string lxz = string.Empty;
+        public string lxx = string.Empty;
+        public List<kuki> kukiler = new List<kuki>();
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// The method the form calls for each .xls file of the folder.
+        /// </summary>
+        public List<HavuzSurregate> excelOku(string dosya)
+        {
+            // The first commit holds no reader of this insurer's files: nothing is collected.
+            return null;
+        }
+
         #region Turkland
         public string transferAl()
         {

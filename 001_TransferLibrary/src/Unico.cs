@@ -1,10 +1,86 @@
 using System;
+using System.Collections.Generic;
 using TransferLibrary.ServicePolice;
 using Excel = Microsoft.Office.Interop.Excel;
 namespace TransferLibrary
 {
     public partial class Unico
     {
+        /// <summary>
+        /// Set by the form before Transfer() is called.
+        /// </summary>
+        public bool SanalPos;
+        public string Kullanici = string.Empty;
+        public string Sifre = string.Empty;
+        public string proxy = string.Empty;
+        public bool isProxy;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        public string acenteNo = string.Empty;
+        public int SirketSifre;
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        public bool isDisAcente;
+        public bool isFolder;
+        public string Dosya = string.Empty;
+
+        /// <summary>
+        /// Report page state and cookies that mib places in its request. No step of the class
+        /// fills them, so they keep their empty starting values unless set from outside.
+        /// </summary>
+        public string bolgeNo = string.Empty;
+        public string bolgeAdi = string.Empty;
+        public string acenteAdi = string.Empty;
+        public string __VIEWSTATE = string.Empty;
+        public string __VIEWSTATEGENERATOR = string.Empty;
+        public string __EVENTVALIDATION = string.Empty;
+        public List<kuki> mhx = new List<kuki>();
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// The Excel instances of ExceleAktar (oExcel) and mib (mht), and what they collect.
+        /// </summary>
+        Excel.Application oExcel = new Excel.Application();
+        Excel.Application mht = new Excel.Application();
+        List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
+        List<TahsilatHavuzuSurregate> tahsilat = new List<TahsilatHavuzuSurregate>();
+
+        /// <summary>
+        /// Company code and name of ExceleAktar's claims, the ones mib gives its collections.
+        /// </summary>
+        string KOD = "UNICO";
+        string UNVAN = "Anadolu Regnal Group";
+
+        /// <summary>
+        /// The method the form calls, online and for each .xml file of the folder.
+        /// </summary>
+        public List<HavuzSurregate> Transfer()
+        {
+            // The first commit holds no step of this transfer (ExceleAktar reads claims, mib collections): nothing is collected.
+            return null;
+        }
+
+        /// <summary>
+        /// Status number of a claim file's status text, as the shared Hasar.DurumNo gives it.
+        /// </summary>
+        int DosyaDurumListesi(string durum)
+        {
+            return Hasar.DurumNo(durum);
+        }
+
+        /// <summary>
+        /// Cause number of a claim's cause text. The first commit holds no list of cause texts, so
+        /// every text gives 0.
+        /// </summary>
+        int HasarNedenListesi(string neden)
+        {
+            return 0;
+        }
+
         void ExceleAktar(string dosyaYol)
         {
             try

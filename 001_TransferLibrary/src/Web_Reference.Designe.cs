@@ -29,4 +29,9 @@ namespace TransferLibrary
             }
         }
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlRootAttribute("PolBills", Namespace="http://tempuri.org/")]
+    public class PolBills {
+    }
 }

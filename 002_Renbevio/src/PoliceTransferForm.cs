@@ -9,7 +9,6 @@ using System.ServiceModel;
 using Microsoft.Win32;
 using System.IO;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.Themes;
 using Timer = System.Windows.Forms.Timer;
 
 public sealed partial class PoliceTransferForm : RadForm
@@ -193,11 +192,13 @@ public sealed partial class PoliceTransferForm : RadForm
         AnaIslemler.Sifre = sifre;
         AnaIslemler.ApiAdi = servis;
         AnaIslemler.proxyDurum = ip;
-        // The three service endpoints are built from the same service name as a subdomain, so
-        // every client created later talks to the host chosen at login.
-        AnaIslemler.TeklifUrl = new System.ServiceModel.EndpointAddress("https://" + servis + ".transfer.example/TeklifService.svc");
-        AnaIslemler.GenelUrl = new System.ServiceModel.EndpointAddress("https://" + servis + ".transfer.example/GenelService.svc");
-        AnaIslemler.PoliceUrl = new System.ServiceModel.EndpointAddress("https://" + servis + ".transfer.example/PoliceService.svc");
+        // The three service endpoints are built from the address format in App.config (ServisAdresi,
+        // {0} = the service name; default https://{0}.transfer.example/), so every client created
+        // later talks to the host chosen at login.
+        string adres = string.Format(System.Configuration.ConfigurationManager.AppSettings["ServisAdresi"] ?? "https://{0}.transfer.example/", servis);
+        AnaIslemler.TeklifUrl = new System.ServiceModel.EndpointAddress(adres + "TeklifService.svc");
+        AnaIslemler.GenelUrl = new System.ServiceModel.EndpointAddress(adres + "GenelService.svc");
+        AnaIslemler.PoliceUrl = new System.ServiceModel.EndpointAddress(adres + "PoliceService.svc");
     }
 
     private void OnLoad(object sender, EventArgs e)

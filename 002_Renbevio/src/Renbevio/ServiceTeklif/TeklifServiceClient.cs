@@ -1,5 +1,5 @@
 namespace Renbevio.ServiceTeklif {
-    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService>, ITeklifService {
+    public partial class TeklifServiceClient : System.ServiceModel.ClientBase<ITeklifService> {
         
         /// <summary>
         /// Uses the only endpoint in the application configuration whose contract is
@@ -350,6 +350,14 @@ namespace Renbevio.ServiceTeklif {
             // thread, so Windows Forms controls touched from it must be reached through Invoke or
             // BeginInvoke.
             return base.Channel.BeginteklifDetaySil(kullaniciAdi, sifre, teklifId, callback, asyncState);
+        }
+        
+        public bool CookieKaydet(string kullaniciAdi, string sifre, CookiesSerregate cookieBilgisi) {
+            return base.Channel.CookieKaydet(kullaniciAdi, sifre, cookieBilgisi);
+        }
+        
+        public CookiesSerregate CookieAl(string kullaniciAdi, string sifre, int SirketSifre) {
+            return base.Channel.CookieAl(kullaniciAdi, sifre, SirketSifre);
         }
     }
 }

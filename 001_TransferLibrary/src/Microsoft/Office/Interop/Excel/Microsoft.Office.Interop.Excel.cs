@@ -4,8 +4,8 @@
  * indexer, a worksheet's UsedRange is read, and then the workbook and the Workbooks collection are
  * closed. Each interface carries Excel's GUID and TypeIdentifier, so the runtime treats it as the
  * same type as the real Excel interface with that GUID. Calls are bound by vtable position, so the
- * gap methods keep each declared member on its real slot. No member has a managed body; every call
- * goes to the running Excel instance.
+ * gap methods keep each declared member on its real slot. No member has a managed body here; every
+ * call goes to the Excel stand-in of stubs/Excel, which Application names as its coclass.
  */
 namespace Microsoft.Office.Interop.Excel
 {
@@ -153,17 +153,77 @@ namespace Microsoft.Office.Interop.Excel
 
         /// <summary>
         /// Index is sent as a VARIANT, so it may be a position counted from 1 or a sheet name. The
-        /// result comes back as an IDispatch object and must be cast to a worksheet interface
-        /// before UsedRange can be read.
+        /// result comes back as an IDispatch object, typed dynamic as embedded interop types give
+        /// it, so it can be assigned to a worksheet interface or have UsedRange read directly.
         /// </summary>
         [global::System.Runtime.CompilerServices.IndexerName("_Default")]
         [global::System.Runtime.InteropServices.DispId(0)]
-        object this[[global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index]
+        dynamic this[[global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index]
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispId(0)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
+    }
+
+    /// <summary>
+    /// The Excel application that <c>new Application()</c> starts. There is no COM here, so the
+    /// coclass is the stand-in of stubs/Excel, which reads the files itself.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("54047E9A-D110-4B84-AE11-E5F5C9D0315A")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::ExcelStandIn.ExcelApplication))]
+    public interface Application
+    {
+        /// <summary>
+        /// The workbooks open in this instance; Open reads a file into a new one.
+        /// </summary>
+        Workbooks Workbooks { get; }
+
+        /// <summary>
+        /// Ends the instance.
+        /// </summary>
+        void Quit();
+    }
+
+    /// <summary>
+    /// A workbook as Workbooks.Open returns it: Close and Sheets come from _Workbook.
+    /// </summary>
+    public interface Workbook : _Workbook
+    {
+    }
+
+    /// <summary>
+    /// A worksheet as Sheets[i] gives it: UsedRange comes from _Worksheet.
+    /// </summary>
+    public interface Worksheet : _Worksheet
+    {
+    }
+
+    /// <summary>
+    /// A rectangle of cells. Rows and columns are counted from 1 at the range's top-left cell.
+    /// Cells[r, c] is the single cell at row r and column c of the range; Value gives what the cell
+    /// holds (text as string, numbers as double, dates as DateTime, empty as null) and Value2 the
+    /// same with dates as their serial number (double).
+    /// </summary>
+    public interface Range
+    {
+        Range Cells { get; }
+
+        Range Rows { get; }
+
+        Range Columns { get; }
+
+        /// <summary>
+        /// Cells of the range; of Rows its row count, of Columns its column count.
+        /// </summary>
+        int Count { get; }
+
+        dynamic Value { get; }
+
+        dynamic Value2 { get; }
+
+        Range this[int RowIndex, int ColumnIndex] { get; }
     }
 }

@@ -1,0 +1,24 @@
+/*
+ * Holds only what the form's worker sets and calls. The first commit holds no step of this
+ * insurer's transfer (no address, request or reader), so transfer returns null.
+ */
+using System.Collections.Generic;
+using TransferLibrary.ServicePolice;
+
+namespace TransferLibrary
+{
+    public class Zurich
+    {
+        public bool SanalPos;
+        public int SirketSifre;
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        public bool isDisAcente;
+        public string Dosya = string.Empty;
+
+        public List<HavuzSurregate> transfer()
+        {
+            // The first commit holds no step of this transfer: nothing is collected.
+            return null;
+        }
+    }
+}
