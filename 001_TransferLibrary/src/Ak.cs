@@ -1,8 +1,7 @@
 /*
  * Holds the state one Ak instance keeps: login, proxy and endpoint settings, a date range and
  * customer search fields, session cookies and page form fields, lists that collect results, and
- * progress counters. Only fields and their initializers are declared here, and the form's call
- * transferAl. Every
+ * progress counters. Only fields and their initializers are declared here, besides transferAl. Every
  * list is created empty and nearly every string starts as string.Empty, so these can be read
  * before anything is assigned without a null check.
  */

@@ -392,13 +392,13 @@ public sealed partial class PoliceTransferForm : RadForm
         {
             if (item.TransferAyar != null)
             {
-                // The non-short-circuit | lets a setting match when either bound holds. For
-                // example, with BaslangicSaati 9 and BitisSaati 17 at hour 20, 9 <= 20 is already
-                // true, so the setting is taken. Find returns the first such setting or null.
-                TransferLibrary.ServicePolice.TransferAyarSurregate ayar = item.TransferAyar.Find(p => p.BaslangicSaati <= DateTime.Now.Hour | p.BitisSaati >= DateTime.Now.Hour);
-                // This repeats the same hour test on the found setting. A null from Find throws
-                // here, before the null check in the case conditions is reached.
-                if (ayar.BaslangicSaati <= DateTime.Now.Hour | ayar.BitisSaati >= DateTime.Now.Hour)
+                // A setting matches when the hour lies between both bounds. For example, with
+                // BaslangicSaati 9 and BitisSaati 17 at hour 20 it is not taken. Find returns the
+                // first such setting or null.
+                TransferLibrary.ServicePolice.TransferAyarSurregate ayar = item.TransferAyar.Find(p => p.BaslangicSaati <= DateTime.Now.Hour & p.BitisSaati >= DateTime.Now.Hour);
+                // This repeats the same hour test on the found setting; an insurer with no setting
+                // for this hour is skipped.
+                if (ayar != null && ayar.BaslangicSaati <= DateTime.Now.Hour & ayar.BitisSaati >= DateTime.Now.Hour)
                 {
                     // The duplicate check is requested for every insurer that passes the hour
                     // test, even when the day or interval rules below keep its transfer from
@@ -2007,9 +2007,11 @@ public sealed partial class PoliceTransferForm : RadForm
                     anadoluKukiKaydet(anadololist);
                 }
             }
-            // This assigns rather than appends, so the shared list becomes Anadolu's result and
-            // records gathered earlier in the list are no longer in it.
-            havuzresult = anadolu.anadoluXmlAl();                
+            list = anadolu.anadoluXmlAl();
+            if (list != null)
+            {
+                havuzresult.AddRange(list);
+            }
         }
         else
         {
@@ -2021,9 +2023,7 @@ public sealed partial class PoliceTransferForm : RadForm
                 {
                     anadolu.Dosya = item.FullName;
                     anadolu.transfer(string.Empty);
-                    // Each file's result replaces the shared list, so after the loop it holds
-                    // whatever anadolu.havuz holds after the last .xml file.
-                    havuzresult = anadolu.havuz;
+                    havuzresult.AddRange(anadolu.havuz);
                 }
             }
         }
@@ -2176,7 +2176,7 @@ public sealed partial class PoliceTransferForm : RadForm
             }
         } 
 
-        // Only the pending flag is set here; aktifhavuzdoga is not reset in this method.
+        aktifhavuzdoga = false;
         aktifdoga = true;
 
         SonKontrol();
@@ -2308,7 +2308,7 @@ public sealed partial class PoliceTransferForm : RadForm
             }
         }
 
-        // As with Doga, only the pending flag is set here, not aktifhavuzkoru.
+        aktifhavuzkoru = false;
         aktifkoru = true;
 
         SonKontrol();
@@ -2402,8 +2402,8 @@ public sealed partial class PoliceTransferForm : RadForm
 
     /// <summary>
     /// This is the Groupama worker. Online mode reuses a stored cookie when it is still valid and
-    /// otherwise runs groupamaResimAlyeni before transferring. The online path's results are not
-    /// added to havuzresult here.
+    /// otherwise runs groupamaResimAlyeni before transferring. Both paths add their records to
+    /// havuzresult.
     /// </summary>
     private void GroupamayolAl()
     {
@@ -2445,7 +2445,7 @@ public sealed partial class PoliceTransferForm : RadForm
             if (cookie == null)
             {
                 groupama.groupamaResimAlyeni();
-                groupama.transfer();
+                havuzresult.AddRange(groupama.transfer());
             }
             else
             {
@@ -2465,12 +2465,12 @@ public sealed partial class PoliceTransferForm : RadForm
 
                     if (groupama.cookieYasiyormu())
                     {
-                        groupama.transfer();
+                        havuzresult.AddRange(groupama.transfer());
                     }
                     else
                     {
                         groupama.groupamaResimAlyeni();
-                        groupama.transfer();
+                        havuzresult.AddRange(groupama.transfer());
                     }
                 }
             }            

@@ -1,0 +1,158 @@
+/*
+ * Stand-in for the central server, which can't be had: it plays PoliceService
+ * (TransferSirketBilgileriAl, HavuzKontrol, HavuzEkleSP) and TeklifService (CookieAl,
+ * CookieKaydet) on 127.0.0.1, as SOAP 1.1 over basicHttpBinding, with contracts of only these
+ * operations under the client's names and namespace. It reads the agency's settings from the XML
+ * file named on its command line, keeps the pool of uploaded records and the cookies in memory,
+ * and prints each uploaded record as one line.
+ *
+ *   TransferServer.exe settings.xml [port]     (port 8733 when not given)
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using System.Threading;
+using System.Xml.Linq;
+using Renbevio.ServiceTeklif;
+using TransferLibrary.ServicePolice;
+
+namespace TransferServer
+{
+    [ServiceContract(Name = "IPoliceService", Namespace = "http://tempuri.org/")]
+    public interface IPoliceService
+    {
+        [OperationContract]
+        List<PoliceSirketlerSurragate> TransferSirketBilgileriAl(string kullaniciAdi, string sifre);
+
+        [OperationContract]
+        List<TransferLibrary.ServicePolice.HavuzKontrol> HavuzKontrol(string kullaniciAdi, string sifre, DateTime tanzim, DateTime bitis, string SirketKodu, string AcenteNo);
+
+        [OperationContract]
+        List<HavuzSurregate> HavuzEkleSP(string kullaniciAdi, string sifre, List<HavuzSurregate> policeler);
+    }
+
+    [ServiceContract(Name = "ITeklifService", Namespace = "http://tempuri.org/")]
+    public interface ITeklifService
+    {
+        [OperationContract]
+        CookiesSerregate CookieAl(string kullaniciAdi, string sifre, int SirketSifre);
+
+        [OperationContract]
+        bool CookieKaydet(string kullaniciAdi, string sifre, CookiesSerregate cookieBilgisi);
+    }
+
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    public class Sunucu : IPoliceService, ITeklifService
+    {
+        public string Servis = "transfer";
+        public string KullaniciAdi;
+        public string Sifre;
+        public List<PoliceSirketlerSurragate> Sirketler = new List<PoliceSirketlerSurragate>();
+        public List<HavuzSurregate> Havuz = new List<HavuzSurregate>();
+        public Dictionary<int, CookiesSerregate> Cookieler = new Dictionary<int, CookiesSerregate>();
+
+        /// <summary>
+        /// Reads the settings: the root's Servis, KullaniciAdi and Sifre attributes, one Sirket
+        /// element a company and one TransferAyar element a schedule, each attribute naming the
+        /// member it fills.
+        /// </summary>
+        public static Sunucu Oku(string dosya)
+        {
+            XElement kok = XElement.Load(dosya);
+            Sunucu sunucu = new Sunucu();
+            sunucu.Servis = (string)kok.Attribute("Servis") ?? sunucu.Servis;
+            sunucu.KullaniciAdi = (string)kok.Attribute("KullaniciAdi");
+            sunucu.Sifre = (string)kok.Attribute("Sifre");
+            foreach (XElement sirket in kok.Elements("Sirket"))
+            {
+                PoliceSirketlerSurragate ayarlar = Doldur(new PoliceSirketlerSurragate(), sirket);
+                ayarlar.TransferAyar = sirket.Elements("TransferAyar").Select(a => Doldur(new TransferAyarSurregate(), a)).ToList();
+                sunucu.Sirketler.Add(ayarlar);
+            }
+            return sunucu;
+        }
+
+        static T Doldur<T>(T nesne, XElement eleman)
+        {
+            foreach (XAttribute deger in eleman.Attributes())
+            {
+                var uye = typeof(T).GetProperty(deger.Name.LocalName);
+                uye.SetValue(nesne, Convert.ChangeType(deger.Value, uye.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
+            }
+            return nesne;
+        }
+
+        bool Gecerli(string kullaniciAdi, string sifre)
+        {
+            return kullaniciAdi == KullaniciAdi && sifre == Sifre;
+        }
+
+        public List<PoliceSirketlerSurragate> TransferSirketBilgileriAl(string kullaniciAdi, string sifre)
+        {
+            return Gecerli(kullaniciAdi, sifre) ? Sirketler : new List<PoliceSirketlerSurragate>();
+        }
+
+        public List<TransferLibrary.ServicePolice.HavuzKontrol> HavuzKontrol(string kullaniciAdi, string sifre, DateTime tanzim, DateTime bitis, string SirketKodu, string AcenteNo)
+        {
+            List<int> sirketSifreleri = Sirketler.Where(s => s.SirketKodu == SirketKodu).Select(s => s.SirketSifre).ToList();
+            return Havuz.Where(h => Gecerli(kullaniciAdi, sifre) && sirketSifreleri.Contains(h.SirketID) && h.TanzimTarihi >= tanzim.Date && h.TanzimTarihi <= bitis)
+                .Select(h => new TransferLibrary.ServicePolice.HavuzKontrol { PoliceNo = h.PoliceNo, ZeyilNo = h.ZeyilNo, YenilemeNo = h.YenilemeNo, SirketID = h.SirketID })
+                .ToList();
+        }
+
+        public List<HavuzSurregate> HavuzEkleSP(string kullaniciAdi, string sifre, List<HavuzSurregate> policeler)
+        {
+            if (!Gecerli(kullaniciAdi, sifre))
+            {
+                return new List<HavuzSurregate>();
+            }
+            foreach (HavuzSurregate police in policeler)
+            {
+                Havuz.Add(police);
+                Console.WriteLine("HAVUZ {0} {1} {2}/{3} {4:dd.MM.yyyy} {5:dd.MM.yyyy}-{6:dd.MM.yyyy} {7} {8}",
+                    police.SirketID, police.SirketKodu, police.PoliceNo, police.ZeyilNo, police.TanzimTarihi,
+                    police.BaslangicTarihi, police.BitisTarihi, police.NetPrim, police.BrutPrim);
+            }
+            return policeler;
+        }
+
+        public CookiesSerregate CookieAl(string kullaniciAdi, string sifre, int SirketSifre)
+        {
+            CookiesSerregate cookie;
+            return Gecerli(kullaniciAdi, sifre) && Cookieler.TryGetValue(SirketSifre, out cookie) ? cookie : null;
+        }
+
+        public bool CookieKaydet(string kullaniciAdi, string sifre, CookiesSerregate cookieBilgisi)
+        {
+            if (!Gecerli(kullaniciAdi, sifre))
+            {
+                return false;
+            }
+            Cookieler[cookieBilgisi.SirketSifre] = cookieBilgisi;
+            return true;
+        }
+
+        /// <summary>
+        /// Opens both services under http://127.0.0.1:port/Servis/.
+        /// </summary>
+        public ServiceHost Ac(int port)
+        {
+            ServiceHost host = new ServiceHost(this, new Uri("http://127.0.0.1:" + port + "/" + Servis + "/"));
+            BasicHttpBinding baglanti = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
+            host.AddServiceEndpoint(typeof(IPoliceService), baglanti, "PoliceService.svc");
+            host.AddServiceEndpoint(typeof(ITeklifService), baglanti, "TeklifService.svc");
+            host.Open();
+            return host;
+        }
+
+        static void Main(string[] args)
+        {
+            Sunucu sunucu = Oku(args[0]);
+            int port = args.Length > 1 ? int.Parse(args[1]) : 8733;
+            sunucu.Ac(port);
+            Console.WriteLine("TransferServer: http://127.0.0.1:{0}/{1}/ ({2} companies)", port, sunucu.Servis, sunucu.Sirketler.Count);
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}
