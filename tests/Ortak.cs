@@ -74,6 +74,18 @@ static class Ortak
             .First(m => m.Name == ad && m.GetParameters().Length == argumanlar.Length).Invoke(nesne, argumanlar);
     }
 
+    /// <summary>
+    /// Runs a worker of the form on its own thread, as the pass starts it, and waits for it.
+    /// </summary>
+    public static void Isci(object form, string ad)
+    {
+        Exception hata = null;
+        Thread isci = new Thread(() => { try { Cagir(form, ad); } catch (Exception e) { hata = e; } });
+        isci.Start();
+        isci.Join();
+        if (hata != null) throw hata;
+    }
+
     public static bool Bekle(Func<bool> kosul, int saniye = 20)
     {
         DateTime son = DateTime.Now.AddSeconds(saniye);

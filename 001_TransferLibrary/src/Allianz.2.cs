@@ -136,6 +136,7 @@ namespace TransferLibrary
                             police.isAktif = (usedRange.Cells[row, baslik.isAktif].Value2.ToString() == "Aktif");
                         }
                         police.SirketKodu = "010090";
+                        police.SirketID = SirketSifre;
                         police.SirketAdi = "Allianz Yat?r?m";
                         // The counters rise only after Add, so a row that throws earlier counts as
                         // read but not as transferred.

@@ -374,15 +374,15 @@ namespace TransferLibrary
                             }
 
                             // For product 862 the first four characters of column 6 are dropped
-                            // first. After that the same minus-one rule applies, and "0" stays
-                            // "0".
+                            // first. After that the same minus-one rule applies, and "0" or an
+                            // empty cell stays "0".
                             kzm = Convert.ToString(excRange.Cells[i, 6].Value);
                             if (ham.hs.UrunKodu == "862")
                             {
                                 kzm = Convert.ToString(excRange.Cells[i, 6].Value).Substring(4);
                             }
 
-                            if (kzm != "0")
+                            if (kzm != "0" && !String.IsNullOrEmpty(kzm))
                             {
                                 zeyilNo = Int32.Parse(kzm);
                                 zeyilNo = zeyilNo - 1;
@@ -396,6 +396,7 @@ namespace TransferLibrary
 
                             // Every new entry gets this fixed company code and name.
                             ham.hs.SirketKodu = "16";
+                            ham.hs.SirketID = SirketSifre;
                             ham.hs.SirketAdi = "ALLIANZ";
 
                             try

@@ -42,7 +42,7 @@ namespace TransferServer
         bool CookieKaydet(string kullaniciAdi, string sifre, CookiesSerregate cookieBilgisi);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, UseSynchronizationContext = false)]
     public class Sunucu : IPoliceService, ITeklifService
     {
         public string Servis = "transfer";
@@ -134,16 +134,19 @@ namespace TransferServer
         }
 
         /// <summary>
-        /// Opens both services under http://127.0.0.1:port/Servis/.
+        /// Opens both services under http://127.0.0.1:port/Servis/, each on a host of its own.
         /// </summary>
-        public ServiceHost Ac(int port)
+        public ServiceHost[] Ac(int port)
         {
-            ServiceHost host = new ServiceHost(this, new Uri("http://127.0.0.1:" + port + "/" + Servis + "/"));
+            string adres = "http://127.0.0.1:" + port + "/" + Servis + "/";
             BasicHttpBinding baglanti = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
-            host.AddServiceEndpoint(typeof(IPoliceService), baglanti, "PoliceService.svc");
-            host.AddServiceEndpoint(typeof(ITeklifService), baglanti, "TeklifService.svc");
-            host.Open();
-            return host;
+            ServiceHost police = new ServiceHost(this, new Uri(adres + "PoliceService.svc"));
+            police.AddServiceEndpoint(typeof(IPoliceService), baglanti, "");
+            police.Open();
+            ServiceHost teklif = new ServiceHost(this, new Uri(adres + "TeklifService.svc"));
+            teklif.AddServiceEndpoint(typeof(ITeklifService), baglanti, "");
+            teklif.Open();
+            return new[] { police, teklif };
         }
 
         static void Main(string[] args)

@@ -28,7 +28,7 @@ namespace TransferLibrary.ServiceKoru
     {
         private global::System.Xml.XmlElement policelerField;
 
-        [global::System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [global::System.Xml.Serialization.XmlAnyElementAttribute("Policeler", Namespace = "http://tempuri.org/", Order = 0)]
         public global::System.Xml.XmlElement Policeler
         {
             get { return this.policelerField; }
