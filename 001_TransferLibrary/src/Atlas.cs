@@ -8,6 +8,7 @@
  * response is copied to a fixed temp file name, and that same file is handed to excelOku.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -17,6 +18,43 @@ namespace TransferLibrary
 {
     public partial class Atlas
     {
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public string log = string.Empty;
+        public bool isProxy;
+        public string proxy = string.Empty;
+        /// <summary>
+        /// The report filter and page state that report2 puts into its body (exr, exs, exq, exp
+        /// and the three page-state values among them); nothing in the first commit sets them.
+        /// </summary>
+        public string exr = string.Empty;
+        public string exs = string.Empty;
+        public string exq = string.Empty;
+        public string exp = string.Empty;
+        public string bolgeNo = string.Empty;
+        public string bolgeAdi = string.Empty;
+        public string acenteNo = string.Empty;
+        public string acenteAdi1 = string.Empty;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        public string __VIEWSTATE = string.Empty;
+        public string __VIEWSTATEGENERATOR = string.Empty;
+        public string __EVENTVALIDATION = string.Empty;
+        public List<kuki> exu = new List<kuki>();
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// Reads the report that report2 saved.
+        /// </summary>
+        public void excelOku(string dosyaYolu)
+        {
+            // The first commit holds no reader of this report (no columns, no record to fill), so nothing is read.
+        }
+
         /// <summary>
         /// Runs as a single blocking sequence: build the body, set up the request, write the body,
         /// wait for the response, save it to disk, read it. It always returns string.Empty, so

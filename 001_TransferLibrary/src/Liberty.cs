@@ -8,6 +8,7 @@
  * inputs.
  */
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
@@ -22,6 +23,70 @@ namespace TransferLibrary
 {
     public partial class Liberty
     {
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public string log = string.Empty;
+        public bool SanalPos;
+        public int SirketSifre;
+        public bool isDisAcente;
+        public bool isProxy;
+        public string kullaniciAdi = string.Empty;
+        public string sifre = string.Empty;
+        public string proxy = string.Empty;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        public string Dosya = string.Empty;
+        public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
+        public List<kuki> kukiler = new List<kuki>();
+        /// <summary>
+        /// The policies whose documents pdftransfer fetches, the one being handled (iez), and the
+        /// attachment records it builds.
+        /// </summary>
+        public List<PoliceSurrogate> police = new List<PoliceSurrogate>();
+        public List<PoliceEklerSurregate> ekler = new List<PoliceEklerSurregate>();
+        PoliceSurrogate iez;
+        /// <summary>
+        /// Values the steps pass on: ifi the document id, ifl the document page value (later the
+        /// local file path), link1 the encoded date/time string.
+        /// </summary>
+        string ifi = string.Empty;
+        string ifl = string.Empty;
+        string link1 = string.Empty;
+
+        /// <summary>
+        /// The form's sign-in: gives the session cookies for the quote service to keep.
+        /// </summary>
+        public List<kuki> LoginOl()
+        {
+            // The first commit holds no sign-in request for Liberty, so no cookie is won: kukiler is given as it stands.
+            return kukiler;
+        }
+
+        /// <summary>
+        /// The form's check whether the cookies in kukiler still hold a session.
+        /// </summary>
+        public bool cookieKontrol()
+        {
+            // The first commit holds no page that checks a session, so none is taken as live.
+            return false;
+        }
+
+        /// <summary>
+        /// The form's call, online or for one export file in Dosya.
+        /// </summary>
+        public List<HavuzSurregate> Transfer()
+        {
+            // The first commit holds no step of Liberty's policy transfer (only document downloads), so nothing is collected.
+            return null;
+        }
+
+        // The first commit holds no address or body for the five opening pages of pdftransfer
+        // (its log-in), so they send nothing.
+        private void IslemBasiNotProxyMega() { }
+        private void IslemBasXmlFisVersiyon() { }
+        private void IslemBasXmlERecepcion() { }
+        private void IslemBasDataFisLoadMaster() { }
+        private void IslemBasMusteriSSK() { }
+
         /// <summary>
         /// Applies nineteen string replacements in a fixed order, each on the output of the
         /// previous one. If a replacement's output contains a later search text, that later step

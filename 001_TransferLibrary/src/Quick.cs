@@ -10,17 +10,49 @@
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
 using System.Web;
 using System.Xml.Serialization;
+using TransferLibrary.ServicePolice;
 
 namespace TransferLibrary
 {
     public partial class Quick
     {
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public string log = string.Empty;
+        public bool isProxy;
+        public string proxy = string.Empty;
+        public string baslangicTarihi = string.Empty;
+        public string bitisTarihi = string.Empty;
+        /// <summary>
+        /// The policies whose documents pdftransfer fetches, the one being handled (keb), and the
+        /// attachment records it builds.
+        /// </summary>
+        public List<PoliceSurrogate> police = new List<PoliceSurrogate>();
+        public List<PoliceEklerSurregate> ekler = new List<PoliceEklerSurregate>();
+        PoliceSurrogate keb;
+        /// <summary>
+        /// Values the steps pass on (kef the document id, kei the document page value, link the
+        /// last address, link2 the encoded date/time string) and the cookie list keg.
+        /// </summary>
+        string kef = string.Empty;
+        string kei = string.Empty;
+        string link = string.Empty;
+        string link2 = string.Empty;
+        List<kuki> keg = new List<kuki>();
+
+        // The first commit holds no address or body for the log-in steps of pdftransfer, so they
+        // send nothing.
+        void login1() { }
+        void login2() { }
+        void login3() { }
+        void kek() { }
+
         /// <summary>
         /// Requests the address made of bv.bit(-1534147075) and kef, the same one keu, kep and kfa
         /// request, and returns the body. It differs from kep only in its Referer, which it shares

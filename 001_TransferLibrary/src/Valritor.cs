@@ -22,6 +22,172 @@ namespace TransferLibrary
 {
     public partial class Valritor
     {
+        public TransferLibrary.bar.BarDurum barDurum = new TransferLibrary.bar.BarDurum();
+        public string log = string.Empty;
+        public bool SanalPos;
+        public int SirketSifre;
+        public bool isDisAcente;
+        public bool isProxy;
+        public string kullanici = string.Empty;
+        public string sifre = string.Empty;
+        /// <summary>
+        /// The setting's proxy "host:port" as the form gives it; the web service call of transfer
+        /// goes through it when isProxy is set.
+        /// </summary>
+        public string ip = string.Empty;
+        /// <summary>
+        /// The proxy address of the portal steps below; the form does not set it.
+        /// </summary>
+        public string proxy;
+        public DateTime bastarih;
+        public DateTime bittarih;
+        /// <summary>
+        /// The policies whose documents pdftransfer fetches, and the one being handled (ejv).
+        /// </summary>
+        public List<PoliceSurrogate> police = new List<PoliceSurrogate>();
+        PoliceSurrogate ejv;
+        /// <summary>
+        /// Values the portal steps pass on (see the file's head comment) and the cookie list eke.
+        /// </summary>
+        string ejw = string.Empty;
+        string ejx = string.Empty;
+        string ejy = string.Empty;
+        string ejz = string.Empty;
+        string eka = string.Empty;
+        string ekb = string.Empty;
+        string ekd = string.Empty;
+        string ekf = string.Empty;
+        List<kuki> eke = new List<kuki>();
+        List<degerler> degerInput1 = new List<degerler>();
+
+        public class kuki
+        {
+            public string isim { get; set; }
+            public string deger { get; set; }
+        }
+
+        /// <summary>
+        /// One field of the sign-in form: its name and whether it is hidden or the user name.
+        /// </summary>
+        public class degerler
+        {
+            public string name { get; set; }
+            public bool isHidden { get; set; }
+            public bool isUsername { get; set; }
+        }
+
+        /// <summary>
+        /// The form's call: asks the company's transfer service (PoliceTransferi) for the policies
+        /// issued between bastarih and bittarih and turns each one into a pool record.
+        /// </summary>
+        public List<HavuzSurregate> transfer()
+        {
+            List<HavuzSurregate> havuz = new List<HavuzSurregate>();
+            try
+            {
+                TransferLibrary.ServiceValritor.TransferlerSoapClient client = new TransferLibrary.ServiceValritor.TransferlerSoapClient();
+                if (isProxy)
+                {
+                    System.ServiceModel.BasicHttpBinding binding = (System.ServiceModel.BasicHttpBinding)client.Endpoint.Binding;
+                    binding.UseDefaultWebProxy = false;
+                    binding.ProxyAddress = new Uri("http://" + ip.Trim());
+                }
+                TransferLibrary.ServiceValritor.PoliceTransferiDonus donus = client.PoliceTransferi(kullanici, sifre, bastarih, bittarih);
+                barDurum.Durum++;
+                foreach (TransferLibrary.ServiceValritor.Police p in donus.Policeler)
+                {
+                    HavuzSurregate h = new HavuzSurregate();
+                    h.PoliceNo = p.PoliceNo;
+                    h.YenilemeNo = p.TecditNo;
+                    h.ZeyilNo = p.ZeyilNo.ToString();
+                    h.AcenteNo = p.AcentaNo;
+                    h.UrunKodu = p.UrunKodu;
+                    h.TanzimTarihi = p.TanzimTarihi;
+                    h.BaslangicTarihi = p.BaslangicTarihi;
+                    h.BitisTarihi = p.BitisTarihi;
+                    h.KayitTarihi = p.GirisTarihi;
+                    h.Ay = p.TanzimTarihi.Month;
+                    h.Yil = p.TanzimTarihi.Year;
+                    h.NetPrim = p.NetPrim;
+                    h.NetPrimTL = p.NetPrimTL;
+                    h.GiderVergisi = p.GiderVergisi;
+                    h.GiderVergisiTL = p.GiderVergisiTL;
+                    h.YSV = p.YSV;
+                    h.YSVTL = p.YSVTL;
+                    h.TrafikGelistirmeFonu = p.TrafikGelistirmeFonu;
+                    h.TrafikGelistirmeFonuTL = p.TrafikGelistirmeFonuTL;
+                    h.GuvenceHesapPayi = p.GuvenceHesapPayi;
+                    h.GuvenceHesapPayiTL = p.GuvenceHesapPayiTL;
+                    h.BrutPrim = p.BrutPrim;
+                    h.BrutPrimTL = p.BrutPrimTL;
+                    h.Komisyon = p.Komisyon;
+                    h.KomisyonTL = p.KomisyonTL;
+                    h.DovizTipi = p.DovizTipi;
+                    h.Kur = (float)p.Kur;
+                    h.Plaka = p.Plaka;
+                    h.AracKodu = p.AracKodu;
+                    h.AracMarkasi = p.AracMarkasi;
+                    h.AracMarkaTipi = p.AracMarkaTipi;
+                    h.AracModelYili = p.AracModelYili.ToString();
+                    h.AracMotorNo = p.MotorNo;
+                    h.AracSasiNo = p.SasiNo;
+                    h.tescilKod = p.TescilSeriKod;
+                    h.tescilNo = p.TescilSeriNo;
+                    h.SigortaliAdi = p.SigortaliAdi;
+                    h.SigortaliSoyadi = p.SigortaliSoyadi;
+                    h.SigortaliUnvan = p.SigortaliAdi + " " + p.SigortaliSoyadi;
+                    h.SigortaliAdres = p.SigortaliAdres;
+                    h.SigortaliIlAdi = p.SigortaliIlAdi;
+                    h.SigortaliEPosta = p.SigortaliEposta;
+                    h.SigortaliDogumTarihi = p.SigortaliDogumTarihi.ToShortDateString();
+                    h.isTC = !string.IsNullOrEmpty(p.SigortaliTcKimlikNo);
+                    h.TCVergiNo = h.isTC ? p.SigortaliTcKimlikNo : p.SigortaliVergiNo;
+                    h.SigortaEttirenAdi = p.SigortaEttirenAdi;
+                    h.SigortaEttirenSoyadi = p.SigortaEttirenSoyadi;
+                    h.SigortaEttirenisTC = !string.IsNullOrEmpty(p.SigortaEttirenTcKimlikNo);
+                    h.SigortaEttirenTCVergi = h.SigortaEttirenisTC ? p.SigortaEttirenTcKimlikNo : p.SigortaEttirenVergiNo;
+                    h.SirketID = SirketSifre;
+                    h.SanalPos = SanalPos;
+                    h.DisAcente = isDisAcente;
+                    havuz.Add(h);
+                }
+            }
+            catch (Exception)
+            {
+                this.log = Durum.Log(5);
+                this.barDurum.Durum++;
+            }
+            return havuz;
+        }
+
+        /// <summary>
+        /// Keeps the cookie of a response header ("name=value", attributes after ';' dropped) in
+        /// eke, so that the next steps send it: a cookie of the same name takes the new value.
+        /// </summary>
+        private void ekh(string a)
+        {
+            if (a.IndexOf(';') > -1)
+                a = a.Substring(0, a.IndexOf(';'));
+            int esittir = a.IndexOf('=');
+            string isim = a.Substring(0, esittir);
+            string deger = a.Substring(esittir + 1);
+            kuki mevcut = this.eke.Find(k => k.isim == isim);
+            if (mevcut != null)
+                mevcut.deger = deger;
+            else
+                this.eke.Add(new kuki { isim = isim, deger = deger });
+        }
+
+        // The first commit holds no address or body for the document pages that pdftransfer runs
+        // after OpenSfsFrame (ekn, the nhl posts, the nhp poll, eko, ekp, ekq): they send nothing,
+        // and nhp reports no pending page so that the poll ends.
+        private void ekn() { }
+        private void nhl(string a) { }
+        private bool nhp() { return false; }
+        private void eko() { }
+        private void ekp() { }
+        private void ekq() { }
+
         /// <summary>
         /// Fetches the first page without following redirects and scrapes fields from it. ejw gets
         /// the URL-encoded value of one attribute of a selected node, and ejx gets the text between

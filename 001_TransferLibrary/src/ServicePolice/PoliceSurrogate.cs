@@ -21,6 +21,9 @@ namespace TransferLibrary.ServicePolice {
         private string MuhasebeciField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SonucField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int MusIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -80,6 +83,19 @@ namespace TransferLibrary.ServicePolice {
                 if ((object.ReferenceEquals(this.MuhasebeciField, value) != true)) {
                     this.MuhasebeciField = value;
                     this.RaisePropertyChanged("Muhasebeci");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Sonuc {
+            get {
+                return this.SonucField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SonucField, value) != true)) {
+                    this.SonucField = value;
+                    this.RaisePropertyChanged("Sonuc");
                 }
             }
         }

@@ -3,6 +3,7 @@ namespace Renbevio.ServiceValritor {
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.ServiceModel;
+    using TransferLibrary.ServiceValritor;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,2 +1,0 @@
-// TEMPORARY scaffold so the build reaches method bodies; its owner replaces it with real code and deletes this file.
-namespace TransferLibrary.ServiceValritor { public partial class UrunlerResponse{} public partial class UrunlerRequest{} public partial class TekPoliceTransferiResponse{} public partial class TekPoliceTransferiRequest{} public partial class Taksit{} public partial class TransferDonus{} }
