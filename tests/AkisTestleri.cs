@@ -16,7 +16,7 @@ using Xunit;
 public class AkisTestleri
 {
     [Fact]
-    public void Baslatilan_program_tepsiye_iner_ve_menuden_kapanir()
+    public void Baslatilan_program_tepsiye_iner_cift_tikla_acilir_menuden_kapanir()
     {
         Ortak.Sunucu(Ortak.Ayarlar());
         Type program = typeof(PoliceTransferForm).Assembly.GetType("Program");
@@ -29,7 +29,13 @@ public class AkisTestleri
         PoliceTransferForm form = Application.OpenForms.OfType<PoliceTransferForm>().First();
         Assert.Equal(FormWindowState.Minimized, form.WindowState);
         Assert.False(form.Visible);
-        Assert.True(((NotifyIcon)Ortak.Al(form, "notifyIcon1")).Visible);
+        NotifyIcon simge = (NotifyIcon)Ortak.Al(form, "notifyIcon1");
+        Assert.True(simge.Visible);
+
+        form.Invoke((Action)(() => Ortak.Cagir(form, "notifyIcon1_DoubleClick", simge, EventArgs.Empty)));
+        Assert.True(form.Visible);
+        Assert.Equal(FormWindowState.Normal, form.WindowState);
+        Assert.False(simge.Visible);
 
         form.Invoke((Action)(() => Ortak.Cagir(form, "toolStripMenuItem1_Click", null, EventArgs.Empty)));
         Assert.True(arayuz.Join(20000));
