@@ -21,7 +21,7 @@ public class DogaKoruTestleri
     /// A SOAP listener on 127.0.0.1:18734 that keeps every request (path, SOAPAction, the operation
     /// element of the body) and answers with the Policeler content the given function returns.
     /// </summary>
-    sealed class SoapDinleyici : IDisposable
+    internal sealed class SoapDinleyici : IDisposable
     {
         public readonly List<(string Yol, string Eylem, XElement Islem)> Istekler = new List<(string, string, XElement)>();
         readonly HttpListener dinleyici = new HttpListener();
