@@ -32,9 +32,10 @@ namespace TransferLibrary
         public string Dosya = string.Empty;
 
         /// <summary>
-        /// The Excel instance HasarExcelOku opens its workbook with, and the claims it collects.
+        /// The Excel instance HasarExcelOku opens its workbook with (nothing sets it), and the claims
+        /// it collects.
         /// </summary>
-        Microsoft.Office.Interop.Excel.Application excelUygulamasi = new Microsoft.Office.Interop.Excel.Application();
+        Microsoft.Office.Interop.Excel.Application excelUygulamasi;
         List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
 
         /// <summary>

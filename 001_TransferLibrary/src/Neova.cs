@@ -57,10 +57,11 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// The Excel instances of nof (iwm) and hasarOku (xlApp), and what they collect.
+        /// The Excel instances nof (iwm) and hasarOku (xlApp) open their workbooks with (nothing sets
+        /// them), and what they collect.
         /// </summary>
-        Microsoft.Office.Interop.Excel.Application iwm = new Microsoft.Office.Interop.Excel.Application();
-        Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+        Microsoft.Office.Interop.Excel.Application iwm;
+        Microsoft.Office.Interop.Excel.Application xlApp;
         List<TahsilatHavuzuSurregate> tahsilat = new List<TahsilatHavuzuSurregate>();
         List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
 

@@ -42,10 +42,11 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// The Excel instances of ExceleAktar (oExcel) and mib (mht), and what they collect.
+        /// The Excel instances ExceleAktar (oExcel) and mib (mht) open their workbooks with (nothing
+        /// sets them), and what they collect.
         /// </summary>
-        Excel.Application oExcel = new Excel.Application();
-        Excel.Application mht = new Excel.Application();
+        Excel.Application oExcel;
+        Excel.Application mht;
         List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
         List<TahsilatHavuzuSurregate> tahsilat = new List<TahsilatHavuzuSurregate>();
 
