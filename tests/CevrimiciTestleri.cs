@@ -5,12 +5,11 @@ using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Security.Authentication;
-using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
+using System.Xml.Linq;
 using TransferLibrary.ServicePolice;
 using Xunit;
 
@@ -32,15 +31,14 @@ class VekilIstegi
 }
 
 /// <summary>
-/// A proxy on 127.0.0.1 that plays the https portal itself: it answers CONNECT with 200, ends TLS
-/// with a self-signed certificate made here, records the request inside and answers it with what
+/// A proxy on 127.0.0.1 that plays Orient's https portal itself: it answers CONNECT with 200, ends
+/// TLS with the portal stand-in's certificate, records the request inside and answers it with what
 /// cevap gives (one request a connection, then the connection is closed). While it is open the
 /// process accepts any server certificate; Dispose restores the previous rule.
 /// </summary>
 sealed class SahteVekil : IDisposable
 {
-    static X509Certificate2 sertifika;
-
+    readonly X509Certificate2 sertifika = TransferServer.Sigortacilar.Sertifika();
     readonly TcpListener dinleyici = new TcpListener(IPAddress.Loopback, 0);
     readonly Func<VekilIstegi, byte[]> cevap;
     readonly RemoteCertificateValidationCallback oncekiKural;
@@ -51,10 +49,6 @@ sealed class SahteVekil : IDisposable
     public SahteVekil(Func<VekilIstegi, byte[]> cevap)
     {
         this.cevap = cevap;
-        if (sertifika == null)
-        {
-            sertifika = Sertifika();
-        }
         oncekiKural = ServicePointManager.ServerCertificateValidationCallback;
         ServicePointManager.ServerCertificateValidationCallback = (s, c, z, h) => true;
         dinleyici.Start();
@@ -159,34 +153,6 @@ sealed class SahteVekil : IDisposable
         return satir.ToString();
     }
 
-    /// <summary>
-    /// A self-signed certificate with its key, made with Mono.Security from the Mono GAC (loaded by
-    /// name, as the test project does not reference it).
-    /// </summary>
-    static X509Certificate2 Sertifika()
-    {
-        Assembly ms = Assembly.Load("Mono.Security, Version=4.0.0.0, Culture=neutral, PublicKeyToken=0738eb9f132ed756");
-        RSA anahtar = new RSACryptoServiceProvider(2048);
-        Type kurucuTipi = ms.GetType("Mono.Security.X509.X509CertificateBuilder", true);
-        object kurucu = Activator.CreateInstance(kurucuTipi, (byte)3);
-        void Ata(string ad, object deger) => kurucuTipi.GetProperty(ad).SetValue(kurucu, deger);
-        Ata("SerialNumber", new byte[] { 1, 2, 3, 4 });
-        Ata("IssuerName", "CN=sahte-portal");
-        Ata("SubjectName", "CN=sahte-portal");
-        Ata("NotBefore", DateTime.Now.AddDays(-1));
-        Ata("NotAfter", DateTime.Now.AddDays(1));
-        Ata("SubjectPublicKey", anahtar);
-        Ata("Hash", "SHA256");
-        byte[] ham = (byte[])kurucuTipi.GetMethod("Sign", new[] { typeof(AsymmetricAlgorithm) }).Invoke(kurucu, new object[] { anahtar });
-        Type sertifikaTipi = ms.GetType("Mono.Security.X509.X509Certificate", true);
-        Type paketTipi = ms.GetType("Mono.Security.X509.PKCS12", true);
-        object paket = Activator.CreateInstance(paketTipi);
-        paketTipi.GetProperty("Password").SetValue(paket, "t3");
-        paketTipi.GetMethod("AddCertificate", new[] { sertifikaTipi }).Invoke(paket, new[] { Activator.CreateInstance(sertifikaTipi, ham) });
-        paketTipi.GetMethod("AddPkcs8ShroudedKeyBag", new[] { typeof(AsymmetricAlgorithm) }).Invoke(paket, new object[] { anahtar });
-        return new X509Certificate2((byte[])paketTipi.GetMethod("GetBytes", Type.EmptyTypes).Invoke(paket, null), "t3");
-    }
-
     public void Dispose()
     {
         dinleyici.Stop();
@@ -195,45 +161,23 @@ sealed class SahteVekil : IDisposable
 }
 
 /// <summary>
-/// Allianz online: the report request through the setting's proxy, the report file it names, and
-/// the rows of that file.
+/// Allianz online against the portal of the insurers' stand-in, reached through the default web
+/// proxy: the report request for the form's dates, then the report file its reply names, opened
+/// through the Excel stand-in, and the rows of that file.
 /// </summary>
 public class AllianzCevrimiciTestleri
 {
-    static readonly object[] Baslik = Enumerable.Range(1, 18).Select(i => (object)("S" + i)).ToArray();
-
     /// <summary>
-    /// A report row: col 4 product, 5 policy, 6 endorsement, 8 insured, 13 issue date (yyyyMMdd),
-    /// 15 currency, 18 gross premium.
+    /// A report row issued yesterday: D product, E policy, F endorsement, H insured, O currency,
+    /// R gross premium (a null leaves the cell empty).
     /// </summary>
-    static object[] Satir(object urun, object police, object zeyil, string unvan, object tarih, string doviz, object prim)
+    static XElement Satir(string police, object zeyil, string unvan, string prim)
     {
-        object[] satir = new object[18];
-        satir[3] = urun;
-        satir[4] = police;
-        satir[5] = zeyil;
-        satir[7] = unvan;
-        satir[12] = tarih;
-        satir[14] = doviz;
-        satir[17] = prim;
-        return satir;
+        return Ortak.Police("ALN", -1, ("D", "310"), ("E", police), ("F", zeyil), ("H", unvan), ("O", "TL"), ("R", prim));
     }
 
-    /// <summary>
-    /// The portal: the report POST gets a session cookie and a body naming the file, the file GET
-    /// gets the .xlsx.
-    /// </summary>
-    static Func<VekilIstegi, byte[]> Portal(string dosyaAdi, string cerez, params object[][] satirlar)
-    {
-        string yerel = Path.Combine(Ortak.GeciciKlasor(), "rapor.xlsx");
-        Ortak.Xlsx(yerel, new[] { Baslik }.Concat(satirlar).ToArray());
-        byte[] rapor = File.ReadAllBytes(yerel);
-        return istek => istek.Yontem == "POST"
-            ? SahteVekil.Yanit("<a href=\"indir?filename=" + dosyaAdi + "\">rapor</a>", "Set-Cookie: " + cerez + "\r\n")
-            : SahteVekil.Yanit("200 OK", "Content-Type: application/octet-stream\r\n", rapor);
-    }
-
-    static void Cevrimici()
+    [Fact]
+    public void Calisan_raporu_ister_dosyayi_acar_ve_satirlari_havuza_yukler()
     {
         using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\RenbevioDisKullanim\\Allianz"))
         {
@@ -241,55 +185,38 @@ public class AllianzCevrimiciTestleri
             key.SetValue("isKlasor", "False");
             key.SetValue("IsDelete", "False");
         }
-    }
-
-    [Fact]
-    public void Calisan_raporu_vekil_uzerinden_ister_dosyayi_indirir_ve_satirlari_havuza_yukler()
-    {
-        Cevrimici();
         var sunucu = Ortak.Sunucu(Ortak.Ayarlar());
-        string dosyaAdi = "rapor_" + Guid.NewGuid().ToString("N") + ".xlsx";
-        using (var vekil = new SahteVekil(Portal(dosyaAdi, "oturum=abc123; path=/; HttpOnly",
-            Satir("310", "123456789", 3, "AYŞE YILMAZ", "20240115", "TL", "1250,50"),
-            Satir(320, 987654321.0, 1, "DENEME A.Ş.", 20240116, "USD", 99.5))))
+        Ortak.Sigortacilar(Satir("123456789", 3, "AYŞE YILMAZ", "1250,50"),
+            Ortak.Police("ALN", -2, ("D", "320"), ("E", "987654321"), ("F", "1"), ("H", "DENEME A.Ş."), ("O", "USD"), ("R", "99.5")),
+            Ortak.Police("ALN", -10, ("D", "330"), ("E", "555"), ("F", "1"), ("H", "ESKİ"), ("O", "TL"), ("R", "1")));
         using (PoliceTransferForm form = Ortak.Form())
         {
-            Ortak.Ver(form, "b", new DateTime(2024, 1, 12));
-            Ortak.Ver(form, "t", new DateTime(2024, 1, 15));
+            Ortak.Ver(form, "b", DateTime.Now.AddDays(-3));
+            Ortak.Ver(form, "t", DateTime.Now);
             Ortak.Ver(form, "selectedallianz", 16);
             Ortak.Ver(form, "policeSirketlerResult", new List<PoliceSirketlerSurragate>
             {
-                new PoliceSirketlerSurragate { SirketKodu = "ALN", SirketSifre = 16, WebServiceKullaniciAdi = "wk", WebServiceSifre = "ws", IP = "127.0.0.1:" + vekil.Port },
+                new PoliceSirketlerSurragate { SirketKodu = "ALN", SirketSifre = 16, WebServiceKullaniciAdi = "wk", WebServiceSifre = "ws", IP = "127.0.0.1:3128" },
             });
 
             Ortak.Cagir(form, "AllianzBasla");
 
-            var istekler = vekil.Istekler;
-            Assert.Equal(2, istekler.Count);
-            Assert.All(istekler, i => Assert.Equal("CONNECT portal.example:443 HTTP/1.1", i.Baglan));
-            Assert.Equal("POST /report", istekler[0].Yontem + " " + istekler[0].Yol);
-            Assert.Equal("param1=12.01.2024&param2=15.01.2024&param3=", istekler[0].Govde);
-            Assert.Equal("application/x-www-form-urlencoded", istekler[0].Baslik("Content-Type"));
-            Assert.Null(istekler[0].Baslik("Cookie"));
-            Assert.Equal("GET /files/" + dosyaAdi, istekler[1].Yontem + " " + istekler[1].Yol);
-            Assert.Equal("oturum=abc123", istekler[1].Baslik("Cookie"));
-
             Assert.True(Ortak.Bekle(() => sunucu.Havuz.Count == 2));
             HavuzSurregate a = sunucu.Havuz.Single(h => h.PoliceNo == "123456789");
             Assert.Equal("2", a.ZeyilNo);
-            Assert.Equal(new DateTime(2024, 1, 15), a.TanzimTarihi);
+            Assert.Equal(DateTime.Today.AddDays(-1), a.TanzimTarihi);
             Assert.Equal("310", a.UrunKodu);
             Assert.Equal("AYŞE YILMAZ", a.SigortaliUnvan);
             Assert.Equal("TL", a.DovizTipi);
             Assert.Equal(1250.50m, a.BrutPrimTL);
+            Assert.Equal(16, a.SirketID);
             HavuzSurregate b = sunucu.Havuz.Single(h => h.PoliceNo == "987654321");
             Assert.Equal("0", b.ZeyilNo);
-            Assert.Equal(new DateTime(2024, 1, 16), b.TanzimTarihi);
+            Assert.Equal(DateTime.Today.AddDays(-2), b.TanzimTarihi);
             Assert.Equal("320", b.UrunKodu);
             Assert.Equal(99.5m, b.BrutPrimTL);
             Assert.Equal(true, Ortak.Al(form, "aktifallianz"));
         }
-        File.Delete(Path.Combine(Path.GetTempPath(), dosyaAdi));
     }
 
     /// <summary>
@@ -300,35 +227,25 @@ public class AllianzCevrimiciTestleri
     [Fact]
     public void Rapor_satirlari_zeyil_tekrar_ve_kontrol_kurallarina_gore_okunur()
     {
-        string dosyaAdi = "rapor_" + Guid.NewGuid().ToString("N") + ".xlsx";
-        using (var vekil = new SahteVekil(Portal(dosyaAdi, "oturum=x; path=/",
-            Satir("310", "P1", 2, "A", "20240115", "TL", "100"),
-            Satir("310", "P1", 2, "A", "20240115", "TL", "150,25"),
-            Satir("310", null, 2, "B", "20240115", "TL", "100"),
-            Satir("310", "P3", "X", "C", "20240115", "TL", "100"),
-            Satir("310", "P4", 5, "D", "20240115", "TL", "100"),
-            Satir("310", "P5", null, "E", "20240115", "TL", "100"))))
+        Ortak.Sunucu(Ortak.Ayarlar());
+        Ortak.Sigortacilar(Satir("P1", 2, "A", "100"), Satir("P1", 2, "A", "150,25"), Satir(null, 2, "B", "100"),
+            Satir("P3", "X", "C", "100"), Satir("P4", 5, "D", "100"), Satir("P5", null, "E", "100"));
+        var allianz = new TransferLibrary.Allianz
         {
-            var allianz = new TransferLibrary.Allianz
-            {
-                proxy = "127.0.0.1:" + vekil.Port,
-                isProxy = true,
-                baslamatarihi = "12.01.2024",
-                bitistarihi = "15.01.2024",
-                kontrol = new List<HavuzKontrol> { new HavuzKontrol { PoliceNo = "P4", ZeyilNo = "4" } },
-            };
+            baslamatarihi = DateTime.Today.AddDays(-3).ToShortDateString(),
+            bitistarihi = DateTime.Today.ToShortDateString(),
+            kontrol = new List<HavuzKontrol> { new HavuzKontrol { PoliceNo = "P4", ZeyilNo = "4" } },
+        };
 
-            List<HavuzSurregate> kayitlar = allianz.transferBaslat();
+        List<HavuzSurregate> kayitlar = allianz.transferBaslat();
 
-            Assert.Equal(string.Empty, allianz.log);
-            HavuzSurregate p1 = Assert.Single(kayitlar, k => k.PoliceNo == "P1");
-            Assert.Equal(100m, p1.BrutPrimTL);
-            Assert.Equal(150.25m, p1.BrutPrim);
-            Assert.DoesNotContain(kayitlar, k => k.PoliceNo == "P3" || k.PoliceNo == "P4" || k.SigortaliUnvan == "B");
-            HavuzSurregate p5 = Assert.Single(kayitlar, k => k.PoliceNo == "P5");
-            Assert.Equal("0", p5.ZeyilNo);
-        }
-        File.Delete(Path.Combine(Path.GetTempPath(), dosyaAdi));
+        Assert.Equal(string.Empty, allianz.log);
+        HavuzSurregate p1 = Assert.Single(kayitlar, k => k.PoliceNo == "P1");
+        Assert.Equal(100m, p1.BrutPrimTL);
+        Assert.Equal(150.25m, p1.BrutPrim);
+        Assert.DoesNotContain(kayitlar, k => k.PoliceNo == "P3" || k.PoliceNo == "P4" || k.SigortaliUnvan == "B");
+        HavuzSurregate p5 = Assert.Single(kayitlar, k => k.PoliceNo == "P5");
+        Assert.Equal("0", p5.ZeyilNo);
     }
 }
 

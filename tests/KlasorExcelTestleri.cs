@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using TransferLibrary.ServicePolice;
 using Xunit;
 
@@ -54,10 +56,17 @@ public class KlasorExcelTestleri
         return satir;
     }
 
+    /// <summary>
+    /// An Orient export as an XML spreadsheet: a caption row, then the rows; numbers as Number,
+    /// other values as String, an empty cell skipped with the next cell's ss:Index.
+    /// </summary>
     static void OrientDosyasi(string dosya, params object[][] satirlar)
     {
+        XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
         object[] baslik = Enumerable.Range(1, 39).Select(i => (object)("S" + i)).ToArray();
-        Ortak.Xlsx(dosya, new[] { baslik }.Concat(satirlar).ToArray());
+        new XElement(ss + "Workbook", new XElement(ss + "Worksheet", new XElement(ss + "Table", new[] { baslik }.Concat(satirlar).Select(satir => new XElement(ss + "Row",
+            satir.Select((deger, i) => deger == null ? null : new XElement(ss + "Cell", i == 0 || satir[i - 1] != null ? null : new XAttribute(ss + "Index", i + 1),
+                new XElement(ss + "Data", new XAttribute(ss + "Type", deger is string ? "String" : "Number"), Convert.ToString(deger, CultureInfo.InvariantCulture))))))))).Save(dosya);
     }
 
     [Fact]
@@ -91,8 +100,8 @@ public class KlasorExcelTestleri
     }
 
     /// <summary>
-    /// The worker takes only files whose name holds ".xml", while the reader opens them as Excel
-    /// workbooks; the export here is an .xlsx workbook saved under an .xml name.
+    /// The worker takes only files whose name holds ".xml", which the reader opens through Excel:
+    /// the export is an XML spreadsheet.
     /// </summary>
     [Fact]
     public void Orient_klasorunden_kontrolde_olmayan_police_yuklenir()

@@ -3,15 +3,19 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.ServiceModel;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
 using TransferLibrary.ServicePolice;
 
 /// <summary>
-/// Test helpers: the server stand-in on the port of the tests' App.config, private members of the
-/// program's classes, waiting for asynchronous results, and writing small export files.
+/// Test helpers: the server stand-in and the insurers' stand-in on the ports of the tests'
+/// App.config, private members of the program's classes, waiting for asynchronous results, and
+/// writing small export files.
 /// </summary>
 static class Ortak
 {
@@ -42,6 +46,34 @@ static class Ortak
             sunucu.Cookieler.Clear();
         }
         return sunucu;
+    }
+
+    static TransferServer.Sigortacilar sigortacilar;
+
+    /// <summary>
+    /// The insurers' stand-in, opened once for the whole run on Port + 1 with the server stand-in's
+    /// settings (open that first), answering with the given policies. Its portal's proxy is the
+    /// run's default web proxy, and the run accepts the portal's own certificate.
+    /// </summary>
+    public static void Sigortacilar(params XElement[] policeler)
+    {
+        if (sigortacilar == null)
+        {
+            sigortacilar = new TransferServer.Sigortacilar(sunucu, null);
+            sigortacilar.Ac(Port + 1);
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + (Port + 2));
+            ServicePointManager.ServerCertificateValidationCallback = (s, c, z, h) => true;
+        }
+        sigortacilar.Veri = new XElement("Policeler", policeler);
+    }
+
+    /// <summary>
+    /// A policy of the insurers' stand-in: its company, its issue date in days from today, its fields
+    /// (those given as null left out).
+    /// </summary>
+    public static XElement Police(string sirket, int gun, params (string ad, object deger)[] alanlar)
+    {
+        return new XElement("Police", new XAttribute("Sirket", sirket), new XAttribute("Gun", gun), alanlar.Where(a => a.deger != null).Select(a => new XAttribute(a.ad, a.deger)));
     }
 
     /// <summary>
@@ -75,14 +107,21 @@ static class Ortak
     }
 
     /// <summary>
-    /// Runs a worker of the form on its own thread, as the pass starts it, and waits for it.
+    /// Runs a worker of the form on its own thread, as the pass starts it, and waits for it,
+    /// closing each message box it shows as the user would.
     /// </summary>
     public static void Isci(object form, string ad)
     {
         Exception hata = null;
         Thread isci = new Thread(() => { try { Cagir(form, ad); } catch (Exception e) { hata = e; } });
         isci.Start();
-        isci.Join();
+        while (!isci.Join(200))
+        {
+            foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+            {
+                kutu.BeginInvoke((Action)kutu.Close);
+            }
+        }
         if (hata != null) throw hata;
     }
 

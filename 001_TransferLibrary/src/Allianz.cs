@@ -19,7 +19,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 using TransferLibrary.ServicePolice;
 using System.Text.RegularExpressions;
-using static TransferLibrary.DosyaIslemleri;
 
 namespace TransferLibrary
 {
@@ -235,15 +234,6 @@ namespace TransferLibrary
             // With redirects off, the headers read below belong to this reply itself and not to a
             // redirect target.
             request.AllowAutoRedirect = false;
-            if (isProxy || Degiskenler.isProxySifreKullan)
-            {
-                WebProxy myProxy = new WebProxy(proxy, true);
-                if (Degiskenler.isProxySifreKullan)
-                {
-                    myProxy.Credentials = new NetworkCredential(Degiskenler.proxyKullaniciAdi, Degiskenler.proxySifre);
-                }
-                request.Proxy = myProxy;
-            }
             request.Method = "POST";
             request.ContentLength = data.Length;
             request.CookieContainer = cookies;
@@ -280,20 +270,8 @@ namespace TransferLibrary
             string fileName = content.Substring(start, end - start);
             dosyaAdi = "https://portal.example/files/" + fileName;
 
-            // The file is fetched with the same cookies and proxy rule and kept in the temp folder
-            // under its own name; dosyaAdi then names that local copy.
-            HttpWebRequest fileRequest = (HttpWebRequest)WebRequest.Create(dosyaAdi);
-            fileRequest.CookieContainer = cookies;
-            fileRequest.Proxy = request.Proxy;
-            fileRequest.UserAgent = "Mozilla/5.0";
-            dosyaAdi = Path.Combine(Path.GetTempPath(), fileName);
-            using (WebResponse fileResponse = fileRequest.GetResponse())
-            {
-                CopyStreamFile(fileResponse.GetResponseStream(), dosyaAdi);
-            }
-
             Excel.Application excel = new Excel.Application();
-            // The workbook is opened read-only from the local copy.
+            // The workbook is opened read-only, straight from the portal address built above.
             Excel.Workbook excelWorkbook = excel.Workbooks.Open(dosyaAdi, 0, true, 5, String.Empty, String.Empty, true, Excel.XlPlatform.xlWindows, @"(a5786512.zqg", false, false, 0, true, 1, 0);
 
             Excel.Worksheet excWorkSheet = excelWorkbook.Sheets[1];

@@ -2149,6 +2149,7 @@ public sealed partial class PoliceTransferForm : RadForm
                 {
                     if (doga.transfer())
                     {
+                        havuzresult.AddRange(doga.gwj);
                         // mail.aktif lets only one Doga e-mail transfer run at a time; a second
                         // request only gets a message.
                         if (!mail.aktif)
@@ -2286,6 +2287,7 @@ public sealed partial class PoliceTransferForm : RadForm
                 {
                     if (koru.transfer())
                     {
+                        havuzresult.AddRange(koru.gwj);
                         if (!mail.aktifKoru)
                         {
                             mail.TransferAyarlar.Add(korulist.TransferAyar.Find(c => c.isEPosta == true));

@@ -1,14 +1,19 @@
 /*
  * Stand-in for the Excel application. There is no COM under Mono, so `new Application()` of
  * Microsoft.Office.Interop.Excel makes an ExcelApplication (the interface's coclass), and
- * Workbooks.Open reads the whole file with ExcelDataReader (.xls and .xlsx). What a cell gives is
+ * Workbooks.Open reads the whole file (or, as Excel does, an http(s) address) with ExcelDataReader
+ * (.xls and .xlsx), or the first worksheet of an XML spreadsheet. What a cell gives is
  * what Excel gives: text as string, numbers as double, dates as DateTime in Value and as their
  * serial number (double) in Value2, empty as null. Rows and columns count from 1, as in Excel.
  */
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Net;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using ExcelDataReader;
 using Microsoft.Office.Interop.Excel;
 
@@ -54,29 +59,81 @@ namespace ExcelStandIn
         public ExcelWorkbook(string dosya)
         {
             List<ExcelWorksheet> sayfalar = new List<ExcelWorksheet>();
-            using (FileStream stream = File.Open(dosya, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream))
+            // An http(s) address is fetched as Excel fetches it, through the default web proxy, on
+            // connections of its own (Excel runs apart from the program's connections).
+            using (Stream stream = Regex.IsMatch(dosya, "^https?://", RegexOptions.IgnoreCase)
+                ? Indir(dosya)
+                : File.Open(dosya, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
-                do
+                int ilk = stream.ReadByte();
+                stream.Position = 0;
+                if (ilk == '<' || ilk == 0xEF)
                 {
-                    List<object[]> satirlar = new List<object[]>();
-                    while (reader.Read())
+                    sayfalar.Add(XmlSayfasi(XDocument.Load(stream).Root));
+                }
+                else
+                {
+                    using (IExcelDataReader reader = ExcelReaderFactory.CreateReader(stream))
                     {
-                        object[] satir = new object[reader.FieldCount];
-                        for (int i = 0; i < satir.Length; i++)
+                        do
                         {
-                            object deger = reader.GetValue(i);
-                            // Excel gives every number as a double.
-                            if (deger != null && !(deger is string) && !(deger is DateTime) && !(deger is bool) && !(deger is double))
-                                deger = Convert.ToDouble(deger);
-                            satir[i] = deger;
-                        }
-                        satirlar.Add(satir);
+                            List<object[]> satirlar = new List<object[]>();
+                            while (reader.Read())
+                            {
+                                object[] satir = new object[reader.FieldCount];
+                                for (int i = 0; i < satir.Length; i++)
+                                {
+                                    object deger = reader.GetValue(i);
+                                    // Excel gives every number as a double.
+                                    if (deger != null && !(deger is string) && !(deger is DateTime) && !(deger is bool) && !(deger is double))
+                                        deger = Convert.ToDouble(deger);
+                                    satir[i] = deger;
+                                }
+                                satirlar.Add(satir);
+                            }
+                            sayfalar.Add(new ExcelWorksheet(reader.Name, satirlar));
+                        } while (reader.NextResult());
                     }
-                    sayfalar.Add(new ExcelWorksheet(reader.Name, satirlar));
-                } while (reader.NextResult());
+                }
             }
             Sheets = new ExcelSheets(sayfalar);
+        }
+
+        static Stream Indir(string adres)
+        {
+            HttpWebRequest istek = WebRequest.CreateHttp(adres);
+            istek.ConnectionGroupName = "Excel";
+            MemoryStream veri = new MemoryStream();
+            using (WebResponse cevap = istek.GetResponse())
+            {
+                cevap.GetResponseStream().CopyTo(veri);
+            }
+            veri.Position = 0;
+            return veri;
+        }
+
+        /// <summary>
+        /// The first worksheet of an XML spreadsheet (Workbook/Worksheet/Table/Row/Cell/Data): a
+        /// cell's ss:Index gives its column, a Number is a double, any other Data its text.
+        /// </summary>
+        static ExcelWorksheet XmlSayfasi(XElement kitap)
+        {
+            XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
+            XElement sayfa = kitap.Element(ss + "Worksheet");
+            List<object[]> satirlar = new List<object[]>();
+            foreach (XElement satir in sayfa.Elements(ss + "Table").Elements(ss + "Row"))
+            {
+                List<object> hucreler = new List<object>();
+                foreach (XElement hucre in satir.Elements(ss + "Cell"))
+                {
+                    while (hucreler.Count + 1 < ((int?)hucre.Attribute(ss + "Index") ?? 0))
+                        hucreler.Add(null);
+                    XElement veri = hucre.Element(ss + "Data");
+                    hucreler.Add(veri == null ? null : (string)veri.Attribute(ss + "Type") == "Number" ? double.Parse(veri.Value, CultureInfo.InvariantCulture) : (object)veri.Value);
+                }
+                satirlar.Add(hucreler.ToArray());
+            }
+            return new ExcelWorksheet((string)sayfa.Attribute(ss + "Name"), satirlar);
         }
 
         public Sheets Sheets { get; }

@@ -6,7 +6,9 @@
  * file named on its command line, keeps the pool of uploaded records and the cookies in memory,
  * and prints each uploaded record as one line.
  *
- *   TransferServer.exe settings.xml [port]     (port 8733 when not given)
+ *   TransferServer.exe settings.xml [port [policies.xml]]     (port 8733 when not given)
+ *
+ * Given a policies file, it also starts the insurers' stand-in (Sigortacilar.cs) on port + 1.
  */
 using System;
 using System.Collections.Generic;
@@ -73,9 +75,12 @@ namespace TransferServer
             return sunucu;
         }
 
-        static T Doldur<T>(T nesne, XElement eleman)
+        /// <summary>
+        /// Sets each member of nesne that an attribute of eleman names to the attribute's value.
+        /// </summary>
+        internal static T Doldur<T>(T nesne, XElement eleman)
         {
-            foreach (XAttribute deger in eleman.Attributes())
+            foreach (XAttribute deger in eleman.Attributes().Where(a => typeof(T).GetProperty(a.Name.LocalName) != null))
             {
                 var uye = typeof(T).GetProperty(deger.Name.LocalName);
                 uye.SetValue(nesne, Convert.ChangeType(deger.Value, uye.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
@@ -107,7 +112,9 @@ namespace TransferServer
             {
                 return new List<HavuzSurregate>();
             }
-            foreach (HavuzSurregate police in policeler)
+            // A record already in the pool (same company, policy, endorsement and renewal) is not
+            // added again.
+            foreach (HavuzSurregate police in policeler.Where(p => !Havuz.Any(h => h.SirketID == p.SirketID && h.PoliceNo == p.PoliceNo && h.ZeyilNo == p.ZeyilNo && h.YenilemeNo == p.YenilemeNo)))
             {
                 Havuz.Add(police);
                 Console.WriteLine("HAVUZ {0} {1} {2}/{3} {4:dd.MM.yyyy} {5:dd.MM.yyyy}-{6:dd.MM.yyyy} {7} {8}",
@@ -155,6 +162,11 @@ namespace TransferServer
             int port = args.Length > 1 ? int.Parse(args[1]) : 8733;
             sunucu.Ac(port);
             Console.WriteLine("TransferServer: http://127.0.0.1:{0}/{1}/ ({2} companies)", port, sunucu.Servis, sunucu.Sirketler.Count);
+            if (args.Length > 2)
+            {
+                new Sigortacilar(sunucu, XElement.Load(args[2])).Ac(port + 1);
+                Console.WriteLine("Insurers: http://127.0.0.1:{0}/ (doga, koru, valritor), portal proxy 127.0.0.1:{1}", port + 1, port + 2);
+            }
             Thread.Sleep(Timeout.Infinite);
         }
     }
