@@ -12,6 +12,7 @@ using System.Threading;
 using System.Xml.Linq;
 using TransferLibrary.ServicePolice;
 using Xunit;
+using static TransferServer.Sigortacilar;
 
 /// <summary>
 /// One HTTP request as the portal would have received it through the proxy.
@@ -32,7 +33,7 @@ class VekilIstegi
 
 /// <summary>
 /// A proxy on 127.0.0.1 that plays Orient's https portal itself: it answers CONNECT with 200, ends
-/// TLS with the portal stand-in's certificate, records the request inside and answers it with what
+/// TLS with the portal stand-in's certificate and its HTTP helpers, records the request inside and answers it with what
 /// cevap gives (one request a connection, then the connection is closed). While it is open the
 /// process accepts any server certificate; Dispose restores the previous rule.
 /// </summary>
@@ -61,15 +62,9 @@ sealed class SahteVekil : IDisposable
         get { lock (istekler) return istekler.ToList(); }
     }
 
-    public static byte[] Yanit(string durum, string basliklar, byte[] govde)
-    {
-        byte[] bas = Encoding.ASCII.GetBytes("HTTP/1.1 " + durum + "\r\n" + basliklar + "Content-Length: " + govde.Length + "\r\nConnection: close\r\n\r\n");
-        return bas.Concat(govde).ToArray();
-    }
-
     public static byte[] Yanit(string govde, string basliklar = "")
     {
-        return Yanit("200 OK", basliklar, Encoding.UTF8.GetBytes(govde));
+        return TransferServer.Sigortacilar.Yanit("200 OK", basliklar, Encoding.UTF8.GetBytes(govde));
     }
 
     void Dinle()
@@ -135,22 +130,6 @@ sealed class SahteVekil : IDisposable
         catch
         {
         }
-    }
-
-    static void Yaz(Stream akis, byte[] veri)
-    {
-        akis.Write(veri, 0, veri.Length);
-        akis.Flush();
-    }
-
-    static string Satir(Stream akis)
-    {
-        StringBuilder satir = new StringBuilder();
-        for (int b = akis.ReadByte(); b != -1 && b != '\n'; b = akis.ReadByte())
-        {
-            if (b != '\r') satir.Append((char)b);
-        }
-        return satir.ToString();
     }
 
     public void Dispose()

@@ -308,18 +308,18 @@ namespace TransferServer
             return sertifika;
         }
 
-        static byte[] Yanit(string durum, string basliklar, byte[] govde)
+        public static byte[] Yanit(string durum, string basliklar, byte[] govde)
         {
             return Encoding.ASCII.GetBytes("HTTP/1.1 " + durum + "\r\n" + basliklar + "Content-Length: " + govde.Length + "\r\nConnection: close\r\n\r\n").Concat(govde).ToArray();
         }
 
-        static void Yaz(Stream akis, byte[] veri)
+        public static void Yaz(Stream akis, byte[] veri)
         {
             akis.Write(veri, 0, veri.Length);
             akis.Flush();
         }
 
-        static string Satir(Stream akis)
+        public static string Satir(Stream akis)
         {
             StringBuilder satir = new StringBuilder();
             for (int b = akis.ReadByte(); b != -1 && b != '\n'; b = akis.ReadByte())
