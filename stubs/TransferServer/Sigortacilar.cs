@@ -79,9 +79,13 @@ namespace TransferServer
         {
             return Cevap(sigortacilar.Policeler(sirket, kullaniciAdi, parola, DateTime.MinValue, DateTime.MaxValue)
                 .Where(p => (string)p.Attribute("UrunKodu") == brans && (string)p.Attribute("PoliceNumarasi") == policeNo && (string)p.Attribute("Yenileme") == tecditNo && (string)p.Attribute("Zeyil") == zeyilNo)
-                .Select(p => new XElement("Item", new XElement("Tahsilatlar", Sigortacilar.Alanlar(p).Select(a => new XElement(a.Name, a.Value)),
-                    new XElement("DüzenlenmeTarihi", Sigortacilar.Tanzim(p).ToString("dd.MM.yyyy")), new XElement("BaslangıçTarihi", Sigortacilar.Tanzim(p).ToString("dd.MM.yyyy")),
-                    new XElement("BitisTarihi", Sigortacilar.Tanzim(p).AddYears(1).ToString("dd.MM.yyyy"))))));
+                .Select(p =>
+                {
+                    DateTime tanzim = Sigortacilar.Tanzim(p);
+                    return new XElement("Item", new XElement("Tahsilatlar", Sigortacilar.Alanlar(p).Select(a => new XElement(a.Name, a.Value)),
+                        new XElement("DüzenlenmeTarihi", tanzim.ToString("dd.MM.yyyy")), new XElement("BaslangıçTarihi", tanzim.ToString("dd.MM.yyyy")),
+                        new XElement("BitisTarihi", tanzim.AddYears(1).ToString("dd.MM.yyyy"))));
+                }));
         }
 
         /// <summary>

@@ -80,10 +80,10 @@ namespace TransferServer
         /// </summary>
         internal static T Doldur<T>(T nesne, XElement eleman)
         {
-            foreach (XAttribute deger in eleman.Attributes().Where(a => typeof(T).GetProperty(a.Name.LocalName) != null))
+            foreach (XAttribute deger in eleman.Attributes())
             {
                 var uye = typeof(T).GetProperty(deger.Name.LocalName);
-                uye.SetValue(nesne, Convert.ChangeType(deger.Value, uye.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
+                uye?.SetValue(nesne, Convert.ChangeType(deger.Value, uye.PropertyType, System.Globalization.CultureInfo.InvariantCulture));
             }
             return nesne;
         }
