@@ -116,7 +116,7 @@ public class AkisTestleri
             Assert.Equal(0, Ortak.Al(form, "selectedaxa"));
             Assert.Equal(0, Ortak.Al(form, "selectedmapfre"));
             Assert.Equal(0, Ortak.Al(form, "selectedray"));
-            Assert.True(Ortak.Bekle(() => (bool?)Ortak.Al(form, "aktifhdi") == true));
+            Assert.True(((Thread)Ortak.Al(form, "_hdi")).Join(20000));
         }
     }
 
