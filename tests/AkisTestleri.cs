@@ -23,11 +23,12 @@ public class AkisTestleri
         Thread arayuz = new Thread(() => program.GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
             .Invoke(null, new object[] { new[] { "transfer", "acente", "gizli", "10.0.0.1" } }));
         arayuz.SetApartmentState(ApartmentState.STA);
+        arayuz.IsBackground = true;
         arayuz.Start();
 
         Assert.True(Ortak.Bekle(() => Application.OpenForms.OfType<PoliceTransferForm>().Any(f => (bool)Ortak.Al(f, "aktif"))));
         PoliceTransferForm form = Application.OpenForms.OfType<PoliceTransferForm>().First();
-        Assert.Equal(FormWindowState.Minimized, form.WindowState);
+        Assert.True(Ortak.Bekle(() => form.WindowState == FormWindowState.Minimized));
         Assert.False(form.Visible);
         NotifyIcon simge = (NotifyIcon)Ortak.Al(form, "notifyIcon1");
         Assert.True(simge.Visible);
