@@ -201,7 +201,8 @@ public class AllianzCevrimiciTestleri
     /// <summary>
     /// Rows: an empty endorsement cell reads as endorsement 0 (as the code says); a row with the
     /// numbers of an earlier one only refreshes its BrutPrim; rows without a policy number or with
-    /// a non-numeric endorsement are dropped; records the kontrol list holds are left out.
+    /// a non-numeric endorsement are dropped; records the kontrol list holds are left out. Every
+    /// pass of one process gives the same records.
     /// </summary>
     [Fact]
     public void Rapor_satirlari_zeyil_tekrar_ve_kontrol_kurallarina_gore_okunur()
@@ -216,15 +217,20 @@ public class AllianzCevrimiciTestleri
             kontrol = new List<HavuzKontrol> { new HavuzKontrol { PoliceNo = "P4", ZeyilNo = "4" } },
         };
 
-        List<HavuzSurregate> kayitlar = allianz.transferBaslat();
+        // Three passes in one process, as a long run makes: each reply must be closed, or the
+        // host's connection limit stops the third.
+        for (int gecis = 0; gecis < 3; gecis++)
+        {
+            List<HavuzSurregate> kayitlar = allianz.transferBaslat();
 
-        Assert.Equal(string.Empty, allianz.log);
-        HavuzSurregate p1 = Assert.Single(kayitlar, k => k.PoliceNo == "P1");
-        Assert.Equal(100m, p1.BrutPrimTL);
-        Assert.Equal(150.25m, p1.BrutPrim);
-        Assert.DoesNotContain(kayitlar, k => k.PoliceNo == "P3" || k.PoliceNo == "P4" || k.SigortaliUnvan == "B");
-        HavuzSurregate p5 = Assert.Single(kayitlar, k => k.PoliceNo == "P5");
-        Assert.Equal("0", p5.ZeyilNo);
+            Assert.Equal(string.Empty, allianz.log);
+            HavuzSurregate p1 = Assert.Single(kayitlar, k => k.PoliceNo == "P1");
+            Assert.Equal(100m, p1.BrutPrimTL);
+            Assert.Equal(150.25m, p1.BrutPrim);
+            Assert.DoesNotContain(kayitlar, k => k.PoliceNo == "P3" || k.PoliceNo == "P4" || k.SigortaliUnvan == "B");
+            HavuzSurregate p5 = Assert.Single(kayitlar, k => k.PoliceNo == "P5");
+            Assert.Equal("0", p5.ZeyilNo);
+        }
     }
 }
 

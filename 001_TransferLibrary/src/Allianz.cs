@@ -252,6 +252,7 @@ namespace TransferLibrary
             WebResponse response = request.GetResponse();
             WebHeaderCollection headers = response.Headers;
             string content = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            response.Close();
             // The pattern's .* stops at the line end, so only the first Set-Cookie line is taken,
             // and Substring(12) drops the "Set-Cookie: " prefix before the value goes to kukiAl.
             string headerText = headers.ToString() + Environment.NewLine + Environment.NewLine;

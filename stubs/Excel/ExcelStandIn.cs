@@ -102,7 +102,6 @@ namespace ExcelStandIn
         static Stream Indir(string adres)
         {
             HttpWebRequest istek = WebRequest.CreateHttp(adres);
-            istek.ConnectionGroupName = "Excel";
             MemoryStream veri = new MemoryStream();
             using (WebResponse cevap = istek.GetResponse())
             {

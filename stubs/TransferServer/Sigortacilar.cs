@@ -291,11 +291,14 @@ namespace TransferServer
             if (!File.Exists(pfx))
             {
                 RSA anahtar = new RSACryptoServiceProvider(2048);
+                // A subject of its own, so that no earlier portal certificate in the trust store
+                // is taken for this one's issuer.
+                string ad = "CN=" + PortalAdi + ", OU=" + Guid.NewGuid();
                 X509CertificateBuilder kurucu = new X509CertificateBuilder(3)
                 {
                     SerialNumber = Guid.NewGuid().ToByteArray(),
-                    IssuerName = "CN=" + PortalAdi,
-                    SubjectName = "CN=" + PortalAdi,
+                    IssuerName = ad,
+                    SubjectName = ad,
                     NotBefore = DateTime.Now.AddDays(-1),
                     NotAfter = DateTime.Now.AddYears(10),
                     SubjectPublicKey = anahtar,
