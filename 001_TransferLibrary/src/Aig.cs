@@ -109,6 +109,7 @@ namespace TransferLibrary
             // The response is decoded as Windows-1254, the Turkish code page, so Turkish letters
             // in the page come through intact.
             var stream_id1 = new StreamReader(response1.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
+            response1.Close();
         }
         /// <summary>
         /// Sends the same `Bolum` form as `BolumGonder`, but puts `baslangicTarihi` into the
@@ -150,6 +151,7 @@ namespace TransferLibrary
             stream1.Close();
             WebResponse response1 = request1.GetResponse();
             var stream_id1 = new StreamReader(response1.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
+            response1.Close();
         }
         /// <summary>
         /// Mirrors `BaslangicTarihiGonder` with `bitisTarihi`, and its Referer carries `IlceID=0`
@@ -192,6 +194,7 @@ namespace TransferLibrary
             stream1.Close();
             WebResponse response1 = request1.GetResponse();
             var stream_id1 = new StreamReader(response1.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
+            response1.Close();
         }
         /// <summary>
         /// Builds a fresh VT stamp into `cpp` and GETs the tree page for the province. It parses
@@ -250,6 +253,7 @@ namespace TransferLibrary
             request1.Host = ("parselsorgu.tkgm.gov.tr");
             request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=0&MahalleID=-1";
             request1.Headers.Add(("Accept-Encoding: gzip, deflate"));
+            request1.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             WebResponse responseSonuc = request1.GetResponse();
             var stream_id1 = new StreamReader(responseSonuc.GetResponseStream(), Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
             // HtmlAgilityPack by default treats `form` as an empty element and moves its children
@@ -405,6 +409,7 @@ namespace TransferLibrary
             stream2.Close();
             var response = request.GetResponse();
             var stream_id = new StreamReader(response.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
+            response.Close();
         }
         /// <summary>
         /// Builds another VT stamp into `cpp` and GETs the query page with `MahalleID=-1`. It is
@@ -495,8 +500,10 @@ namespace TransferLibrary
             request10.Host = ("parselsorgu.tkgm.gov.tr");
             request10.Headers.Add(("X-Requested-With: XMLHttpRequest"));
             request10.Headers.Add(("Accept-Encoding: gzip, deflate"));
+            request10.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             WebResponse response10 = request10.GetResponse();
             var stream_id10 = new StreamReader(response10.GetResponseStream()).ReadToEnd();
+            response10.Close();
             return stream_id10;
         }
         /// <summary>
@@ -529,6 +536,7 @@ namespace TransferLibrary
             request10.Host = ("parselsorgu.tkgm.gov.tr");
             WebResponse response10 = request10.GetResponse();
             var stream_id10 = new StreamReader(response10.GetResponseStream()).ReadToEnd();
+            response10.Close();
             return stream_id10;
         }
         /// <summary>
@@ -562,6 +570,7 @@ namespace TransferLibrary
             request10.Headers.Add(("X-Requested-With: XMLHttpRequest"));
             WebResponse response10 = request10.GetResponse();
             var stream_id10 = new StreamReader(response10.GetResponseStream()).ReadToEnd();
+            response10.Close();
             return stream_id10;
         }
         /// <summary>
@@ -594,6 +603,7 @@ namespace TransferLibrary
             request12.Headers.Add(("X-Requested-With: XMLHttpRequest"));
             WebResponse response12 = request12.GetResponse();
             var stream_id12 = new StreamReader(response12.GetResponseStream()).ReadToEnd();
+            response12.Close();
             return stream_id12;
         }
         /// <summary>
@@ -626,6 +636,7 @@ namespace TransferLibrary
             request12.Headers.Add(("X-Requested-With: XMLHttpRequest"));
             WebResponse response12 = request12.GetResponse();
             var stream_id12 = new StreamReader(response12.GetResponseStream()).ReadToEnd();
+            response12.Close();
             return stream_id12;
         }
         /// <summary>
@@ -711,6 +722,7 @@ namespace TransferLibrary
             request1.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request1.Host = ("parselsorgu.tkgm.gov.tr");
             request1.Headers.Add(("Accept-Encoding: gzip, deflate"));
+            request1.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request1.Referer = cpq;
             WebResponse response1 = request1.GetResponse();
             var sonuc1 = new StreamReader(response1.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
@@ -721,9 +733,9 @@ namespace TransferLibrary
             // marker is absent, `cpt` keeps whatever value it held before.
             if (sonuc1.IndexOf("showFieldsFilled") > 0)
             {
-                // The start index is the marker's position plus 13. The end is the next
+                // The start index is just past the first quote after the marker. The end is the next
                 // `';fmYayinOYA.xt_img_w_.value` at or after that start.
-                int start5 = sonuc1.IndexOf("fmYayinOYA.xt_img_.value") + 13;
+                int start5 = sonuc1.IndexOf("'", sonuc1.IndexOf("fmYayinOYA.xt_img_.value") + "fmYayinOYA.xt_img_.value".Length) + 1;
                 int end5 = sonuc1.IndexOf("';fmYayinOYA.xt_img_w_.value", start5);
                 // The length is the distance between the two positions. If the end marker is
                 // missing, `IndexOf` gives -1 and `Substring` throws, leaving `cpt` unchanged.
@@ -768,6 +780,7 @@ namespace TransferLibrary
             ext_request.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             ext_request.Host = ("parselsorgu.tkgm.gov.tr");
             ext_request.Headers.Add(("Accept-Encoding: gzip, deflate"));
+            ext_request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
             // Only the response and the file write are inside the try. Errors from the request
             // setup above propagate to the caller.
@@ -778,6 +791,7 @@ namespace TransferLibrary
                 // `GetTempPath` ends with a separator, so concatenation gives "<temp>\xt\img.jpg".
                 // Every call uses this same path.
                 CopyStreamFile(os, Path.Combine(Path.GetTempPath() + @"xt\img.jpg"));
+                ext_response.Close();
                 dosyaYol = Path.Combine(Path.GetTempPath() + @"xt\img.jpg");
             }
             catch
