@@ -117,17 +117,17 @@ namespace TransferLibrary
                         }
                         if ((null != usedRange.Cells[row, baslik.NetPrim].Value2))
                         {
-                            // Dots become commas before Convert.ToDecimal reads the text with the
-                            // current culture, so "1250.75" is passed as "1250,75".
-                            police.NetPrimTL = System.Convert.ToDecimal(usedRange.Cells[row, baslik.NetPrim].Value2.ToString().Replace(".", ","));
+                            // Dots become commas before Convert.ToDecimal reads the text with a
+                            // comma as decimal separator, so "1250.75" is passed as "1250,75".
+                            police.NetPrimTL = System.Convert.ToDecimal(usedRange.Cells[row, baslik.NetPrim].Value2.ToString().Replace(".", ","), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." });
                         }
                         if ((null != usedRange.Cells[row, baslik.BrutPrim].Value2))
                         {
-                            police.BrutPrimTL = System.Convert.ToDecimal(usedRange.Cells[row, baslik.BrutPrim].Value2.ToString().Replace(".", ","));
+                            police.BrutPrimTL = System.Convert.ToDecimal(usedRange.Cells[row, baslik.BrutPrim].Value2.ToString().Replace(".", ","), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." });
                         }
                         if ((null != usedRange.Cells[row, baslik.Komisyon].Value2))
                         {
-                            police.KomisyonTL = System.Convert.ToDecimal(usedRange.Cells[row, baslik.Komisyon].Value2.ToString().Replace(".", ","));
+                            police.KomisyonTL = System.Convert.ToDecimal(usedRange.Cells[row, baslik.Komisyon].Value2.ToString().Replace(".", ","), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = ",", NumberGroupSeparator = "." });
                         }
                         if ((null != usedRange.Cells[row, baslik.isAktif].Value2))
                         {
@@ -149,6 +149,11 @@ namespace TransferLibrary
                 {
                 }
             }
+            workbook.Close(false);
+            excelApp.Quit();
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(usedRange);
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
         }
     }
 }
