@@ -114,6 +114,7 @@ namespace TransferLibrary
             var responseHeaders = response.Headers;
 
             HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+            response.Close();
 
             return String.Empty;
         }
@@ -202,6 +203,7 @@ namespace TransferLibrary
                 // HtmlDecode runs on the whole reply, so both the HtmlAgilityPack parse and the
                 // index searches below work on decoded text.
                 data = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+                response.Close();
 
                 HtmlDocument htmlDoc = new HtmlDocument();
 
@@ -210,10 +212,10 @@ namespace TransferLibrary
                     htmlDoc.LoadHtml(data);
 
                     // Rows come from the first node selected by de.aw whose inner HTML contains
-                    // de.r. If SelectNodes matches nothing, HtmlAgilityPack returns null, and the
-                    // foreach throws NullReferenceException outside any try in this method.
+                    // de.r. If SelectNodes matches nothing, HtmlAgilityPack returns null, and an
+                    // empty collection is iterated instead.
                     HtmlNodeCollection elements = htmlDoc.DocumentNode.SelectNodes(de.aw);
-                    foreach (HtmlNode row in elements)
+                    foreach (HtmlNode row in elements ?? new HtmlNodeCollection(htmlDoc.DocumentNode))
                     {
                         if (row.InnerHtml.IndexOf(de.r) > -1)
                         {
@@ -321,7 +323,7 @@ namespace TransferLibrary
             // the arithmetic.
             if (sayfa != 1)
             {
-                p = sayfa - 10;
+                p = sayfa * 10;
                 mk = p.ToString();
             }
             else
@@ -333,7 +335,7 @@ namespace TransferLibrary
 
             if (sayfa != 1)
             {
-                p = sayfa - 10 - 1;
+                p = sayfa * 10 - 1;
                 texA = p.ToString();
             }
             else
@@ -406,6 +408,7 @@ namespace TransferLibrary
                 var responseHeaders = response.Headers;
 
                 String data = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+                response.Close();
 
                 HtmlDocument htmlDoc = new HtmlDocument();
 
@@ -531,6 +534,7 @@ namespace TransferLibrary
                 var responseHeaders = response.Headers;
 
                 String data = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+                response.Close();
 
                 HtmlDocument htmlDoc = new HtmlDocument();
 
@@ -661,6 +665,7 @@ namespace TransferLibrary
                 var responseHeaders = response.Headers;
 
                 String data = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+                response.Close();
 
                 HtmlDocument htmlDoc = new HtmlDocument();
                 htmlDoc.LoadHtml(data);
