@@ -88,6 +88,7 @@ namespace TransferLibrary
       // WebHeaderCollection joins repeated headers of one name with commas, so a single match can
       // carry several cookies.
       var head = response.Headers.ToString();
+      response.Close();
       head += Environment.NewLine + Environment.NewLine;
       Regex cekme = new Regex(bv.bit(-1534225237),
           RegexOptions.IgnoreCase);
@@ -174,6 +175,7 @@ namespace TransferLibrary
           RegexOptions.IgnoreCase);
 
       Match cekmem = cekme.Match(head);
+      response.Close();
 
 
       // Without a match, dnz keeps its earlier content, and the next step sends the same cookies
@@ -255,6 +257,7 @@ namespace TransferLibrary
       var headerCollection = response.Headers;
       var resStream = System.Web.HttpUtility.HtmlDecode(
           new StreamReader(response.GetResponseStream()).ReadToEnd());
+      response.Close();
 
 
       //KUKILERI KAYDETMEK ICIN
@@ -333,6 +336,7 @@ namespace TransferLibrary
       var headerCollection = response.Headers;
       var resStream = System.Web.HttpUtility.HtmlDecode(
           new StreamReader(response.GetResponseStream()).ReadToEnd());
+      response.Close();
 
 
       //KUKILERI KAYDETMEK ICIN
@@ -412,6 +416,7 @@ namespace TransferLibrary
       var headerCollection = response.Headers;
       var resStreamx = new StreamReader(response.GetResponseStream()).ReadToEnd();
       resStreamx = System.Web.HttpUtility.HtmlDecode(resStreamx);
+      response.Close();
       //KUKILERI KAYDETMEK ICIN
       var head = headerCollection.ToString();
       head += Environment.NewLine + Environment.NewLine;
@@ -502,6 +507,7 @@ namespace TransferLibrary
         dnz = doz(dnz, cooklist);
       }
 
+      response.Close();
       return string.Empty;
     }
 
@@ -577,6 +583,7 @@ namespace TransferLibrary
         // The merged list replaces dnz, so drj sends these cookies.
         dnz = doz(dnz, cooklist);
       }
+      response.Close();
 
       return string.Empty;
     }
@@ -641,6 +648,7 @@ namespace TransferLibrary
       
       // Returns an empty string without searching the headers, so any cookies set by this answer
       // are not kept in dnz.
+      response.Close();
       return string.Empty;
 
     }
@@ -711,6 +719,7 @@ namespace TransferLibrary
         // The merged cookies are sent by drl, which runs on the same host.
         dnz = doz(dnz, cooklist);
       }
+      response.Close();
 
       return string.Empty;
     }
@@ -778,6 +787,7 @@ namespace TransferLibrary
         dnz = doz(dnz, cooklist);
       }
 
+      response.Close();
       // The second pattern looks for the redirect target; as in dpx, a failed match makes
       // Substring(10) throw.
       cekme = new Regex(bv.bit(-1534198560),
@@ -853,6 +863,7 @@ namespace TransferLibrary
         // Cookies from this answer go into dnv, not dnz, because they belong to the dnv host.
         dnv = doz(dnv, cooklist);
       }
+      response.Close();
 
       cekme = new Regex(bv.bit(-1534198560),
           RegexOptions.IgnoreCase);
@@ -926,6 +937,7 @@ namespace TransferLibrary
           RegexOptions.IgnoreCase);
 
       cekmem = cekme.Match(head);
+      response.Close();
       // As in drl, this throws ArgumentOutOfRangeException when no redirect target is found;
       // otherwise link holds the new target for the next caller.
       link = cekmem.Value.Substring(10);
