@@ -81,6 +81,7 @@ namespace TransferLibrary
             // The whole header block plus two line breaks is searched, and only the first match of
             // the pattern is used.
             string headers = response.Headers.ToString() + System.Environment.NewLine + System.Environment.NewLine;
+            response.Close();
             Regex cookieRegex = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
             Match cookieMatch = cookieRegex.Match(headers);
             if (cookieMatch.Success)
@@ -157,6 +158,7 @@ namespace TransferLibrary
             WebResponse response = req.GetResponse();
             string result = new StreamReader(response.GetResponseStream()).ReadToEnd();
             string headers = response.Headers.ToString() + System.Environment.NewLine + System.Environment.NewLine;
+            response.Close();
             Regex cookieRegex = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
             Match cookieMatch = cookieRegex.Match(headers);
             if (cookieMatch.Success)
@@ -193,12 +195,12 @@ namespace TransferLibrary
             if (dns.BransNo == 0)
             {
                 url = bv.bit(-1534243186);
-                veriGr = bv.bit(-1534258788) + dns.AcenteNo + bv.bit(-1534258904) + dod + bv.bit(-1534234540);
+                veriGr = bv.bit(-1534258788) + dns.AcenteNo + bv.bit(-1534258904) + HttpUtility.UrlEncode(dod) + bv.bit(-1534234540);
             }
             else if (dns.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
-                veriGr = bv.bit(-1534258788) + dns.AcenteNo + bv.bit(-1534246157) + dod + bv.bit(-1534234540);
+                veriGr = bv.bit(-1534258788) + dns.AcenteNo + bv.bit(-1534246157) + HttpUtility.UrlEncode(dod) + bv.bit(-1534234540);
             }
             // ContentLength must equal the UTF-8 byte count, not the string length: a body of 20
             // ASCII characters plus one 'ş' is 21 characters but 22 bytes.
@@ -248,6 +250,7 @@ namespace TransferLibrary
             WebHeaderCollection webH = response.Headers;
             // The reply text is entity-decoded with HtmlDecode as it is read.
             string result = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+            response.Close();
 
             return string.Empty;
         }
@@ -266,12 +269,12 @@ namespace TransferLibrary
                 url = bv.bit(-1534243186);
                 // The two branches build the same layout except for the piece joined in before
                 // dod.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235102) + dns.AcenteNo + bv.bit(-1534246549) + dod + bv.bit(-1534235479);
+                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235102) + dns.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(dod) + bv.bit(-1534235479);
             }
             else if (dns.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235102) + dns.AcenteNo + bv.bit(-1534238837) + dod + bv.bit(-1534235479);
+                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235102) + dns.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(dod) + bv.bit(-1534235479);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -317,6 +320,7 @@ namespace TransferLibrary
             WebHeaderCollection webH = response.Headers;
             string result = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
 
+            response.Close();
             return string.Empty;
         }
 
@@ -334,12 +338,12 @@ namespace TransferLibrary
                 url = bv.bit(-1534243186);
                 // The body layout matches PoliceAra up to PoliceNo and uses its own separator
                 // before AcenteNo and its own tail.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534246549) + dod + bv.bit(-1534236118);
+                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(dod) + bv.bit(-1534236118);
             }
             else if (dns.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238837) + dod + bv.bit(-1534236118);
+                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(dod) + bv.bit(-1534236118);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -383,6 +387,7 @@ namespace TransferLibrary
             WebHeaderCollection webH = response.Headers;
             string result = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
 
+            response.Close();
             return string.Empty;
         }
 
@@ -400,14 +405,14 @@ namespace TransferLibrary
             {
                 url = bv.bit(-1534243186);
                 // For BransNo 0 the body carries ZeyilNo between the policy and agency numbers.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534246549) + dod + bv.bit(-1534236509);
+                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(dod) + bv.bit(-1534236509);
             }
             else if (dns.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
                 // For BransNo 1 the body has no ZeyilNo; only the policy and agency numbers and
                 // dod are sent.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534239176) + dns.AcenteNo + bv.bit(-1534238837) + dod + bv.bit(-1534236509);
+                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534239176) + dns.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(dod) + bv.bit(-1534236509);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -454,6 +459,7 @@ namespace TransferLibrary
             // The header scan works as in OturumBilgisiAl: the first match, minus its first 12
             // characters, is merged into dnz.
             string headers = webH.ToString() + System.Environment.NewLine + System.Environment.NewLine;
+            response.Close();
 
             Regex cookieRegex = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
             Match cookieMatch = cookieRegex.Match(headers);
@@ -533,6 +539,7 @@ namespace TransferLibrary
             // already resolved when dod is read.
             string result = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
             string headers = webH.ToString() + System.Environment.NewLine + System.Environment.NewLine;
+            response.Close();
 
             Regex cookieRegex = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
             Match cookieMatch = cookieRegex.Match(headers);
@@ -568,13 +575,13 @@ namespace TransferLibrary
             if (dns.BransNo == 0)
             {
                 url = bv.bit(-1534243186);
-                // dod goes in as read from the page, joined between fixed pieces after AcenteNo.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238326) + dod + bv.bit(-1534244581);
+                // dod is URL-encoded and joined between fixed pieces after AcenteNo.
+                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238326) + HttpUtility.UrlEncode(dod) + bv.bit(-1534244581);
             }
             else if (dns.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238326) + dod + bv.bit(-1534244581);
+                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238326) + HttpUtility.UrlEncode(dod) + bv.bit(-1534244581);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -631,6 +638,7 @@ namespace TransferLibrary
                 dnz = CookieAl(dnz, cookie);
             }
 
+            response.Close();
             return string.Empty;
         }
 
@@ -709,6 +717,7 @@ namespace TransferLibrary
 
             HtmlDocument HtmlDoc = new HtmlDocument();
             HtmlDoc.LoadHtml(result);
+            response.Close();
 
             // The dod read here is the one ZeyilKaydet posts, so this step must run directly
             // before it.
@@ -793,6 +802,7 @@ namespace TransferLibrary
                 dnz = CookieAl(dnz, cookie);
             }
 
+            response.Close();
             // The result is always empty; the caller learns of failure only through an exception.
             return string.Empty;
         }
