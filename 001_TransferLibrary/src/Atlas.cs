@@ -235,9 +235,9 @@ namespace TransferLibrary
             request.Referer = "https://www.mytripagencysolution.com/MyTripAgency.WEB.UI/ResPages/QueryPages/QueryMenuUserControlResPageAirticketReport.aspx";
             request.Accept = "*/*";
             request.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/51.0.2704.106 Safari/537.36";
-            // The declared content type states the charset as UTF-8, which matches the encoding
-            // used to build postBytes above.
-            request.ContentType = "application/x-www-form-urlencoded; charset=UTF-8";
+            // The declared content type names the multipart layout and the boundary used to
+            // build postBytes above.
+            request.ContentType = "multipart/form-data; boundary=" + bv.bit(-1534266787).Substring(2);
             // Host is set explicitly to the same host as the request URI, so the header agrees
             // with the target.
             request.Host = "www.mytripagencysolution.com";
