@@ -128,18 +128,19 @@ namespace TransferLibrary
 
                 foreach (var a in args)
                 {
-                    // A single record object is built for each DATA element. Each matching policy
-                    // entry writes its fields into it.
-                    ServicePolice.HavuzSurregate k = new ServicePolice.HavuzSurregate();                    
-
                     foreach (var b in a.prolist.ToList())
                     {
-                        // Drops the last four characters to get the policy number, and takes the
-                        // final character as the endorsement number. For example, "ABC12340001"
+                        // A fresh record object is built for each policy entry, and each matching
+                        // entry writes its fields into its own record.
+                        ServicePolice.HavuzSurregate k = new ServicePolice.HavuzSurregate();
+                        // Drops the last four characters to get the policy number, and takes those
+                        // four characters without leading zeros as the endorsement number, or "0"
+                        // when all are zeros. For example, "ABC12340001"
                         // gives PoliceNo "ABC1234" and ZeyilNo "1". A number shorter than four
                         // characters makes Substring throw.
                         k.PoliceNo = b.polNo.Substring(0, b.polNo.Length - 4);
-                        k.ZeyilNo = b.polNo.Substring(b.polNo.Length-1,1);
+                        k.ZeyilNo = b.polNo.Substring(b.polNo.Length - 4).TrimStart('0');
+                        if (k.ZeyilNo == string.Empty) k.ZeyilNo = "0";
                         // True when kontrol already holds the same policy and endorsement pair.
                         bool add = kontrol.Where(c => c.PoliceNo == k.PoliceNo && c.ZeyilNo == k.ZeyilNo).Count() > 0;
                         // With isKosullu false, only unregistered entries are built. With it true,
@@ -202,7 +203,7 @@ namespace TransferLibrary
                                 // parsed as a bool into isAktif, and isAktif is true when it is
                                 // missing. A failure leaves ZeyilKodu as read from the XML.
                                 string[] zeyilTipi = ZeyilTipi.Zeyil(b.zeyTipi, "114");
-                                k.ZeyilKodu = zeyilTipi[0] == null ? k.BrutPrim > 0 ? "0" : "99" : zeyilTipi[0].ToString();
+                                k.ZeyilKodu = zeyilTipi[0] == null ? null : zeyilTipi[0].ToString();
                                 if (zeyilTipi[1] != null)
                                     k.isAktif = bool.Parse(zeyilTipi[1].ToString());
                                 else
@@ -248,11 +249,12 @@ namespace TransferLibrary
                                 }
                             }
                             k.DKomisyon = 0.00M;
+                            if (k.ZeyilKodu == null) k.ZeyilKodu = k.BrutPrim > 0 ? "0" : "99";
 
                             k.SirketID = SirketSifre;
-                            // Only a rate whose text is exactly "0" is treated as TL with a rate
+                            // Only a zero rate is treated as TL with a rate
                             // of 1. Any other rate keeps the currency type from the XML.
-                            if (b.hesapkur.ToString() == "0")
+                            if (b.hesapkur == 0)
                             {
                                 k.Kur = 1;
                                 k.DovizTipi = "TL";
@@ -266,10 +268,9 @@ namespace TransferLibrary
                             try
                             {
                                 // TL records copy each amount straight into its TL field. Other
-                                // records multiply by Kur in float and round to two places. For
-                                // example, 100.50 at a rate of 3.2 gives about 321.6, stored as
-                                // 321.60. Because the product goes through float, it can differ
-                                // from exact decimal math in the last cent.
+                                // records multiply by Kur in decimal and round to two places. For
+                                // example, 100.50 at a rate of 3.2 gives 321.6, stored as
+                                // 321.60.
                                 if (k.DovizTipi == "TL")
                                 {
                                     k.NetPrimTL = k.NetPrim;
@@ -282,13 +283,13 @@ namespace TransferLibrary
                                 }
                                 else
                                 {
-                                    k.NetPrimTL = Math.Round(Convert.ToDecimal((float)k.NetPrim * k.Kur), 2);
-                                    k.BrutPrimTL = Math.Round(Convert.ToDecimal((float)k.BrutPrim * k.Kur), 2);
-                                    k.KomisyonTL = Math.Round(Convert.ToDecimal((float)k.Komisyon * k.Kur), 2);
-                                    k.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)k.GiderVergisi * k.Kur), 2);
-                                    k.YSVTL = Math.Round(Convert.ToDecimal((float)k.YSV * k.Kur), 2);
-                                    k.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)k.TrafikGelistirmeFonu * k.Kur), 2);
-                                    k.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)k.GuvenceHesapPayi * k.Kur), 2);
+                                    k.NetPrimTL = Math.Round(Convert.ToDecimal(k.NetPrim * (decimal)k.Kur), 2);
+                                    k.BrutPrimTL = Math.Round(Convert.ToDecimal(k.BrutPrim * (decimal)k.Kur), 2);
+                                    k.KomisyonTL = Math.Round(Convert.ToDecimal(k.Komisyon * (decimal)k.Kur), 2);
+                                    k.GiderVergisiTL = Math.Round(Convert.ToDecimal(k.GiderVergisi * (decimal)k.Kur), 2);
+                                    k.YSVTL = Math.Round(Convert.ToDecimal(k.YSV * (decimal)k.Kur), 2);
+                                    k.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal(k.TrafikGelistirmeFonu * (decimal)k.Kur), 2);
+                                    k.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal(k.GuvenceHesapPayi * (decimal)k.Kur), 2);
                                 }
                             }
                             catch { }
