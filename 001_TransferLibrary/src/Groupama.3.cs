@@ -25,7 +25,7 @@ namespace TransferLibrary
     {
         public void excelOku(string dosyaYolu)
         {
-            Excel.Range range;
+            Excel.Range range = null;
 
             int rowsCount;
             int colsCount;
@@ -36,8 +36,8 @@ namespace TransferLibrary
 
 
             Excel.Application xlApp;
-            Excel.Workbook xlWorkBook;
-            Excel._Worksheet xlWorkSheet;
+            Excel.Workbook xlWorkBook = null;
+            Excel._Worksheet xlWorkSheet = null;
 
 
 
@@ -226,13 +226,17 @@ namespace TransferLibrary
                                    
                                         adsoyad = range.Cells[i, 6].Value.ToString().Trim();
                                         // The column 6 name is split at its last space, so "Ali
-                                        // Veli Kaya" gives Adi "Ali Veli" and Soyadi " Kaya"
-                                        // including the space; with no space LastIndexOf returns
-                                        // -1, Substring throws, and the row counts as faulty.
-                                        havuz.SigortaEttirenSoyadi = adsoyad.Substring(adsoyad.LastIndexOf(' '), adsoyad.Length - adsoyad.LastIndexOf(' '));
+                                        // Veli Kaya" gives Adi "Ali Veli" and Soyadi "Kaya"; a
+                                        // name with no space goes whole into Adi.
+                                        if (adsoyad.LastIndexOf(' ') < 0)
+                                            havuz.SigortaEttirenAdi = adsoyad;
+                                        else
+                                        {
+                                        havuz.SigortaEttirenSoyadi = adsoyad.Substring(adsoyad.LastIndexOf(' ') + 1);
                                         havuz.SigortaEttirenAdi = adsoyad.Substring(0, adsoyad.LastIndexOf(' '));
+                                        }
                                     if (!havuz.SigortaEttirenisTC)
-                                          havuz.SigortaEttirenAdi =range.Cells[i, 14].Value.ToString();
+                                          havuz.SigortaEttirenAdi = adsoyad;
 
                                     try
                                     {
@@ -331,7 +335,6 @@ namespace TransferLibrary
                                     // a record to havuzlar.
                                     havuzlar.Add(havuz);
                                     IsTransfer++;
-                                    barDurum.Durum++;
 
                                 }// kosullu 
                                 else
@@ -359,9 +362,22 @@ namespace TransferLibrary
             }
             catch
             {
+                try
+                {
+                    if (xlWorkBook != null)
+                        xlWorkBook.Close(false, Type.Missing, Type.Missing);
+                }
+                catch
+                {
+                }
             }
 
-
+            if (range != null)
+                Marshal.FinalReleaseComObject(range);
+            if (xlWorkSheet != null)
+                Marshal.FinalReleaseComObject(xlWorkSheet);
+            if (xlWorkBook != null)
+                Marshal.FinalReleaseComObject(xlWorkBook);
 
             xlApp.Quit();
 
