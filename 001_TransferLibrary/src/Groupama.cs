@@ -192,8 +192,11 @@ namespace TransferLibrary
             requestStream.Close();
             // No encoding is given, so the body is decoded as UTF-8 unless a byte order mark says
             // otherwise.
-            StreamReader st = new StreamReader(myHttpWebRequest.GetResponse().GetResponseStream());
-            return st.ReadToEnd();
+            using (WebResponse yanit = myHttpWebRequest.GetResponse())
+            using (StreamReader st = new StreamReader(yanit.GetResponseStream()))
+            {
+                return st.ReadToEnd();
+            }
         }
 
         /// <summary>
@@ -262,8 +265,11 @@ namespace TransferLibrary
             Stream requestStream = myHttpWebRequest.GetRequestStream();
             requestStream.Write(data, 0, data.Length);
             requestStream.Close();
-            StreamReader st = new StreamReader(myHttpWebRequest.GetResponse().GetResponseStream());
-            return st.ReadToEnd();
+            using (WebResponse yanit = myHttpWebRequest.GetResponse())
+            using (StreamReader st = new StreamReader(yanit.GetResponseStream()))
+            {
+                return st.ReadToEnd();
+            }
         }
 
         /// <summary>
@@ -320,8 +326,11 @@ namespace TransferLibrary
             Stream requestStream = myHttpWebRequest.GetRequestStream();
             requestStream.Write(data, 0, data.Length);
             requestStream.Close();
-            StreamReader st = new StreamReader(myHttpWebRequest.GetResponse().GetResponseStream());
-            return st.ReadToEnd();
+            using (WebResponse yanit = myHttpWebRequest.GetResponse())
+            using (StreamReader st = new StreamReader(yanit.GetResponseStream()))
+            {
+                return st.ReadToEnd();
+            }
         }
 
         /// <summary>
@@ -377,8 +386,11 @@ namespace TransferLibrary
             Stream requestStream = myHttpWebRequest.GetRequestStream();
             requestStream.Write(data, 0, data.Length);
             requestStream.Close();
-            StreamReader st = new StreamReader(myHttpWebRequest.GetResponse().GetResponseStream());
-            return st.ReadToEnd();
+            using (WebResponse yanit = myHttpWebRequest.GetResponse())
+            using (StreamReader st = new StreamReader(yanit.GetResponseStream()))
+            {
+                return st.ReadToEnd();
+            }
         }
 
         /// <summary>
@@ -436,8 +448,12 @@ namespace TransferLibrary
             Stream requestStream = myHttpWebRequest.GetRequestStream();
             requestStream.Write(data, 0, data.Length);
             requestStream.Close();
-            StreamReader st = new StreamReader(myHttpWebRequest.GetResponse().GetResponseStream());
-            String sayfa = st.ReadToEnd();
+            String sayfa;
+            using (WebResponse yanit = myHttpWebRequest.GetResponse())
+            using (StreamReader st = new StreamReader(yanit.GetResponseStream()))
+            {
+                sayfa = st.ReadToEnd();
+            }
             // There are two paths. If the page contains the bv.bit(-1534116506) marker, the result
             // comes entirely from girisOnayla's follow-up post. Otherwise success means the page
             // contains the bv.bit(-1534116679) marker. Example: a page with neither marker gives
@@ -508,8 +524,12 @@ namespace TransferLibrary
             Stream requestStream = myHttpWebRequest.GetRequestStream();
             requestStream.Write(data, 0, data.Length);
             requestStream.Close();
-            StreamReader st = new StreamReader(myHttpWebRequest.GetResponse().GetResponseStream());
-            String sayfa = st.ReadToEnd();
+            String sayfa;
+            using (WebResponse yanit = myHttpWebRequest.GetResponse())
+            using (StreamReader st = new StreamReader(yanit.GetResponseStream()))
+            {
+                sayfa = st.ReadToEnd();
+            }
             // This is the last step, so a page without the success marker ends the sign-in as
             // false.
             devam = sayfa.IndexOf(bv.bit(-1534116679)) > -1;
@@ -566,12 +586,18 @@ namespace TransferLibrary
                 st = new StreamReader(myHttpWebResponse2.GetResponseStream());
             
                 html = st.ReadToEnd();
+                st.Close();
+                myHttpWebResponse2.Close();
                
                 // The key starts 9 characters after the start of the marker. Example: a marker at
                 // index 200 makes the key start at 209, and a quote at 241 makes the key 32
-                // characters long. A missing marker gives -1 + 9 = 8, so the search starts near
-                // the top of the page.
-                int i = html.IndexOf(bv.bit(-1534117035)) + 9;
+                // characters long. A missing marker throws InvalidOperationException to the caller.
+                int i = html.IndexOf(bv.bit(-1534117035));
+                if (i < 0)
+                {
+                    throw new InvalidOperationException("Key marker not found.");
+                }
+                i += 9;
                 // If no quote follows, iLenght is -1 and Substring throws
                 // ArgumentOutOfRangeException to the caller.
                 int iLenght = html.IndexOf("\"", i);
@@ -625,6 +651,8 @@ namespace TransferLibrary
                     // StreamReader's UTF-8 default.
                     StreamReader st = new StreamReader(myHttpWebResponse2.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661)));
                     String sayfa = st.ReadToEnd();
+                    st.Close();
+                    myHttpWebResponse2.Close();
                     // The result starts as true, so a page with neither marker counts as success.
                     // The two checks are independent: a page with both markers returns false and
                     // is still passed to xmlOku.
