@@ -83,9 +83,9 @@ namespace TransferLibrary
                             // appear in later rows are ignored.
                             if (baslik.SatirNo == 0)
                             {
-                                for (sutun = 1; sutun < sutunSayisi; sutun++)
+                                for (sutun = 1; sutun <= sutunSayisi; sutun++)
                                 {
-                                    object hucre = xlRange.Cells[satir, sutun];
+                                    object hucre = xlRange.Cells[satir, sutun].Value;
                                     if (hucre != null)
                                     {
                                         // Only cells that come back as a string are compared.
@@ -175,15 +175,15 @@ namespace TransferLibrary
                                     // Compares the file-number cell text with the DosyaNo of every
                                     // record already in hasarListesi. A repeated file number
                                     // therefore keeps only the first record read for it.
-                                    if (!hasarListesi.Exists(found => found.DosyaNo == Convert.ToString(xlRange.Cells[satir, baslik.DosyaNo])))
+                                    if (!hasarListesi.Exists(found => found.DosyaNo == Convert.ToString(xlRange.Cells[satir, baslik.DosyaNo].Value)))
                                     {
                                         TransferLibrary.ServicePolice.HasarSurregate hasarSurregate = new TransferLibrary.ServicePolice.HasarSurregate();
                                         // The branch text comes from the row below the claim row,
                                         // not from the claim row itself. When it contains the
                                         // literal, Brans and BransNo are set; otherwise both keep
                                         // HasarSurregate's defaults.
-                                        string branslar = Convert.ToString(xlRange.Cells[satir + 1, baslik.Brans]);
-                                        hasarSurregate.DosyaNo = Convert.ToString(xlRange.Cells[satir, baslik.DosyaNo]);
+                                        string branslar = Convert.ToString(xlRange.Cells[satir + 1, baslik.Brans].Value);
+                                        hasarSurregate.DosyaNo = Convert.ToString(xlRange.Cells[satir, baslik.DosyaNo].Value);
                                         if (branslar.Contains("Sađlýk"))
                                         {
                                             hasarSurregate.Brans = "SAGLIK";
@@ -195,17 +195,17 @@ namespace TransferLibrary
                                         // always gets a non-null string, with string.Empty for a
                                         // blank cell.
                                         string dbolcek = string.Empty;
-                                        if (String.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.SigortaliAdi])) == false)
+                                        if (String.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.SigortaliAdi].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.SigortaliAdi]);
+                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.SigortaliAdi].Value);
                                         }
 
                                         hasarSurregate.SigortaliAdi = dbolcek;
 
                                         dbolcek = string.Empty;
-                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.MagdurAdi])) == false)
+                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.MagdurAdi].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.MagdurAdi]);
+                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.MagdurAdi].Value);
                                         }
 
                                         hasarSurregate.MagdurAdi = dbolcek;
@@ -217,7 +217,7 @@ namespace TransferLibrary
                                         // word that is not an integer makes int.Parse throw, which
                                         // drops the row. A blank cell leaves both fields at their
                                         // defaults.
-                                        string dbolcek2 = Convert.ToString(xlRange.Cells[satir, baslik.Durum]);
+                                        string dbolcek2 = Convert.ToString(xlRange.Cells[satir, baslik.Durum].Value);
                                         if (!String.IsNullOrEmpty(dbolcek2) == true)
                                         {
                                             string[] durumlar = dbolcek2.Split(' ');
@@ -235,9 +235,9 @@ namespace TransferLibrary
                                         }
 
                                         dbolcek = string.Empty;
-                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.PoliceNo])) == false)
+                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.PoliceNo].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.PoliceNo]);
+                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.PoliceNo].Value);
                                         }
 
                                         hasarSurregate.PoliceNo = dbolcek;
@@ -246,38 +246,38 @@ namespace TransferLibrary
                                         // culture. A blank cell yields an empty string, which
                                         // Convert.ToDateTime rejects, so both dates are required
                                         // for the row to be kept.
-                                        hasarSurregate.HasarTarihi = Convert.ToDateTime(Convert.ToString(xlRange.Cells[satir, baslik.HasarTarihi]));
+                                        hasarSurregate.HasarTarihi = Convert.ToDateTime(Convert.ToString(xlRange.Cells[satir, baslik.HasarTarihi].Value));
 
-                                        hasarSurregate.IhbarTarihi = Convert.ToDateTime(Convert.ToString(xlRange.Cells[satir, baslik.IhbarTarihi]));
+                                        hasarSurregate.IhbarTarihi = Convert.ToDateTime(Convert.ToString(xlRange.Cells[satir, baslik.IhbarTarihi].Value));
 
                                         dbolcek = string.Empty;
-                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.EksperAdi])) == false)
+                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.EksperAdi].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.EksperAdi]);
+                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.EksperAdi].Value);
                                         }
 
                                         hasarSurregate.EksperAdi = dbolcek;
 
                                         dbolcek = string.Empty;
-                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.EksperTelefon])) == false)
+                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.EksperTelefon].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.EksperTelefon]);
+                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.EksperTelefon].Value);
                                         }
 
                                         hasarSurregate.EksperTelefon = dbolcek;
 
                                         // The first space-separated word of the cause cell is
                                         // parsed as an integer; for example, "12 xyz" gives 12.
-                                        // When the text starts with "(C)", the first two
+                                        // When the text starts with "(C)", the first three
                                         // characters of that word are removed before parsing. A
                                         // blank cell leaves HasarNedeni at its default.
-                                        string hasarnedeni = Convert.ToString(xlRange.Cells[satir, baslik.HasarNedeni]);
+                                        string hasarnedeni = Convert.ToString(xlRange.Cells[satir, baslik.HasarNedeni].Value);
                                         if (!String.IsNullOrEmpty(hasarnedeni) == true)
                                         {
                                             string[] neden = hasarnedeni.Split(' ');
                                             if (hasarnedeni.StartsWith("(C)"))
                                             {
-                                                hasarSurregate.HasarNedeni = int.Parse(neden[0].Remove(0, 2));
+                                                hasarSurregate.HasarNedeni = int.Parse(neden[0].Remove(0, 3));
                                             }
                                             else
                                             {
@@ -289,39 +289,39 @@ namespace TransferLibrary
                                         // primary "0" with a second column of "1500" stores 1500.
                                         // A blank primary cell throws instead of falling back,
                                         // because Convert.ToDecimal rejects an empty string.
-                                        if ((Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.MuallakTutar])) == decimal.Zero))
+                                        if ((Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.MuallakTutar].Value)) == decimal.Zero))
                                         {
-                                            hasarSurregate.MuallakTutar = Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.MuallakTutar2]));
+                                            hasarSurregate.MuallakTutar = Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.MuallakTutar2].Value));
                                         }
                                         else
                                         {
-                                            hasarSurregate.MuallakTutar = Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.MuallakTutar]));
+                                            hasarSurregate.MuallakTutar = Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.MuallakTutar].Value));
                                         }
 
                                         // The insured sum is required: a blank or non-numeric cell
                                         // drops the row.
-                                        hasarSurregate.SigortaBedeli = Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.SigortaBedeli]));
+                                        hasarSurregate.SigortaBedeli = Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.SigortaBedeli].Value));
 
                                         dbolcek = string.Empty;
-                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.TamirhaneAdi])) == false)
+                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.TamirhaneAdi].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.TamirhaneAdi]);
+                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.TamirhaneAdi].Value);
                                         }
 
                                         hasarSurregate.TamirhaneAdi = dbolcek;
 
                                         dbolcek = string.Empty;
-                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.IhbarEden])) == false)
+                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.IhbarEden].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.IhbarEden]);
+                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.IhbarEden].Value);
                                         }
 
                                         hasarSurregate.IhbarEden = dbolcek;
 
                                         dbolcek = string.Empty;
-                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.MagdurPlaka])) == false)
+                                        if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.MagdurPlaka].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.MagdurPlaka]);
+                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.MagdurPlaka].Value);
                                         }
 
                                         hasarSurregate.MagdurPlaka = dbolcek;
