@@ -21,9 +21,9 @@ namespace TransferLibrary
     public partial class Neova
     {
 		/// <summary>
-		/// Network and parsing failures before the workbook is opened propagate to the caller. From
-		/// the workbook opening onward every exception is swallowed, so a bad row or file only
-		/// yields fewer records in `tahsilat`.
+		/// Network and parsing failures before the workbook is opened propagate to the caller, as do
+		/// failures opening or reading the workbook. An exception within a row is swallowed, so a
+		/// bad row only yields fewer records in `tahsilat`.
 		/// </summary>
 		private void nof()
 		{
@@ -109,21 +109,31 @@ namespace TransferLibrary
 			WebResponse responses;
 			responses = httpWebRequest.GetResponse();
 			string data2;
-			data2 = new StreamReader(responses.GetResponseStream()).ReadToEnd();
+			using (StreamReader streamReader = new StreamReader(responses.GetResponseStream()))
+			{
+				data2 = streamReader.ReadToEnd();
+			}
+			responses.Close();
 			int ixBaslat;
 			// The start index is nine characters past where the first marker begins. If that
-			// marker is missing, `IndexOf` returns -1 and the start becomes 8 instead of failing.
+			// marker is missing, an exception is thrown.
 			// The end search then begins there, and a missing end marker makes `Substring` throw
 			// outside any try block.
-			ixBaslat = data2.IndexOf(bv.bit(-1534078903)) + 9;
+			ixBaslat = data2.IndexOf(bv.bit(-1534078903));
+			if (ixBaslat < 0)
+			{
+				throw new InvalidDataException("The response does not contain the expected start marker.");
+			}
+			ixBaslat += 9;
 			int ixBiten;
 			ixBiten = data2.IndexOf(bv.bit(-1534078887), ixBaslat);
 			string act;
 			// The extracted text is appended to a fixed prefix to form the location Excel opens.
 			act = bv.bit(-1534110970) + data2.Substring(ixBaslat, ixBiten - ixBaslat);
+			Workbook workbook;
+			workbook = null;
 			try
 			{
-				Workbook workbook;
 				workbook = iwm.Workbooks.Open(act, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 				Range usedRange;
 				// Only the first worksheet is read. `UsedRange` indexes are relative to that
@@ -325,8 +335,12 @@ namespace TransferLibrary
 					}
 				}
 			}
-			catch
+			finally
 			{
+				if (workbook != null)
+				{
+					workbook.Close(false, Type.Missing, Type.Missing);
+				}
 			}
 		}
 	}
