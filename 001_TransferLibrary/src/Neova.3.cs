@@ -49,7 +49,7 @@ namespace TransferLibrary
                         {
                             if (HasarBaslik.SatirNo == 0)
                             {
-                                for (int cCnt = 1; cCnt < cl; cCnt++)
+                                for (int cCnt = 1; cCnt <= cl; cCnt++)
                                 {
                                     if ((range.Cells[rCnt, cCnt] as Excel.Range).Value != null)
                                     {
