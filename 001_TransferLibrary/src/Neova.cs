@@ -121,11 +121,15 @@ namespace TransferLibrary
             httpWebRequest.Headers.Add("X-Requested-With: XMLHttpRequest");
             httpWebRequest.Headers.Add("X-Nativeeditor: status=collect;ids=AcenteId,BolgeId");
 
-            var response = httpWebRequest.GetResponse();
-            var headers = response.Headers;
-            // A fixed fragment is removed before any offsets are taken, so the index arithmetic
-            // below works on this trimmed text.
-            string cevap = new StreamReader(response.GetResponseStream(), Encoding.UTF8).ReadToEnd().Replace("-368681</Id><Action type='inserted' sid='", string.Empty);
+            string cevap;
+            using (var response = httpWebRequest.GetResponse())
+            using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+            {
+                var headers = response.Headers;
+                // A fixed fragment is removed before any offsets are taken, so the index arithmetic
+                // below works on this trimmed text.
+                cevap = reader.ReadToEnd().Replace("-368681</Id><Action type='inserted' sid='", string.Empty);
+            }
 
             // If the marker is absent, IndexOf returns -1 and the next search throws
             // ArgumentOutOfRangeException.
