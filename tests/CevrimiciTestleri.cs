@@ -361,8 +361,8 @@ public class OrientCevrimiciTestleri
             orient.kontrol.Add(new HavuzKontrol { SirketID = 40, PoliceNo = "1", YenilemeNo = "1", ZeyilNo = "0" });
 
             List<HavuzSurregate> kayitlar = orient.Transfer();
-            Assert.Equal(new[] { "2" }, kayitlar.Select(k => k.PoliceNo));
-            Assert.Equal((4, 1, 1, 2), (orient.IsOkunan, orient.IsTransfer, orient.IsKayitli, orient.IsHatali));
+            Assert.Equal(new[] { "2", "4" }, kayitlar.Select(k => k.PoliceNo));
+            Assert.Equal((4, 2, 1, 1), (orient.IsOkunan, orient.IsTransfer, orient.IsKayitli, orient.IsHatali));
 
             orient.isKosullu = true;
             Assert.Equal(new[] { "1" }, orient.Transfer().Select(k => k.PoliceNo));

@@ -309,7 +309,8 @@ Environment.NewLine +
             request.ContentType = "application/x-www-form-urlencoded; charset=utf-8";
             request.Host = "acente.orientsigorta.com.tr";
             request.Headers.Add("Origin:https://acente.orientsigorta.com.tr");
-            request.Headers.Add("Accept-Encoding:gzip, deflate, br");
+            request.Headers.Add("Accept-Encoding:gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             // The body must be fully written and the stream closed before GetResponse is called.
             Stream requestStream = request.GetRequestStream();
             requestStream.Write(bytes, 0, bytes.Length);
@@ -471,18 +472,18 @@ Environment.NewLine +
                                 }
                                 else
                                 {
-                                    // Non-TL amounts go through float, are multiplied by the rate,
-                                    // and come back to decimal rounded to two places. For example,
+                                    // Non-TL amounts are multiplied in decimal by the rate and
+                                    // rounded to two places. For example,
                                     // NetPrim 100 at Kur 8.5 gives 850.00. A failure here is
                                     // swallowed, leaving the remaining TL fields at their
                                     // defaults.
-                                    item.NetPrimTL = Math.Round(Convert.ToDecimal((float)item.NetPrim * item.Kur), 2);
-                                    item.BrutPrimTL = Math.Round(Convert.ToDecimal((float)item.BrutPrim * item.Kur), 2);
-                                    item.KomisyonTL = Math.Round(Convert.ToDecimal((float)item.Komisyon * item.Kur), 2);
-                                    item.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)item.GiderVergisi * item.Kur), 2);
-                                    item.YSVTL = Math.Round(Convert.ToDecimal((float)item.YSV * item.Kur), 2);
-                                    item.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)item.TrafikGelistirmeFonu * item.Kur), 2);
-                                    item.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)item.GuvenceHesapPayi * item.Kur), 2);
+                                    item.NetPrimTL = Math.Round(item.NetPrim * Convert.ToDecimal(item.Kur), 2);
+                                    item.BrutPrimTL = Math.Round(item.BrutPrim * Convert.ToDecimal(item.Kur), 2);
+                                    item.KomisyonTL = Math.Round(item.Komisyon * Convert.ToDecimal(item.Kur), 2);
+                                    item.GiderVergisiTL = Math.Round(item.GiderVergisi * Convert.ToDecimal(item.Kur), 2);
+                                    item.YSVTL = Math.Round(item.YSV * Convert.ToDecimal(item.Kur), 2);
+                                    item.TrafikGelistirmeFonuTL = Math.Round(item.TrafikGelistirmeFonu * Convert.ToDecimal(item.Kur), 2);
+                                    item.GuvenceHesapPayiTL = Math.Round(item.GuvenceHesapPayi * Convert.ToDecimal(item.Kur), 2);
                                 }
                             }
                             catch
@@ -518,15 +519,16 @@ Environment.NewLine +
                             item.SigortaliDogumTarihi = row["BIRTH_DATE"].ToString();
                             // A non-blank CUST_TCIDENTITY marks a personal customer, and
                             // CUSTOMER_NAME is split at its last space. "A B C" gives surname "C"
-                            // and given name "A B". A name with no space makes LastIndexOf return
-                            // -1, Substring throws, and the row counts as failed.
+                            // and given name "A B". A name with no space is kept whole as the
+                            // given name, with an empty surname.
                             if (row["CUST_TCIDENTITY"].ToString().Trim() != string.Empty)
                             {
                                 item.isTC = true;
                                 item.TCVergiNo = row["CUST_TCIDENTITY"].ToString();
                                 string fullName = row["CUSTOMER_NAME"].ToString().Trim();
-                                item.SigortaliSoyadi = fullName.Substring(fullName.LastIndexOf(' '), fullName.Length - fullName.LastIndexOf(' ')).Trim();
-                                item.SigortaliAdi = fullName.Substring(0, fullName.LastIndexOf(' '));
+                                int bosluk = fullName.LastIndexOf(' ');
+                                item.SigortaliSoyadi = bosluk < 0 ? string.Empty : fullName.Substring(bosluk, fullName.Length - bosluk).Trim();
+                                item.SigortaliAdi = bosluk < 0 ? fullName : fullName.Substring(0, bosluk);
                             }
                             else
                             {
