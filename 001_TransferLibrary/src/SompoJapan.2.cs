@@ -314,6 +314,7 @@ namespace TransferLibrary
                 string id = matches.Value.Substring(12);
                 lhr(id);
             }
+            resp.Close();
             return false;
         }
 
@@ -434,6 +435,7 @@ namespace TransferLibrary
                 string id = matches.Value.Substring(12);
                 lhr(id);
             }
+            resp.Close();
             return false;
         }
 
