@@ -116,6 +116,7 @@ namespace TransferLibrary
             // than from the host in address.
             rui1.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
             rui1.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
+            rui1.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             // GetResponse throws WebException for error statuses, which ends the method before
             // link or lhj are updated.
             WebResponse hj1 = rui1.GetResponse();
@@ -123,6 +124,7 @@ namespace TransferLibrary
             // The body is decoded with the encoding named by GlobalEncoding_UTF8, the same way as
             // in every other menu method.
             string sf1 = new StreamReader(hj1.GetResponseStream(), System.Text.Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
+            hj1.Close();
             HtmlDocument sf1Html = new HtmlDocument();
             sf1Html.LoadHtml(sf1);
 
@@ -198,9 +200,11 @@ namespace TransferLibrary
             myHttpWebRequest.UserAgent = ProtectedLiterals.GlobalUserAgent;
             myHttpWebRequest.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
             myHttpWebRequest.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
+            myHttpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             WebResponse myWebResponse1 = myHttpWebRequest.GetResponse();
             WebHeaderCollection myWebHeaderCollection = myWebResponse1.Headers;
             string resultMenu1 = new StreamReader(myWebResponse1.GetResponseStream(), System.Text.Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
+            myWebResponse1.Close();
             HtmlDocument resultMenu1Html = new HtmlDocument();
             resultMenu1Html.LoadHtml(resultMenu1);
 
@@ -293,6 +297,7 @@ namespace TransferLibrary
                 string cookVal = kalanDegerMatch.Value.Substring(12);
                 lhr(cookVal);
             }
+            myWebResponse1.Close();
             // link is left unchanged, so PoliceMenu6 still sends PoliceMenu4's address as its
             // Referer.
             return String.Empty;
@@ -344,6 +349,7 @@ namespace TransferLibrary
             }
 
 
+            myWebResponse1.Close();
             // The first two messages also embed lhk and lhl, so those fields must be set before
             // this runs; lht's replies are discarded.
             lht(ProtectedLiterals.Soapjp_message1_2 + lhj + ProtectedLiterals.Soapjp_message1_3 + lhk + ProtectedLiterals.Soapjp_message1_4);
@@ -392,9 +398,11 @@ namespace TransferLibrary
             PoliceGetir_HttpWebRequest.UserAgent = ProtectedLiterals.GlobalUserAgent;
             PoliceGetir_HttpWebRequest.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
             PoliceGetir_HttpWebRequest.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
+            PoliceGetir_HttpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             WebResponse PoliceGetir_WebResponse = PoliceGetir_HttpWebRequest.GetResponse();
             WebHeaderCollection PoliceGetir_WebHeaderCollection = PoliceGetir_WebResponse.Headers;
             string PoliceGetir_Result1 = new StreamReader(PoliceGetir_WebResponse.GetResponseStream(), Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
+            PoliceGetir_WebResponse.Close();
             HtmlDocument PoliceGetir_Result1Html = new HtmlDocument();
             PoliceGetir_Result1Html.LoadHtml(PoliceGetir_Result1);
 
@@ -467,9 +475,11 @@ namespace TransferLibrary
             myHttpWebRequest.UserAgent = ProtectedLiterals.GlobalUserAgent;
             myHttpWebRequest.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
             myHttpWebRequest.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
+            myHttpWebRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             WebResponse myWebResponse1 = myHttpWebRequest.GetResponse();
             WebHeaderCollection myWebHeaderCollection = myWebResponse1.Headers;
             string resultMenu1 = new StreamReader(myWebResponse1.GetResponseStream(), Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
+            myWebResponse1.Close();
             HtmlDocument resultMenu1Html = new HtmlDocument();
 
             resultMenu1Html.LoadHtml(resultMenu1);
@@ -544,11 +554,13 @@ namespace TransferLibrary
             JungetirWEbRequest.UserAgent = ProtectedLiterals.GlobalUserAgent;
             JungetirWEbRequest.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
             JungetirWEbRequest.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
+            JungetirWEbRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
 
             WebResponse hj1 = JungetirWEbRequest.GetResponse();
             WebHeaderCollection nh1 = hj1.Headers;
             string sf1 = new StreamReader(hj1.GetResponseStream(), Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
+            hj1.Close();
             HtmlDocument sf1Html = new HtmlDocument();
             sf1Html.LoadHtml(sf1);
 
@@ -609,6 +621,7 @@ namespace TransferLibrary
             hj.ContentType = ProtectedLiterals.Global_ContentTypeWWW;
             hj.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
             hj.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
+            hj.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
 
             // All headers are set before the request stream is opened, since HttpWebRequest
@@ -623,6 +636,7 @@ namespace TransferLibrary
             // The reply is decoded with Encoding.Default, the system's ANSI code page, unlike the
             // UTF-8 decoding used by the menu methods.
             String kd = new StreamReader(lFileResponse.GetResponseStream(), System.Text.Encoding.Default).ReadToEnd();
+            lFileResponse.Close();
 
             // PoliceMenu6 ignores this value, so the text is only useful to other callers.
             return kd;
