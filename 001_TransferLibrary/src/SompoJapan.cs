@@ -116,7 +116,7 @@ namespace TransferLibrary
             // each ':' into %3a and any space into '+', so the whole value travels as one query
             // value.
             link2 = HttpUtility.UrlEncode(tarih + "/" + ay + "/" + gun + "/" + saat + "/" + _yil);
-            wrGeturl = (HttpWebRequest)WebRequest.Create("https://eaos.sompojapan.com.tr/eaos/hesapnedir.jsp&E-kasategin_tarih=" + link2);
+            wrGeturl = (HttpWebRequest)WebRequest.Create("https://eaos.sompojapan.com.tr/eaos/hesapnedir.jsp?E-kasategin_tarih=" + link2);
 
             // A new container is built for each call from the kukiler list, and every cookie is
             // registered under the eaos host. Any cookie the server sets in this response stays in
@@ -199,7 +199,7 @@ namespace TransferLibrary
 
             HttpWebRequest wrGeturl;
 
-            wrGeturl = (HttpWebRequest)WebRequest.Create("https://eaos.sompojapan.com.tr/eaos/rezFrm.jsp&OPTIONSRARezervasyonYapilacakSehirArrivalCity=9628&OPTIONSRARezervasyonYapilacakSehirDepartureCity=9628&select=sehir&sehirId=9628");
+            wrGeturl = (HttpWebRequest)WebRequest.Create("https://eaos.sompojapan.com.tr/eaos/rezFrm.jsp?OPTIONSRARezervasyonYapilacakSehirArrivalCity=9628&OPTIONSRARezervasyonYapilacakSehirDepartureCity=9628&select=sehir&sehirId=9628");
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -228,7 +228,7 @@ namespace TransferLibrary
             wrGeturl.Method = "GET";
             wrGeturl.CookieContainer = cok;
             wrGeturl.Referer = "https://eaos.sompojapan.com.tr/eaos/index.jsp";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
             wrGeturl.Host = "eaos.sompojapan.com.tr";
 
@@ -291,10 +291,11 @@ namespace TransferLibrary
                 wrGeturl.Proxy = myProxy;
             }
             wrGeturl.Referer = "https://eaos.sompojapan.com.tr/eaos/index.jsp";
+            wrGeturl.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
             wrGeturl.Host = "eaos.sompojapan.com.tr";
             wrGeturl.Headers.Add("Accept-Language: tr-TR");
@@ -353,10 +354,11 @@ namespace TransferLibrary
             }
 
             wrGeturl.Referer = "https://eaos.sompojapan.com.tr/eaos/index.jsp";
+            wrGeturl.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
             wrGeturl.Host = "eaos.sompojapan.com.tr";
             wrGeturl.Headers.Add("Accept-Language: tr-TR");
@@ -438,6 +440,7 @@ namespace TransferLibrary
             // No Referer is set here, unlike the other GET methods, so this request carries only
             // the cookie, proxy and browser headers.
             wrGeturl.CookieContainer = cok;
+            wrGeturl.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             wrGeturl.Method = "GET";
             wrGeturl.Accept = "image/jpeg, application/x-ms-application, image/gif, application/xaml+xml, image/pjpeg, application/x-ms-xbap, application/x-shockwave-flash, application/msword, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
@@ -506,6 +509,7 @@ namespace TransferLibrary
 
             // The Referer is the URL that sfsAna3, or an earlier sfsAna4, stored in link.
             wrGeturl.Referer = link;
+            wrGeturl.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
             wrGeturl.Accept = "image/jpeg, application/x-ms-application, image/gif, application/xaml+xml, image/pjpeg, application/x-ms-xbap, application/x-shockwave-flash, application/msword, */*";
@@ -610,11 +614,12 @@ namespace TransferLibrary
             // The Referer repeats the results URL that sfsAna4 requested, rebuilt from the current
             // lhj rather than read from link.
             wrGeturl.Referer = "https://eaos.sompojapan.com.tr/eaos/hotelResults.jsp?checkin=" + lhj + "&checkout=";
+            wrGeturl.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
-            wrGeturl.Host = "eaos.sompojapan.com.tr";
+            wrGeturl.Host = "eacentral.sompojapan.com.tr";
             wrGeturl.Headers.Add("Accept-Language: tr-TR");
             wrGeturl.Headers.Add("Accept-Encoding: gzip, deflate");
 
@@ -680,9 +685,9 @@ namespace TransferLibrary
 
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
-            wrGeturl.Host = "eaos.sompojapan.com.tr";
+            wrGeturl.Host = "eacentral.sompojapan.com.tr";
             wrGeturl.Headers.Add("Accept-Language: tr-TR");
             wrGeturl.Headers.Add("Accept-Encoding: gzip, deflate");
 
@@ -743,7 +748,7 @@ namespace TransferLibrary
 
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
 
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
 
@@ -807,7 +812,7 @@ namespace TransferLibrary
 
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
             wrGeturl.Host = "eaos.sompojapan.com.tr";
             wrGeturl.Headers.Add("Accept-Language: tr-TR");
@@ -878,7 +883,7 @@ namespace TransferLibrary
             wrGeturl.ContentLength = temp.Length;
             wrGeturl.CookieContainer = cok;
             wrGeturl.Referer = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + lhj + "&nights=1";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
             wrGeturl.ContentType = "application/x-www-form-urlencoded";
             wrGeturl.Host = "eaos.sompojapan.com.tr";
@@ -958,7 +963,7 @@ namespace TransferLibrary
 
             wrGeturl.CookieContainer = cok;
             wrGeturl.Referer = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + lhj + "&nights=1";
-            wrGeturl.Accept = "Accept: text/html, application/xhtml+xml, */*";
+            wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
             wrGeturl.ContentType = "application/x-www-form-urlencoded";
             wrGeturl.Host = "eaos.sompojapan.com.tr";
