@@ -85,7 +85,7 @@ namespace TransferLibrary
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$TxtDate\"" + Environment.NewLine + Environment.NewLine + bitisTarihi + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlAlinisBolge\"" + Environment.NewLine + Environment.NewLine + lxv + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlBirakisBolge\"" + Environment.NewLine + Environment.NewLine + lxu + Environment.NewLine
-                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$DdlKayitTipi\"" + Environment.NewLine + "0" + Environment.NewLine
+                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$DdlKayitTipi\"" + Environment.NewLine + Environment.NewLine + "0" + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlAcente\"" + Environment.NewLine + Environment.NewLine + grupNo + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlGirisNoktalari\"" + Environment.NewLine + Environment.NewLine + "-1" + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlAlisNoktasi\"" + Environment.NewLine + Environment.NewLine + "0" + Environment.NewLine
@@ -159,21 +159,25 @@ namespace TransferLibrary
 
                 // Error status codes such as 4xx or 5xx raise a WebException here, so no text is
                 // returned in those cases.
-                WebResponse response = (WebResponse)request.GetResponse();
+                string sonuc;
+                using (WebResponse response = (WebResponse)request.GetResponse())
+                using (StreamReader okuyucu = new StreamReader(response.GetResponseStream()))
+                {
+                    var newCookies = response.Headers;
 
-                var newCookies = response.Headers;
-
-                // The whole reply page is read into memory as one string before parsing.
-                string sonuc = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                    // The whole reply page is read into memory as one string before parsing.
+                    sonuc = okuyucu.ReadToEnd();
+                }
 
 
                 int uzunluk;
                 int bas;
 
-                // bas is the index where the LabelKayitNo span marker starts, plus 9. For example,
-                // a marker at 500 gives 509. If the marker is absent, IndexOf returns -1 and bas
-                // becomes 8.
-                bas = sonuc.IndexOf("<span id=\"ctl00_ContentPlaceHolder2_LabelKayitNo\">", 0) + 9;
+                // bas is the index where the LabelKayitNo span marker starts, plus the marker's
+                // length, so it points just past the opening tag. If the marker is absent, IndexOf
+                // returns -1 and bas becomes the marker's length minus one.
+                string isaret = "<span id=\"ctl00_ContentPlaceHolder2_LabelKayitNo\">";
+                bas = sonuc.IndexOf(isaret, 0) + isaret.Length;
                 // This finds the first closing span tag at or after bas. If none is found, it
                 // returns -1, and the Substring call below throws ArgumentOutOfRangeException.
                 uzunluk = sonuc.IndexOf("</span>", bas);
