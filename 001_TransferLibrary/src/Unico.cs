@@ -107,11 +107,11 @@ namespace TransferLibrary
                         {
                             if (hasarBaslik.SatirNo == 0)
                             {
-                                for (int j = 1; j < cCnt; j++)//Baslik Kolon Tespiti
+                                for (int j = 1; j <= cCnt; j++)//Baslik Kolon Tespiti
                                 {
                                     if (xRng.Cells[i, j] != null)
                                     {
-                                        switch (xRng.Cells[i, j].ToString())
+                                        switch (Convert.ToString(((Excel.Range)xRng.Cells[i, j]).Value2))
                                         {
                                             case "D O S Y A   N O":
                                                 hasarBaslik.DosyaNo = j;
@@ -184,44 +184,44 @@ namespace TransferLibrary
                             {
                                 try
                                 {
-                                    if (!hasarListesi.Exists(d => d.DosyaNo == xRng.Cells[i, hasarBaslik.DosyaNo].ToString().ToUpper() &&
-                                        d.SigortaliAdi == (xRng.Cells[i, hasarBaslik.SigortaliAdi] != null ? xRng.Cells[i, hasarBaslik.SigortaliAdi].ToString().ToUpper() : string.Empty) &&
-                                        d.MagdurAdi == (xRng.Cells[i, hasarBaslik.MagdurAdi] != null ? xRng.Cells[i, hasarBaslik.MagdurAdi].ToString().ToUpper() : string.Empty) &&
-                                        d.TamirhaneAdi == (xRng.Cells[i, hasarBaslik.TamirhaneAdi] != null ? xRng.Cells[i, hasarBaslik.TamirhaneAdi].ToString().ToUpper() : string.Empty) &&
-                                        d.TamirhaneTelefon == (xRng.Cells[i, hasarBaslik.TamirhaneTelefon] != null ? xRng.Cells[i, hasarBaslik.TamirhaneTelefon].ToString().Replace(" ", "") : string.Empty) &&
-                                        d.PoliceNo == (xRng.Cells[i, hasarBaslik.PoliceNo] != null ? xRng.Cells[i, hasarBaslik.PoliceNo].ToString().ToUpper() : string.Empty) &&
-                                        d.MagdurPlaka == (xRng.Cells[i, hasarBaslik.MagdurPlaka] != null ? xRng.Cells[i, hasarBaslik.MagdurPlaka].ToString().ToUpper() : string.Empty)
+                                    if (!hasarListesi.Exists(d => d.DosyaNo == Convert.ToString(xRng.Cells[i, hasarBaslik.DosyaNo].Value) &&
+                                        d.SigortaliAdi == (xRng.Cells[i, hasarBaslik.SigortaliAdi] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.SigortaliAdi].Value) : string.Empty) &&
+                                        d.MagdurAdi == (xRng.Cells[i, hasarBaslik.MagdurAdi] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.MagdurAdi].Value) : string.Empty) &&
+                                        d.TamirhaneAdi == (xRng.Cells[i, hasarBaslik.TamirhaneAdi] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.TamirhaneAdi].Value) : string.Empty) &&
+                                        d.TamirhaneTelefon == (xRng.Cells[i, hasarBaslik.TamirhaneTelefon] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.TamirhaneTelefon].Value) : string.Empty) &&
+                                        d.PoliceNo == (xRng.Cells[i, hasarBaslik.PoliceNo] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.PoliceNo].Value) : string.Empty) &&
+                                        d.MagdurPlaka == (xRng.Cells[i, hasarBaslik.MagdurPlaka] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.MagdurPlaka].Value) : string.Empty)
                                         ))
                                     {
                                         HasarSurregate hasar = new HasarSurregate();
-                                        hasar.DosyaNo = xRng.Cells[i, hasarBaslik.DosyaNo].ToString();
+                                        hasar.DosyaNo = Convert.ToString(xRng.Cells[i, hasarBaslik.DosyaNo].Value);
 
-                                        if (xRng.Cells[i, hasarBaslik.Brans].ToString() == "Kara Motorlu Araçlar Zorunlu Trafik Sigortası")
+                                        if (Convert.ToString(xRng.Cells[i, hasarBaslik.Brans].Value) == "Kara Motorlu Araçlar Zorunlu Trafik Sigortası")
                                         {
                                             hasar.Brans = "Kasko"; //Servicepolice Kasko Diger Zorunlu Trafik sigortasi gonderilmediginden default olarak Kasko set edilecek.
                                             hasar.BransNo = 0;//Default olarak Kasko gonderilecek.
                                         }
-                                        hasar.SigortaliAdi = xRng.Cells[i, hasarBaslik.SigortaliAdi] != null ? xRng.Cells[i, hasarBaslik.SigortaliAdi].ToString() : string.Empty;
-                                        hasar.MagdurAdi = xRng.Cells[i, hasarBaslik.MagdurAdi] != null ? xRng.Cells[i, hasarBaslik.MagdurAdi].ToString() : string.Empty;
-                                        hasar.Durum = DosyaDurumListesi(xRng.Cells[i, hasarBaslik.Durum].ToString());
+                                        hasar.SigortaliAdi = xRng.Cells[i, hasarBaslik.SigortaliAdi] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.SigortaliAdi].Value) : string.Empty;
+                                        hasar.MagdurAdi = xRng.Cells[i, hasarBaslik.MagdurAdi] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.MagdurAdi].Value) : string.Empty;
+                                        hasar.Durum = DosyaDurumListesi(Convert.ToString(xRng.Cells[i, hasarBaslik.Durum].Value));
                                         hasar.DurumAdi = Hasar.DurumListesi(hasar.Durum);
-                                        hasar.PoliceNo = xRng.Cells[i, hasarBaslik.PoliceNo] != null ? xRng.Cells[i, hasarBaslik.PoliceNo].ToString() : string.Empty;
-                                        hasar.HasarTarihi = DateTime.Parse(xRng.Cells[i, hasarBaslik.HasarTarihi].ToString());
-                                        hasar.IhbarTarihi = DateTime.Parse(xRng.Cells[i, hasarBaslik.IhbarTarihi].ToString());
-                                        hasar.EksperAdi = xRng.Cells[i, hasarBaslik.EksperAdi] != null ? xRng.Cells[i, hasarBaslik.EksperAdi].ToString() : string.Empty;
-                                        hasar.EksperTelefon = xRng.Cells[i, hasarBaslik.EksperTelefon] != null ? xRng.Cells[i, hasarBaslik.EksperTelefon].ToString() : string.Empty;
-                                        hasar.HasarNedeni = HasarNedenListesi(xRng.Cells[i, hasarBaslik.HasarNedeni].ToString());
-                                        if (Convert.ToDecimal(xRng.Cells[i, hasarBaslik.MuallakTutar].ToString()) == 0)
-                                            hasar.MuallakTutar = Convert.ToDecimal(xRng.Cells[i, hasarBaslik.MuallakTutar2].ToString());
+                                        hasar.PoliceNo = xRng.Cells[i, hasarBaslik.PoliceNo] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.PoliceNo].Value) : string.Empty;
+                                        hasar.HasarTarihi = DateTime.Parse(Convert.ToString(xRng.Cells[i, hasarBaslik.HasarTarihi].Value));
+                                        hasar.IhbarTarihi = DateTime.Parse(Convert.ToString(xRng.Cells[i, hasarBaslik.IhbarTarihi].Value));
+                                        hasar.EksperAdi = xRng.Cells[i, hasarBaslik.EksperAdi] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.EksperAdi].Value) : string.Empty;
+                                        hasar.EksperTelefon = xRng.Cells[i, hasarBaslik.EksperTelefon] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.EksperTelefon].Value) : string.Empty;
+                                        hasar.HasarNedeni = HasarNedenListesi(Convert.ToString(xRng.Cells[i, hasarBaslik.HasarNedeni].Value));
+                                        if (Convert.ToDecimal(Convert.ToString(xRng.Cells[i, hasarBaslik.MuallakTutar].Value)) == 0)
+                                            hasar.MuallakTutar = Convert.ToDecimal(Convert.ToString(xRng.Cells[i, hasarBaslik.MuallakTutar2].Value));
                                         else
-                                            hasar.MuallakTutar = Convert.ToDecimal(xRng.Cells[i, hasarBaslik.MuallakTutar].ToString());
+                                            hasar.MuallakTutar = Convert.ToDecimal(Convert.ToString(xRng.Cells[i, hasarBaslik.MuallakTutar].Value));
 
-                                        hasar.SigortaBedeli = Convert.ToDecimal(xRng.Cells[i, hasarBaslik.SigortaBedeli].ToString());
-                                        hasar.TamirhaneAdi = xRng.Cells[i, hasarBaslik.TamirhaneAdi] != null ? xRng.Cells[i, hasarBaslik.TamirhaneAdi].ToString() : string.Empty;
-                                        hasar.TamirhaneTelefon = xRng.Cells[i, hasarBaslik.TamirhaneTelefon] != null ? xRng.Cells[i, hasarBaslik.TamirhaneTelefon].ToString() : string.Empty;
-                                        hasar.TamirhaneAdres = xRng.Cells[i, hasarBaslik.TamirhaneAdres] != null ? xRng.Cells[i, hasarBaslik.TamirhaneAdres].ToString() : string.Empty;
-                                        hasar.IhbarEden = xRng.Cells[i, hasarBaslik.IhbarEden] != null ? xRng.Cells[i, hasarBaslik.IhbarEden].ToString() : string.Empty;
-                                        hasar.MagdurPlaka = xRng.Cells[i, hasarBaslik.MagdurPlaka] != null ? xRng.Cells[i, hasarBaslik.MagdurPlaka].ToString() : string.Empty;
+                                        hasar.SigortaBedeli = Convert.ToDecimal(Convert.ToString(xRng.Cells[i, hasarBaslik.SigortaBedeli].Value));
+                                        hasar.TamirhaneAdi = xRng.Cells[i, hasarBaslik.TamirhaneAdi] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.TamirhaneAdi].Value) : string.Empty;
+                                        hasar.TamirhaneTelefon = xRng.Cells[i, hasarBaslik.TamirhaneTelefon] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.TamirhaneTelefon].Value) : string.Empty;
+                                        hasar.TamirhaneAdres = xRng.Cells[i, hasarBaslik.TamirhaneAdres] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.TamirhaneAdres].Value) : string.Empty;
+                                        hasar.IhbarEden = xRng.Cells[i, hasarBaslik.IhbarEden] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.IhbarEden].Value) : string.Empty;
+                                        hasar.MagdurPlaka = xRng.Cells[i, hasarBaslik.MagdurPlaka] != null ? Convert.ToString(xRng.Cells[i, hasarBaslik.MagdurPlaka].Value) : string.Empty;
 
                                         hasar.SirketKodu = KOD;
                                         hasar.SirketAdi = UNVAN;
@@ -249,6 +249,7 @@ namespace TransferLibrary
             catch(Exception ex)
             {
                 
+                throw;
             }
             #endregion
         }
