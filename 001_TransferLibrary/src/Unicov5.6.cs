@@ -80,6 +80,7 @@ namespace TransferLibrary
             webRequest.Host = "trmcap.anadolubank.com.tr";
             webRequest.Headers.Add("Accept-Language: tr-TR");
             webRequest.Headers.Add("Accept-Encoding: gzip, deflate");
+            webRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             webRequest.Headers.Add("DNT: 1");
 
             // Closing the request stream finishes the body, which must happen before `GetResponse`
@@ -88,10 +89,14 @@ namespace TransferLibrary
             newStream.Write(postBytes, 0,postBytes.Length);
             newStream.Close();
 
-            WebResponse response = webRequest.GetResponse();
-            WebHeaderCollection header = response.Headers;
+            string responseReader;
+            using (WebResponse response = webRequest.GetResponse())
+            using (var streamReader = new StreamReader(response.GetResponseStream()))
+            {
+                WebHeaderCollection header = response.Headers;
 
-            var responseReader = new StreamReader(response.GetResponseStream()).ReadToEnd();
+                responseReader = streamReader.ReadToEnd();
+            }
 
             // The path starts 9 characters after the position where the first marker begins and
             // ends at the next `id_hidden_NameSpace` marker after that point. If the second marker
@@ -106,10 +111,11 @@ namespace TransferLibrary
 
             // Any exception from here on is swallowed, so the method returns normally, keeping
             // whatever rows were already added to `tahsilat`.
+            _Workbook worksBook = null;
             try
             { 
                 
-                _Workbook worksBook = mht.Workbooks.Open(xlsUrl);
+                worksBook = mht.Workbooks.Open(xlsUrl);
                 
                 // Interop collections are 1-based, so `Sheets[1]` is the first sheet. `Cells[i,
                 // j]` on `UsedRange` counts from the range's own top-left cell, so if the used
@@ -301,6 +307,13 @@ namespace TransferLibrary
             catch (Exception)
             {
 
+            }
+            finally
+            {
+                if (worksBook != null)
+                {
+                    worksBook.Close(false);
+                }
             }
         }
         #endregion
