@@ -110,6 +110,7 @@ namespace TransferLibrary
 			// All headers are flattened into one string, so a single regex can find the cookie
 			// line wherever it sits.
 			string headers = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+			response.Close();
 			Regex res = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
 			Match myMatch = res.Match(headers);
 			// Only on a match are the first 12 characters dropped and the rest handed to doz. A
@@ -193,6 +194,7 @@ namespace TransferLibrary
 			var doc = new HtmlAgilityPack.HtmlDocument();
 			doc.LoadHtml(responseString);
 			string headers = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+			response.Close();
 			Regex res = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
 			Match myMatch = res.Match(headers);
 			// As in nfj, the match is checked first, so a response without the cookie line leaves
@@ -273,6 +275,7 @@ namespace TransferLibrary
 
 			// The body is read to its end only after the headers have been handled.
 			var bekle = new StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 		#endregion // saglik hizmetleri 2019
 
@@ -335,6 +338,7 @@ namespace TransferLibrary
 
 
 			var bekle = new StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 		
 		#region asistanlar
@@ -397,6 +401,7 @@ namespace TransferLibrary
 
 
 			var bekle = new StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 			/// <summary>
 			/// Requests nfp's address with nfr's Referer, sending and updating the same dnw list.
@@ -457,6 +462,7 @@ namespace TransferLibrary
 
 
 			var bekle = new StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 		
 		#endregion  // Sağlık danışmanlığı asistanı
@@ -508,6 +514,7 @@ namespace TransferLibrary
 
 
 			var bekle = new StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 
 
 			// A second pattern picks another line from the same header dump. Its first 10
@@ -580,6 +587,7 @@ namespace TransferLibrary
 
 			var body = new StreamReader(response.GetResponseStream()).ReadToEnd();
 			string headers = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+			response.Close();
 
 			Regex res = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
 			Match myMatch = res.Match(headers);
@@ -659,6 +667,7 @@ namespace TransferLibrary
 
 
 			var body = new StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 
 			Regex locationRegex = new Regex(bv.bit(-1534198560), RegexOptions.IgnoreCase);
 
@@ -730,6 +739,7 @@ namespace TransferLibrary
 			dnz = doz(dnz, cookieText);
 
 			var body = new StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 
 
 
@@ -815,6 +825,7 @@ namespace TransferLibrary
 
 
 			var body = new StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 
 			HtmlAgilityPack.HtmlDocument document = new HtmlAgilityPack.HtmlDocument();
 			
@@ -922,6 +933,7 @@ namespace TransferLibrary
 
 
 			string headers  = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+			response.Close();
 
 			Regex res = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
 			Match myMatch = res.Match(headers);
@@ -1043,6 +1055,7 @@ namespace TransferLibrary
 
 
 			string headers  = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+			response.Close();
 
 			Regex res = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
 			Match myMatch = res.Match(headers);

@@ -60,6 +60,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
             string kaynak = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
             string hederDATA = cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            cevap.Close();
 
             Regex rexS = new Regex(@"Set-Cookie:(.+?);",
                                 RegexOptions.IgnoreCase);
@@ -129,6 +130,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
             string kaynak = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
             string hederDATA = cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            cevap.Close();
 
             Regex rexS = new Regex(@"Set-Cookie:(.+?);",
                                 RegexOptions.IgnoreCase);
@@ -201,6 +203,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
             WebHeaderCollection head = cevap.Headers;
             string kaynak = System.Web.HttpUtility.HtmlDecode(new StreamReader(cevap.GetResponseStream()).ReadToEnd());
+            cevap.Close();
 
             string hederDATA = head.ToString() + Environment.NewLine + Environment.NewLine;
 
@@ -262,6 +265,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
             WebHeaderCollection head = cevap.Headers;
             string kaynak = System.Web.HttpUtility.HtmlDecode(new StreamReader(cevap.GetResponseStream()).ReadToEnd());
+            cevap.Close();
 
             string hederDATA = head.ToString() + Environment.NewLine + Environment.NewLine;
 
@@ -316,6 +320,7 @@ namespace TransferLibrary
             string kaynak = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
 
             string hederDATA = cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            cevap.Close();
 
             Regex rexS = new Regex(@"Set-Cookie:(.+?);",
                                     RegexOptions.IgnoreCase);
@@ -369,6 +374,7 @@ namespace TransferLibrary
             string kaynak = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
 
             string hederDATA = cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            cevap.Close();
 
             Regex rexS = new Regex(@"Set-Cookie:(.+?);",
                                     RegexOptions.IgnoreCase);
@@ -425,6 +431,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
             string kaynak = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
             string hederDATA = cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            cevap.Close();
 
             Regex rexS = new Regex(@"Set-Cookie:(.+?);",
                                     RegexOptions.IgnoreCase);
@@ -478,6 +485,7 @@ namespace TransferLibrary
             WebResponse p_cevap = istek.GetResponse();
             string p_kaynak = new StreamReader(p_cevap.GetResponseStream()).ReadToEnd();
             string p_hederDATA = p_cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            p_cevap.Close();
 
             int tokenBasla = p_kaynak.IndexOf("\"hidTicket\"") + 12;
             int tokenBit = p_kaynak.IndexOf("\"{sso_ticket}\"") - 4;
@@ -535,6 +543,7 @@ namespace TransferLibrary
 
             string kaynak = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
             string hederDATA = cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            cevap.Close();
 
             Regex rexS = new Regex(@"Set-Cookie:(.+?);",
                                     RegexOptions.IgnoreCase);
@@ -590,6 +599,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
             string kaynak = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
             string hederDATA = cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            cevap.Close();
 
             Regex rexS = new Regex(@"Set-Cookie:(.+?);",
                                     RegexOptions.IgnoreCase);
@@ -637,6 +647,7 @@ namespace TransferLibrary
             string kaynak = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
 
             string hederDATA = cevap.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            cevap.Close();
 
             Regex rexS = new Regex(@"Set-Cookie:(.+?);",
                                     RegexOptions.IgnoreCase);

@@ -236,6 +236,7 @@ namespace TransferLibrary
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
             string dogusum = sr.ReadToEnd();
+            response.Close();
 
             Debug.WriteLine(dogusum + newLine);
         }
@@ -278,6 +279,7 @@ namespace TransferLibrary
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
             string dogusum = sr.ReadToEnd();
+            response.Close();
         }
 
         /// <summary>
@@ -343,6 +345,7 @@ namespace TransferLibrary
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
             string dogusum = sr.ReadToEnd();
+            response.Close();
             {
                 var withBlock = this;
                 // The comparison is greater than 1, so a marker found at index 0 or 1 is ignored
@@ -400,6 +403,7 @@ namespace TransferLibrary
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
             string dogusum = sr.ReadToEnd();
+            response.Close();
         }
 
         /// <summary>
@@ -438,6 +442,7 @@ namespace TransferLibrary
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
             string dogusum = sr.ReadToEnd();
+            response.Close();
         }
 
         /// <summary>
@@ -494,6 +499,7 @@ namespace TransferLibrary
             // The response is decoded with the encoding named by this string. Encoding.GetEncoding
             // throws if the name is unknown.
             string retData = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+            response.Close();
             return retData;
         }
 
@@ -556,6 +562,7 @@ namespace TransferLibrary
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
             string dogusum = sr.ReadToEnd();
+            response.Close();
             bool donus;
             // Any occurrence of the marker, including at index 0, keeps the polling loop running.
             donus = dogusum.IndexOf(bv.bit(-1534269297)) > -1;
@@ -630,6 +637,7 @@ namespace TransferLibrary
             WebResponse response = req.GetResponse();
             WebHeaderCollection header = response.Headers;
             string retData = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+            response.Close();
         }
 
         /// <summary>
@@ -686,6 +694,7 @@ namespace TransferLibrary
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
             string dogusum = sr.ReadToEnd();
+            response.Close();
         }
 
         /// <summary>
@@ -776,6 +785,7 @@ namespace TransferLibrary
                 // The response stream and the target path go to CopyStreamFile. The file is read
                 // back from that path below, so it must exist there after this call.
                 CopyStreamFile(str, ifl);
+                response.Close();
                 Debug.WriteLine(ifl);
                 iez.Dokuman = ifl;
 

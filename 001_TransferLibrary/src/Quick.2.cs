@@ -140,6 +140,7 @@ namespace TransferLibrary
 			string lineBreak = Environment.NewLine;
 			string subString = Environment.NewLine;
 			string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 		void npe()
 		{
@@ -173,6 +174,7 @@ namespace TransferLibrary
 			string lineBreak = Environment.NewLine;
 			string subString = Environment.NewLine;
 			string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 		void npf()
 		{
@@ -220,6 +222,7 @@ namespace TransferLibrary
 
 			{
 				string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
+				response.Close();
 				// Cuts kef from the page. It starts 13 characters after the start of the marker
 				// and ends just before the next KARGO_MANIFESTO_ALBARAN. For example, a marker at
 				// 100 and an end marker at 150 give first 113 and a 37-character kef. If the end
@@ -265,6 +268,7 @@ namespace TransferLibrary
 			string lineBreak = Environment.NewLine;
 			string subString = Environment.NewLine;
 			string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 		void nph()
 		{
@@ -298,6 +302,7 @@ namespace TransferLibrary
 			string lineBreak = Environment.NewLine;
 			string subString = Environment.NewLine;
 			string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 
 		/// <summary>
@@ -346,7 +351,9 @@ namespace TransferLibrary
 			stream.Close();
 			WebResponse response = request.GetResponse();	string headerText = response.Headers.ToString();
 			Encoding responseEncoding = Encoding.GetEncoding("iso-8859-9");
-			return new System.IO.StreamReader(response.GetResponseStream(), responseEncoding).ReadToEnd();
+			string responseText = new System.IO.StreamReader(response.GetResponseStream(), responseEncoding).ReadToEnd();
+			response.Close();
+			return responseText;
 		}
 		/// <summary>
 		/// Requests the status page for kef and returns true while the page contains kapatilmali,
@@ -394,6 +401,7 @@ namespace TransferLibrary
 			string subString = Environment.NewLine;
 			{
 				string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
+				response.Close();
 				bool sonuc = responseText.IndexOf("kapatilmali") > -1;
 				// When the redirect marker appears past index 0, kei is cut from the page. first
 				// is 13 past the start of another marker, last is 3 past the next character 3
@@ -452,6 +460,7 @@ namespace TransferLibrary
 			string lineBreak = Environment.NewLine;
 			string subString = Environment.NewLine;
 			string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
+			response.Close();
 		}
 		/// <summary>
 		/// Posts the BELGE_ID form for kef to the same address noy uses, without following
@@ -496,6 +505,7 @@ namespace TransferLibrary
 			string headerText = response.Headers.ToString();
 			Encoding responseEncoding = Encoding.GetEncoding("iso-8859-9");
 			string responseText = new System.IO.StreamReader(response.GetResponseStream(), responseEncoding).ReadToEnd();
+			response.Close();
 		}
 		/// <summary>
 		/// Downloads the document for kef and kei, saves it under the temp folder, and appends an
@@ -568,6 +578,7 @@ namespace TransferLibrary
 				}
 				// The response stream is passed over unread; sr wraps it but never reads from it.
 				CopyStreamFile(s, kei);
+				response.Close();
 				keb.Dokuman = kei;
 				PoliceEklerSurregate PoliceEkler = new PoliceEklerSurregate();
 				PoliceEkler.PoliceID = keb.PolId;

@@ -116,6 +116,7 @@ namespace TransferLibrary
             // The whole body is read into memory as one string, decoded by the StreamReader
             // default of UTF-8 with byte-order-mark detection.
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
             return icerik;
         }
 
@@ -156,6 +157,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
             return icerik;
         }
 
@@ -221,6 +223,7 @@ namespace TransferLibrary
             // bv.bit(-1534225661), not the StreamReader default; Encoding.GetEncoding throws
             // ArgumentException if that name is unknown.
             string icerik = new StreamReader(cevap.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+            cevap.Close();
 
             return icerik;
         }
@@ -281,6 +284,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+            cevap.Close();
 
             return icerik;
         }
@@ -342,6 +346,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+            cevap.Close();
 
             return icerik;
         }
@@ -412,6 +417,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
 
             // link is set only after the body has been read, so if the request throws, link keeps
             // its earlier value.
@@ -472,6 +478,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
             return icerik;
         }
 
@@ -528,6 +535,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+            cevap.Close();
 
             return icerik;
         }
@@ -587,6 +595,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
 
             return icerik;
         }
@@ -641,6 +650,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+            cevap.Close();
 
             return icerik;
         }
@@ -700,6 +710,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
 
             // As in ket, link changes only after a successful read.
             link = adres;
@@ -745,6 +756,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
             return icerik;
         }
 
@@ -784,6 +796,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
             return icerik;
         }
 
@@ -823,6 +836,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
             return icerik;
         }
 
@@ -861,6 +875,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
             return icerik;
         }
 
@@ -898,6 +913,7 @@ namespace TransferLibrary
             WebResponse cevap = istek.GetResponse();
 
             string icerik = new StreamReader(cevap.GetResponseStream()).ReadToEnd();
+            cevap.Close();
             return icerik;
         }
     }
