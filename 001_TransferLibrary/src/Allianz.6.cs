@@ -40,6 +40,7 @@ namespace TransferLibrary
             request.UserAgent = @"Mozilla/5.0 (Windows NT 6.1; WOW64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/34.0.1847.137 Safari/537.36";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request.PreAuthenticate = true;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
@@ -49,6 +50,7 @@ namespace TransferLibrary
             var response = request.GetResponse();
             string html = new StreamReader(response.GetResponseStream()).ReadToEnd();
             string headers = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            response.Close();
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
             if (m.Success)
@@ -89,6 +91,7 @@ namespace TransferLibrary
             request.UserAgent = @"Mozilla/5.0 (Windows NT 6.1; WOW64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/34.0.1847.137 Safari/537.36";
             request.Host = "avs.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request.PreAuthenticate = true;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             ServicePointManager.ServerCertificateValidationCallback =
@@ -97,6 +100,7 @@ namespace TransferLibrary
             var response = request.GetResponse();
             string html = new StreamReader(response.GetResponseStream()).ReadToEnd();
             string headers = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            response.Close();
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
             if (m.Success)
@@ -135,6 +139,7 @@ namespace TransferLibrary
             request.UserAgent = @"Mozilla/5.0 (Windows NT 6.1; WOW64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/34.0.1847.137 Safari/537.36";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request.PreAuthenticate = true;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             ServicePointManager.ServerCertificateValidationCallback =
@@ -143,6 +148,7 @@ namespace TransferLibrary
             var response = request.GetResponse();
             string html = new StreamReader(response.GetResponseStream()).ReadToEnd();
             string headers = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            response.Close();
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
             if (m.Success)
@@ -180,6 +186,7 @@ namespace TransferLibrary
             request.UserAgent = @"Mozilla/5.0 (Windows NT 6.1; WOW64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/34.0.1847.137 Safari/537.36";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request.PreAuthenticate = true;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
@@ -189,6 +196,7 @@ namespace TransferLibrary
             var response = request.GetResponse();
             string html = new StreamReader(response.GetResponseStream()).ReadToEnd();
             string headers = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            response.Close();
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
             if (m.Success)
@@ -254,6 +262,7 @@ namespace TransferLibrary
             request.UserAgent = @"Mozilla/5.0 (Windows NT 6.1; WOW64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/34.0.1847.137 Safari/537.36";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request.PreAuthenticate = true;
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
@@ -263,6 +272,7 @@ namespace TransferLibrary
             var response = request.GetResponse();
             string html = new StreamReader(response.GetResponseStream()).ReadToEnd();
             string headers = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
+            response.Close();
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
             if (m.Success)
@@ -309,6 +319,7 @@ namespace TransferLibrary
             request.ContentType = "application/x-www-form-urlencoded";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request.Headers.Add("Accept-Language", "tr-TR");
             request.Headers.Add("UA-CPU", "AMD64");
             Stream reqStrm = request.GetRequestStream();
@@ -318,6 +329,7 @@ namespace TransferLibrary
 
             WebHeaderCollection requestHeaders = response.Headers;
             string result = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+            response.Close();
             string headers = requestHeaders.ToString() + Environment.NewLine + Environment.NewLine;
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
@@ -358,6 +370,7 @@ namespace TransferLibrary
             request.ContentType = "application/x-www-form-urlencoded";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             request.Headers.Add("Accept-Language", "tr-TR");
             request.Headers.Add("UA-CPU", "AMD64");
             Stream reqStrm = request.GetRequestStream();
@@ -367,6 +380,7 @@ namespace TransferLibrary
 
             WebHeaderCollection requestHeaders = response.Headers;
             string result = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+            response.Close();
             string headers = requestHeaders.ToString() + Environment.NewLine + Environment.NewLine;
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
@@ -407,6 +421,7 @@ namespace TransferLibrary
             request.ContentType = "application/x-www-form-urlencoded";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             Stream reqStrm = request.GetRequestStream();
             reqStrm.Write(bytesPost, 0, bytesPost.Length);
             reqStrm.Close();
@@ -414,6 +429,7 @@ namespace TransferLibrary
 
             WebHeaderCollection requestHeaders = response.Headers;
             string html = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+            response.Close();
             string headers = requestHeaders.ToString() + Environment.NewLine + Environment.NewLine;
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
@@ -456,6 +472,7 @@ namespace TransferLibrary
             request.ContentType = "application/x-www-form-urlencoded";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             Stream reqStrm = request.GetRequestStream();
             reqStrm.Write(bytesPost, 0, bytesPost.Length);
             reqStrm.Close();
@@ -463,6 +480,7 @@ namespace TransferLibrary
 
             WebHeaderCollection requestHeaders = response.Headers;
             string html = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+            response.Close();
             string headers = requestHeaders.ToString() + Environment.NewLine + Environment.NewLine;
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);
@@ -507,6 +525,7 @@ namespace TransferLibrary
             request.ContentType = "application/x-www-form-urlencoded";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             Stream reqStrm = request.GetRequestStream();
             reqStrm.Write(bytesPost, 0, bytesPost.Length);
             reqStrm.Close();
@@ -514,6 +533,7 @@ namespace TransferLibrary
 
             WebHeaderCollection requestHeaders = response.Headers;
             string html = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+            response.Close();
 
             if (html.IndexOf("ölçüde doğru bilgi girişi yapılmalıdır.") > -1)
             {
@@ -603,6 +623,7 @@ namespace TransferLibrary
             request.ContentType = "application/x-www-form-urlencoded";
             request.Host = "www.allianz.com.tr";
             request.Headers.Add("Accept-Encoding", "gzip, deflate");
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             Stream reqStrm = request.GetRequestStream();
             reqStrm.Write(bytesPost, 0, bytesPost.Length);
             reqStrm.Close();
@@ -610,6 +631,7 @@ namespace TransferLibrary
 
             WebHeaderCollection requestHeaders = response.Headers;
             string html = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
+            response.Close();
             string headers = requestHeaders.ToString() + Environment.NewLine + Environment.NewLine;
             Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
             Match m = setCookie.Match(headers);

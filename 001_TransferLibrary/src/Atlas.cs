@@ -260,6 +260,7 @@ namespace TransferLibrary
             // The target path is the temp folder path joined directly to a fixed file name. Each
             // call therefore overwrites the file written by the previous call.
             CopyStreamFile(stream, Path.Combine(Path.GetTempPath() + "MER.ATL.SAT.NET_DLG.CAP.xls"));
+            response.Close();
             // Must run after CopyStreamFile, because it is given the same path string and reads
             // the file just written. If either path expression is changed, the other must change
             // with it, or the read will pick up a stale file or a missing one.

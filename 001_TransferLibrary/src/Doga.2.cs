@@ -511,7 +511,9 @@ namespace TransferLibrary
 			httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 			WebHeaderCollection headers = httpWebResponse.Headers;
 			// Decoded with a fixed encoding rather than the charset the server announces.
-			return new StreamReader(httpWebResponse.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+			string result = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+			httpWebResponse.Close();
+			return result;
 		}
 
 		/// <summary>
@@ -546,7 +548,9 @@ namespace TransferLibrary
 			httpWebRequest.Headers.Add(bv.bit(-1534225603));
 			httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 			WebHeaderCollection headers = httpWebResponse.Headers;
-			return new StreamReader(httpWebResponse.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+			string result = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+			httpWebResponse.Close();
+			return result;
 		}
 
 		/// <summary>
@@ -581,7 +585,9 @@ namespace TransferLibrary
 			httpWebRequest.Headers.Add(bv.bit(-1534225603));
 			httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 			WebHeaderCollection headers = httpWebResponse.Headers;
-			return new StreamReader(httpWebResponse.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+			string result = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.GetEncoding(bv.bit(-1534225661))).ReadToEnd();
+			httpWebResponse.Close();
+			return result;
 		}
 
 		/// <summary>
@@ -629,6 +635,7 @@ namespace TransferLibrary
 			WebHeaderCollection headers = httpWebResponse.Headers;
 			// The reply is read to the end and then discarded.
 			new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8).ReadToEnd();
+			httpWebResponse.Close();
 			return result;
 		}
 
@@ -671,6 +678,7 @@ namespace TransferLibrary
 			HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 			WebHeaderCollection headers = httpWebResponse.Headers;
 			new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8).ReadToEnd();
+			httpWebResponse.Close();
 			return result;
 		}
 
@@ -714,6 +722,7 @@ namespace TransferLibrary
 			HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 			WebHeaderCollection headers = httpWebResponse.Headers;
 			new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8).ReadToEnd();
+			httpWebResponse.Close();
 			return result;
 		}
 	}

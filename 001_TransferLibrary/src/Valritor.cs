@@ -229,6 +229,7 @@ namespace TransferLibrary
                 WebHeaderCollection headers = response.Headers;
                 StreamReader streamReader = new StreamReader(response.GetResponseStream(), System.Text.Encoding.GetEncoding(bv.bit(-1534225661)));
                 result = streamReader.ReadToEnd();
+                response.Close();
                 // The headers are flattened into one text block so a single regex can scan all of
                 // them. Only the first match is used. Substring(12) drops its first 12 characters,
                 // so a 40-character match passes its last 28 characters to ekh.
@@ -362,6 +363,7 @@ namespace TransferLibrary
                 WebResponse response = httpWebRequest.GetResponse();
                 WebHeaderCollection headers = response.Headers;
                 text2 = new StreamReader(response.GetResponseStream(), System.Text.Encoding.UTF8).ReadToEnd();
+                response.Close();
                 string input = headers.ToString() + Environment.NewLine + Environment.NewLine;
                 var regex = new System.Text.RegularExpressions.Regex(bv.bit(-1534225237), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 System.Text.RegularExpressions.Match match = regex.Match(input);
@@ -420,6 +422,7 @@ namespace TransferLibrary
             WebHeaderCollection headers = response.Headers;
             StreamReader streamReader = new StreamReader(response.GetResponseStream(), System.Text.Encoding.UTF8);
             string result = streamReader.ReadToEnd();
+            response.Close();
             string input = headers.ToString() + Environment.NewLine + Environment.NewLine;
             var regex = new System.Text.RegularExpressions.Regex(bv.bit(-1534225237), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             System.Text.RegularExpressions.Match match = regex.Match(input);
@@ -479,6 +482,7 @@ namespace TransferLibrary
             WebHeaderCollection headers = response.Headers;
             StreamReader streamReader = new StreamReader(response.GetResponseStream(), System.Text.Encoding.UTF8);
             string result = streamReader.ReadToEnd();
+            response.Close();
             string input = headers.ToString() + Environment.NewLine + Environment.NewLine;
             var regex = new System.Text.RegularExpressions.Regex(bv.bit(-1534225237), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             System.Text.RegularExpressions.Match match = regex.Match(input);
@@ -894,6 +898,7 @@ namespace TransferLibrary
             WebResponse response = httpWebRequest.GetResponse();
             _ = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
             new StreamReader(response.GetResponseStream()).ReadToEnd();
+            response.Close();
         }
 
         /// <summary>
@@ -926,6 +931,7 @@ namespace TransferLibrary
             WebResponse response = httpWebRequest.GetResponse();
             _ = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
             new StreamReader(response.GetResponseStream()).ReadToEnd();
+            response.Close();
         }
 
         /// <summary>
@@ -983,6 +989,7 @@ namespace TransferLibrary
             WebResponse response = httpWebRequest.GetResponse();
             _ = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
             string response_text = new StreamReader(response.GetResponseStream()).ReadToEnd();
+            response.Close();
 
             // The test is > 1, not >= 0, so a marker found at index 0 or 1 is treated as absent.
             // When it is absent, ekd keeps its previous value. Otherwise ekd starts 13 characters
@@ -1029,6 +1036,7 @@ namespace TransferLibrary
             WebResponse response = httpWebRequest.GetResponse();
             _ = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
             new StreamReader(response.GetResponseStream()).ReadToEnd();
+            response.Close();
         }
     }
 }
