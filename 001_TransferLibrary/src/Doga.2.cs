@@ -262,19 +262,19 @@ namespace TransferLibrary
 							}
 							else
 							{
-								// Foreign amounts are multiplied by the rate in single precision
+								// Foreign amounts are multiplied by the rate in decimal
 								// and rounded to two places; for example, net 100 at rate 3.5
 								// gives 350.00.
-								havuzSurregate.NetPrimTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.NetPrim * havuzSurregate.Kur), 2);
-								havuzSurregate.BrutPrimTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.BrutPrim * havuzSurregate.Kur), 2);
-								havuzSurregate.KomisyonTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.Komisyon * havuzSurregate.Kur), 2);
+								havuzSurregate.NetPrimTL = Math.Round(havuzSurregate.NetPrim * Convert.ToDecimal(havuzSurregate.Kur), 2);
+								havuzSurregate.BrutPrimTL = Math.Round(havuzSurregate.BrutPrim * Convert.ToDecimal(havuzSurregate.Kur), 2);
+								havuzSurregate.KomisyonTL = Math.Round(havuzSurregate.Komisyon * Convert.ToDecimal(havuzSurregate.Kur), 2);
 								// Tax, fund and share fields are not read from the XML here, so
 								// their converted values come from whatever the record already
 								// holds.
-								havuzSurregate.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.GiderVergisi * havuzSurregate.Kur), 2);
-								havuzSurregate.YSVTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.YSV * havuzSurregate.Kur), 2);
-								havuzSurregate.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.TrafikGelistirmeFonu * havuzSurregate.Kur), 2);
-								havuzSurregate.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.GuvenceHesapPayi * havuzSurregate.Kur), 2);
+								havuzSurregate.GiderVergisiTL = Math.Round(havuzSurregate.GiderVergisi * Convert.ToDecimal(havuzSurregate.Kur), 2);
+								havuzSurregate.YSVTL = Math.Round(havuzSurregate.YSV * Convert.ToDecimal(havuzSurregate.Kur), 2);
+								havuzSurregate.TrafikGelistirmeFonuTL = Math.Round(havuzSurregate.TrafikGelistirmeFonu * Convert.ToDecimal(havuzSurregate.Kur), 2);
+								havuzSurregate.GuvenceHesapPayiTL = Math.Round(havuzSurregate.GuvenceHesapPayi * Convert.ToDecimal(havuzSurregate.Kur), 2);
 								// For this one product code, the converted lira figures replace
 								// the originals and the record is relabelled as lira at rate 1.
 								// Other products keep the foreign amounts alongside the lira ones.

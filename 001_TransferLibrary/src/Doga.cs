@@ -356,16 +356,16 @@ namespace TransferLibrary
                                                 }
                                                 else
                                                 {
-                                                    // Foreign amounts are multiplied by Kur in float
+                                                    // Foreign amounts are multiplied by Kur in decimal
                                                     // arithmetic and rounded to 2 decimals. For example,
                                                     // NetPrim 100 with Kur 30.5 gives NetPrimTL 3050.00.
-                                                    havuzSurregate.NetPrimTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.NetPrim * havuzSurregate.Kur), 2);
-                                                    havuzSurregate.BrutPrimTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.BrutPrim * havuzSurregate.Kur), 2);
-                                                    havuzSurregate.KomisyonTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.Komisyon * havuzSurregate.Kur), 2);
-                                                    havuzSurregate.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.GiderVergisi * havuzSurregate.Kur), 2);
-                                                    havuzSurregate.YSVTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.YSV * havuzSurregate.Kur), 2);
-                                                    havuzSurregate.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.TrafikGelistirmeFonu * havuzSurregate.Kur), 2);
-                                                    havuzSurregate.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)havuzSurregate.GuvenceHesapPayi * havuzSurregate.Kur), 2);
+                                                    havuzSurregate.NetPrimTL = Math.Round(havuzSurregate.NetPrim * Convert.ToDecimal(havuzSurregate.Kur), 2);
+                                                    havuzSurregate.BrutPrimTL = Math.Round(havuzSurregate.BrutPrim * Convert.ToDecimal(havuzSurregate.Kur), 2);
+                                                    havuzSurregate.KomisyonTL = Math.Round(havuzSurregate.Komisyon * Convert.ToDecimal(havuzSurregate.Kur), 2);
+                                                    havuzSurregate.GiderVergisiTL = Math.Round(havuzSurregate.GiderVergisi * Convert.ToDecimal(havuzSurregate.Kur), 2);
+                                                    havuzSurregate.YSVTL = Math.Round(havuzSurregate.YSV * Convert.ToDecimal(havuzSurregate.Kur), 2);
+                                                    havuzSurregate.TrafikGelistirmeFonuTL = Math.Round(havuzSurregate.TrafikGelistirmeFonu * Convert.ToDecimal(havuzSurregate.Kur), 2);
+                                                    havuzSurregate.GuvenceHesapPayiTL = Math.Round(havuzSurregate.GuvenceHesapPayi * Convert.ToDecimal(havuzSurregate.Kur), 2);
                                                     // Only USD records are rewritten into TL: the
                                                     // original amounts are replaced by the TL values,
                                                     // Kur becomes 1 and DovizTipi becomes YTL. Other

@@ -123,7 +123,7 @@ namespace TransferLibrary
                                     Guvence.TrafikGelistirmeFonu = TrafikGelistirmeFonuBul(excelRange.Cells[i, 34].Value.ToString());
                                 }
                                 // Converts each amount to TL. Values already in TL are copied
-                                // unchanged; otherwise each is multiplied by Kur as a float and
+                                // unchanged; otherwise each is multiplied by Kur in decimal and
                                 // rounded to two places, for example NetPrim 100 at Kur 30.5 gives
                                 // NetPrimTL 3050.00. Any error here is ignored and leaves the TL
                                 // fields as they were.
@@ -148,13 +148,13 @@ namespace TransferLibrary
                                     }
                                     else
                                     {
-                                        Guvence.NetPrimTL = Math.Round(Convert.ToDecimal((float)Guvence.NetPrim * Guvence.Kur), 2); // TL
-                                        Guvence.BrutPrimTL = Math.Round(Convert.ToDecimal((float)Guvence.BrutPrim * Guvence.Kur), 2); // TL
-                                        Guvence.KomisyonTL = Math.Round(Convert.ToDecimal((float)Guvence.Komisyon * Guvence.Kur), 2); // TL
-                                        Guvence.GiderVergisiTL = Math.Round(Convert.ToDecimal((float)Guvence.GiderVergisi * Guvence.Kur), 2); // TL
-                                        Guvence.YSVTL = Math.Round(Convert.ToDecimal((float)Guvence.YSV * Guvence.Kur), 2); // TL
-                                        Guvence.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal((float)Guvence.TrafikGelistirmeFonu * Guvence.Kur), 2); // TL
-                                        Guvence.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal((float)Guvence.GuvenceHesapPayi * Guvence.Kur), 2); // TL
+                                        Guvence.NetPrimTL = Math.Round(Guvence.NetPrim * Convert.ToDecimal(Guvence.Kur), 2); // TL
+                                        Guvence.BrutPrimTL = Math.Round(Guvence.BrutPrim * Convert.ToDecimal(Guvence.Kur), 2); // TL
+                                        Guvence.KomisyonTL = Math.Round(Guvence.Komisyon * Convert.ToDecimal(Guvence.Kur), 2); // TL
+                                        Guvence.GiderVergisiTL = Math.Round(Guvence.GiderVergisi * Convert.ToDecimal(Guvence.Kur), 2); // TL
+                                        Guvence.YSVTL = Math.Round(Guvence.YSV * Convert.ToDecimal(Guvence.Kur), 2); // TL
+                                        Guvence.TrafikGelistirmeFonuTL = Math.Round(Guvence.TrafikGelistirmeFonu * Convert.ToDecimal(Guvence.Kur), 2); // TL
+                                        Guvence.GuvenceHesapPayiTL = Math.Round(Guvence.GuvenceHesapPayi * Convert.ToDecimal(Guvence.Kur), 2); // TL
                                     }
                                 }
                                 catch (Exception ex)
@@ -217,15 +217,16 @@ namespace TransferLibrary
                                 }
                                 // A value in column 32 marks a private person. The full name in
                                 // column 27 is split at its last space: "A B C" gives first name
-                                // "A B" and surname "C". A name without a space makes LastIndexOf
-                                // return -1, Substring throws, and the whole row is dropped.
+                                // "A B" and surname "C". A name without a space is kept whole as
+                                // the first name, with an empty surname.
                                 if (excelRange.Cells[i, 32].Value2 != null)
                                 {
                                     Guvence.isTC = true;
                                     Guvence.TCVergiNo = excelRange.Cells[i, 32].Value.ToString();
                                     string adSoyad = excelRange.Cells[i, 27].Value.ToString().Trim();
-                                    Guvence.SigortaliSoyadi = adSoyad.Substring(adSoyad.LastIndexOf(' '), adSoyad.Length - adSoyad.LastIndexOf(' ')).Trim();
-                                    Guvence.SigortaliAdi = adSoyad.Substring(0, adSoyad.LastIndexOf(' '));
+                                    int bosluk = adSoyad.LastIndexOf(' ');
+                                    Guvence.SigortaliSoyadi = bosluk < 0 ? string.Empty : adSoyad.Substring(bosluk, adSoyad.Length - bosluk).Trim();
+                                    Guvence.SigortaliAdi = bosluk < 0 ? adSoyad : adSoyad.Substring(0, bosluk);
                                     Guvence.SigortaliUnvan = excelRange.Cells[i, 27].Value.ToString().Trim();
                                 }
                                 else
