@@ -44,4 +44,16 @@ public class GroupamaTestleri
         Assert.Equal(11, kayit.SirketID);
         Assert.Equal("AYSE", kayit.SigortaliAdi);
     }
+
+    [Fact]
+    public void Bir_DATA_icindeki_her_police_ve_ondan_buyuk_zeyil_ayri_okunur()
+    {
+        string dosya = Path.Combine(Ortak.GeciciKlasor(), "groupama.xml");
+        File.WriteAllText(dosya, Dosya(("33333330010", new DateTime(2026, 12, 15)), ("44444440000", new DateTime(2026, 12, 16))).Replace("</Choke></DATA><DATA><Choke>", "</Choke><Choke>"));
+        var groupama = new TransferLibrary.Groupama { SirketSifre = 11 };
+
+        List<HavuzSurregate> kayitlar = groupama.xmlOku(dosya, string.Empty);
+
+        Assert.Equal(new[] { "3333333/10", "4444444/0" }, kayitlar.Select(k => k.PoliceNo + "/" + k.ZeyilNo));
+    }
 }
