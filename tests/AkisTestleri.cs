@@ -28,8 +28,7 @@ public class AkisTestleri
 
         Assert.True(Ortak.Bekle(() => Application.OpenForms.OfType<PoliceTransferForm>().Any(f => (bool)Ortak.Al(f, "aktif"))));
         PoliceTransferForm form = Application.OpenForms.OfType<PoliceTransferForm>().First();
-        Assert.True(Ortak.Bekle(() => form.WindowState == FormWindowState.Minimized));
-        Assert.False(form.Visible);
+        Assert.True(Ortak.Bekle(() => form.WindowState == FormWindowState.Minimized && !form.Visible));
         NotifyIcon simge = (NotifyIcon)Ortak.Al(form, "notifyIcon1");
         Assert.True(simge.Visible);
 
