@@ -1,7 +1,7 @@
 /*
  * Defines a mutable nested class whose two string properties each pass straight through to their
  * own private field, so callers can read and write a pair of text values together.
- * The settings the form fills are declared here; the first commit holds no step of Anadolu's
+ * The settings the form fills are declared here; there is no step of Anadolu's
  * transfer (no address, request or reader), so its methods collect nothing.
  */
 using System.Data.SqlClient;
@@ -51,7 +51,7 @@ namespace TransferLibrary
         public List<kuki> kukiler = new List<kuki>();
 
         /// <summary>
-        /// New sign-in. The first commit holds no sign-in step (no address, no request), so no
+        /// New sign-in. There is no sign-in step (no address, no request), so no
         /// cookie is added and kukiler is given back as it is.
         /// </summary>
         public List<kuki> loginYeniGiris()
@@ -60,7 +60,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Whether the session of kukiler is alive. The first commit holds no check for it, so no
+        /// Whether the session of kukiler is alive. There is no check for it, so no
         /// session counts as alive.
         /// </summary>
         public bool CookieKontrol()
@@ -69,7 +69,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Online transfer. The first commit holds no step of it (no address, no request, no
+        /// Online transfer. There is no step of it (no address, no request, no
         /// reader), so nothing is collected.
         /// </summary>
         public List<HavuzSurregate> anadoluXmlAl()
@@ -78,7 +78,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Folder mode for Dosya. The first commit holds no reader for the file, so nothing is
+        /// Folder mode for Dosya. There is no reader for the file, so nothing is
         /// collected and havuz stays as it is.
         /// </summary>
         public List<HavuzSurregate> transfer(string gelenbilgi)

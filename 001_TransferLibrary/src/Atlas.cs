@@ -24,7 +24,7 @@ namespace TransferLibrary
         public string proxy = string.Empty;
         /// <summary>
         /// The report filter and page state that report2 puts into its body (exr, exs, exq, exp
-        /// and the three page-state values among them); nothing in the first commit sets them.
+        /// and the three page-state values among them); nothing sets them.
         /// </summary>
         public string exr = string.Empty;
         public string exs = string.Empty;
@@ -52,7 +52,7 @@ namespace TransferLibrary
         /// </summary>
         public void excelOku(string dosyaYolu)
         {
-            // The first commit holds no reader of this report (no columns, no record to fill), so nothing is read.
+            // There is no reader of this report (no columns, no record to fill), so nothing is read.
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
 /*
- * Holds only what the form's worker sets and calls. The first commit holds no step of this
+ * Holds only what the form's worker sets and calls. There is no step of this
  * insurer's transfer (no address, request or reader), so Transfer returns null.
  */
 using System;
@@ -23,7 +23,7 @@ namespace TransferLibrary
 
         public List<HavuzSurregate> Transfer()
         {
-            // The first commit holds no step of this transfer: nothing is collected.
+            // There is no step of this transfer: nothing is collected.
             return null;
         }
     }

@@ -441,7 +441,7 @@ namespace TransferLibrary
             return hkc;
         }
         /// <summary>
-        /// Runs after each read. The first commit holds no step for it.
+        /// Runs after each read. There is no step for it.
         /// </summary>
         private void hks()
         {

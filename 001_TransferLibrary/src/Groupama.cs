@@ -66,7 +66,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// New sign-in: sends the four opening posts. Reading the picture that the name speaks of
-        /// is no step of the first commit.
+        /// is no step here.
         /// </summary>
         public void groupamaResimAlyeni()
         {

@@ -1,5 +1,5 @@
 /*
- * Holds only what the form's worker sets; the form calls no method of it. The first commit holds
+ * Holds only what the form's worker sets; the form calls no method of it. There is
  * no step of this insurer's transfer.
  */
 using System.Collections.Generic;

@@ -43,7 +43,7 @@ namespace TransferLibrary
         /// </summary>
         public List<HavuzSurregate> transfer()
         {
-            // The first commit holds no step of this transfer (HasarExcelOku reads claims): nothing is collected.
+            // There is no step of this transfer (HasarExcelOku reads claims): nothing is collected.
             return null;
         }
 

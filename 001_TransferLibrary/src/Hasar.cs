@@ -1,6 +1,6 @@
 /*
  * Claim status helpers shared by the insurer classes. DurumNo gives the status number of a
- * portal's status text, DurumListesi the text of a status number; the first commit holds no list
+ * portal's status text, DurumListesi the text of a status number; there is no list
  * of status texts, so every text gives 0 and every number gives its own digits.
  */
 namespace TransferLibrary

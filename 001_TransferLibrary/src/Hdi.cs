@@ -1,5 +1,5 @@
 /*
- * Holds only what the form's worker sets and calls. The first commit holds no step of this
+ * Holds only what the form's worker sets and calls. There is no step of this
  * insurer's transfer (no address, request or reader), so transfer returns null.
  */
 using System;
@@ -15,7 +15,7 @@ namespace TransferLibrary
 
         public List<HavuzSurregate> transfer(string kullanici, string sifre, int sirketSifre, DateTime baslangicTarihi, DateTime bitisTarihi, List<HavuzKontrol> kontrol)
         {
-            // The first commit holds no step of this transfer: nothing is collected.
+            // There is no step of this transfer: nothing is collected.
             return null;
         }
     }

@@ -57,7 +57,7 @@ namespace TransferLibrary
         /// </summary>
         public List<kuki> LoginOl()
         {
-            // The first commit holds no sign-in request for Liberty, so no cookie is won: kukiler is given as it stands.
+            // There is no sign-in request for Liberty, so no cookie is won: kukiler is given as it stands.
             return kukiler;
         }
 
@@ -66,7 +66,7 @@ namespace TransferLibrary
         /// </summary>
         public bool cookieKontrol()
         {
-            // The first commit holds no page that checks a session, so none is taken as live.
+            // There is no page that checks a session, so none is taken as live.
             return false;
         }
 
@@ -75,11 +75,11 @@ namespace TransferLibrary
         /// </summary>
         public List<HavuzSurregate> Transfer()
         {
-            // The first commit holds no step of Liberty's policy transfer (only document downloads), so nothing is collected.
+            // There is no step of Liberty's policy transfer (only document downloads), so nothing is collected.
             return null;
         }
 
-        // The first commit holds no address or body for the five opening pages of pdftransfer
+        // There is no address or body for the five opening pages of pdftransfer
         // (its log-in), so they send nothing.
         private void IslemBasiNotProxyMega() { }
         private void IslemBasXmlFisVersiyon() { }

@@ -70,7 +70,7 @@ namespace TransferLibrary
         /// </summary>
         public List<HavuzSurregate> transfer()
         {
-            // The first commit holds no step of this transfer (nof reads collections, hasarOku claims): nothing is collected.
+            // There is no step of this transfer (nof reads collections, hasarOku claims): nothing is collected.
             return null;
         }
 
@@ -79,7 +79,7 @@ namespace TransferLibrary
         /// </summary>
         public List<kuki> giris()
         {
-            // The first commit holds no log-in step: no cookies are collected.
+            // There is no log-in step: no cookies are collected.
             return null;
         }
 

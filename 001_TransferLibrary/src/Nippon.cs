@@ -28,7 +28,7 @@ namespace TransferLibrary
         /// </summary>
         public List<HavuzSurregate> transferAl()
         {
-            // The first commit holds no step of this transfer (no address, request or reader): nothing is collected.
+            // There is no step of this transfer (no address, request or reader): nothing is collected.
             return null;
         }
 

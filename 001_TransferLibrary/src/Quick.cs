@@ -46,7 +46,7 @@ namespace TransferLibrary
         string link2 = string.Empty;
         List<kuki> keg = new List<kuki>();
 
-        // The first commit holds no address or body for the log-in steps of pdftransfer, so they
+        // There is no address or body for the log-in steps of pdftransfer, so they
         // send nothing.
         void login1() { }
         void login2() { }

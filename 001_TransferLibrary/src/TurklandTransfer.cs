@@ -58,7 +58,7 @@ namespace TransferLibrary
         /// </summary>
         public List<HavuzSurregate> excelOku(string dosya)
         {
-            // The first commit holds no reader of this insurer's files: nothing is collected.
+            // There is no reader of this insurer's files: nothing is collected.
             return null;
         }
 

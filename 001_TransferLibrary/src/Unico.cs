@@ -61,7 +61,7 @@ namespace TransferLibrary
         /// </summary>
         public List<HavuzSurregate> Transfer()
         {
-            // The first commit holds no step of this transfer (ExceleAktar reads claims, mib collections): nothing is collected.
+            // There is no step of this transfer (ExceleAktar reads claims, mib collections): nothing is collected.
             return null;
         }
 
@@ -74,7 +74,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Cause number of a claim's cause text. The first commit holds no list of cause texts, so
+        /// Cause number of a claim's cause text. There is no list of cause texts, so
         /// every text gives 0.
         /// </summary>
         int HasarNedenListesi(string neden)

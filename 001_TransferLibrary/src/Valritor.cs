@@ -178,7 +178,7 @@ namespace TransferLibrary
                 this.eke.Add(new kuki { isim = isim, deger = deger });
         }
 
-        // The first commit holds no address or body for the document pages that pdftransfer runs
+        // There is no address or body for the document pages that pdftransfer runs
         // after OpenSfsFrame (ekn, the nhl posts, the nhp poll, eko, ekp, ekq): they send nothing,
         // and nhp reports no pending page so that the poll ends.
         private void ekn() { }

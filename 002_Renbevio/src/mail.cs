@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using TransferLibrary.ServicePolice;
 
 /// <summary>
-/// The e-mail transfer that the Doga and Koru workers start. The first commit holds none of its
-/// steps (no mailbox, no message format), so Transfer and TransferKoru collect nothing.
+/// The e-mail transfer that the Doga and Koru workers start. None of its
+/// steps is written (no mailbox, no message format), so Transfer and TransferKoru collect nothing.
 /// </summary>
 public static class mail
 {
