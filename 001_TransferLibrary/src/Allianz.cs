@@ -58,7 +58,7 @@ namespace TransferLibrary
         #region Oturum
         /// <summary>
         /// Session cookies: kukiler is sent by excelProcess, the other lists by the page steps of
-        /// Allianz.3 to Allianz.8, each merged with the reply's cookie text by doz.
+        /// the other Allianz.*.cs files, each merged with the reply's cookie text by doz.
         /// </summary>
         public List<kuki> kukiler = new List<kuki>();
         List<kuki> dnv = new List<kuki>();
@@ -97,7 +97,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// The policy whose endorsement the steps of Allianz.6 to Allianz.8 check and enter, and
+        /// The policy whose endorsement the steps of Allianz.TrafikZeyil.cs, Allianz.IkiSunucuAdimlari.cs and Allianz.Zeyil.cs check and enter, and
         /// what the check found.
         /// </summary>
         public class ZeyilDurum
@@ -187,7 +187,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// The same merge under the names Allianz.4 and Allianz.8 call it by.
+        /// The same merge under the names Allianz.SigortaProformasi.cs and Allianz.Zeyil.cs call it by.
         /// </summary>
         private List<kuki> getKukiList(List<kuki> liste, string cookieText)
         {

@@ -1,5 +1,5 @@
 /*
- * de hides the strings of the claim-list steps (Allianz.5: portal address, form bodies, markers,
+ * de hides the strings of the claim-list steps (Allianz.Hasar.cs: portal address, form bodies, markers,
  * element paths) behind short names. Only the declaration is kept, so that the code compiles: there
  * is no text here, and every name gives null, like bv.bit.
  */

@@ -1,5 +1,5 @@
 /*
- * ProtectedLiterals holds the library's own hidden strings that SompoJapan.3 reads by name
+ * ProtectedLiterals holds the library's own hidden strings that SompoJapan.PoliceMenu.cs reads by name
  * (addresses, headers, message bodies, patterns, formats). Only the declarations are kept, so that
  * the code compiles: there is no decoder and no text here, and every member is null. The steps
  * that need these strings are kept but cannot reach a host.

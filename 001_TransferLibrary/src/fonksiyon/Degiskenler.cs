@@ -1,5 +1,5 @@
 /*
- * fonksiyon.Degiskenler holds the library's own hidden strings that SompoJapan.2 reads by name
+ * fonksiyon.Degiskenler holds the library's own hidden strings that SompoJapan.SfsAnaSonAdimlar.cs reads by name
  * (addresses, headers, form bodies, patterns, formats). Only the declarations are kept, so that the
  * code compiles: there is no decoder and no text here, and every member is null. The steps that
  * need these strings are kept but cannot reach a host. Not to be confused with
