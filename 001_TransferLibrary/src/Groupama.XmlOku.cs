@@ -2,10 +2,10 @@
  * Reads a Groupama policy export and appends one pool record per selected policy entry to a shared
  * list. xmlOku loads the XML and projects each DATA element into policy, insured, policyholder and
  * installment groups. For each policy entry it uses the registered list and the isKosullu flag to
- * decide whether to build a record. Dates pass through nlu to become day/month/year text before
+ * decide whether to build a record. Dates pass through tarihDuzenle to become day/month/year text before
  * parsing, premiums are picked by currency, signed by endorsement state and converted to TL, and
  * installments are forced to sum to the gross premium. Counters and the progress value advance
- * throughout, and hks runs before the list is returned.
+ * throughout, and okumaSonrasi runs before the list is returned.
  */
 using System;
 using System.Collections.Generic;
@@ -22,13 +22,13 @@ namespace TransferLibrary
 
         /// <summary>
         /// Loads the file at dosyaYolu when gelenbilgi is empty, and otherwise parses gelenbilgi as
-        /// XML text. Records are appended to the hkc field, and that same list is returned, so it
+        /// XML text. Records are appended to the xmlHavuzlar field, and that same list is returned, so it
         /// still holds anything added before this call.
         /// </summary>
         public List<ServicePolice.HavuzSurregate> xmlOku(string dosyaYolu = "", string gelenbilgi = "")
         {
             // Any exception stops the whole document at the entry where it happens. Records
-            // already added to hkc stay there, and IsHatali is counted once.
+            // already added to xmlHavuzlar stay there, and IsHatali is counted once.
             try
             {
                 XDocument xdoc1;
@@ -147,12 +147,12 @@ namespace TransferLibrary
                         // only registered ones are. Every other entry is counted in IsKayitli.
                         if ((!add & !isKosullu) || (add & isKosullu))
                         {
-                            // nlu turns the compact date text into day/month/year form.
+                            // tarihDuzenle turns the compact date text into day/month/year form.
                             // DateTime.Parse then reads it with the current culture, so the day
                             // and month order depends on that culture.
-                            k.TanzimTarihi = DateTime.Parse(nlu(b.polTarih));
-                            k.BaslangicTarihi = DateTime.Parse(nlu(b.baslangIc));
-                            k.BitisTarihi = DateTime.Parse(nlu(b.bitis));
+                            k.TanzimTarihi = DateTime.Parse(tarihDuzenle(b.polTarih));
+                            k.BaslangicTarihi = DateTime.Parse(tarihDuzenle(b.baslangIc));
+                            k.BitisTarihi = DateTime.Parse(tarihDuzenle(b.bitis));
                             k.UrunKodu = b.urunKodu;
                             k.UrunAdi = b.urunAdi;
                             k.YenilemeNo = "0";
@@ -329,7 +329,7 @@ namespace TransferLibrary
 
                             // Installments are numbered from 1 in document order, across all
                             // TAKSITLER groups. Their dates are parsed from TAKSIT_TARIHI through
-                            // nlu.
+                            // tarihDuzenle.
                             k.Taksit = new List<ServicePolice.TaksitlerSurregate>();
                             int i = 1;
                             foreach (var s in a.taksitler)
@@ -338,7 +338,7 @@ namespace TransferLibrary
                                 {
                                     ServicePolice.TaksitlerSurregate z = new ServicePolice.TaksitlerSurregate();
                                     z.TaksitNo = i;
-                                    z.Tarih = DateTime.Parse(nlu(c.Taksitno));
+                                    z.Tarih = DateTime.Parse(tarihDuzenle(c.Taksitno));
                                     z.Tutar = c.Taksittutar;
                                     // When the gross premium is negative, positive installment
                                     // amounts are flipped so that they match its sign.
@@ -420,7 +420,7 @@ namespace TransferLibrary
                             // isDisAcente is copied from the class into every record built in this
                             // call.
                             k.DisAcente = isDisAcente;
-                            hkc.Add(k);
+                            xmlHavuzlar.Add(k);
                             // A transferred entry advances the progress value here and again
                             // below, so it moves twice. A skipped entry moves it once.
                             IsTransfer++;
@@ -436,14 +436,14 @@ namespace TransferLibrary
                 IsHatali++;
                 barDurum.Durum++;
             }
-            // hks runs on both the success path and the failure path before the list is returned.
-            hks();
-            return hkc;
+            // okumaSonrasi runs on both the success path and the failure path before the list is returned.
+            okumaSonrasi();
+            return xmlHavuzlar;
         }
         /// <summary>
         /// Runs after each read. There is no step for it.
         /// </summary>
-        private void hks()
+        private void okumaSonrasi()
         {
         }
         #endregion
@@ -451,7 +451,7 @@ namespace TransferLibrary
         /// <summary>
         /// Tarih formatı düzenleme
         /// </summary>
-        private string nlu(string c)
+        private string tarihDuzenle(string c)
         {
             // Expects a day without separators, followed by a two-digit month and a four-digit
             // year. Seven characters mean a one-digit day: "dMMyyyy" becomes "0d/MM/yyyy". Any

@@ -2,9 +2,9 @@
  * Signs in to the portal through a series of form posts and then reads and checks the pages that
  * follow. istekGonder1 to istekGonder4 send the opening posts. girisYap sends t1 and t2, and
  * girisOnayla answers a confirmation page when one appears. getservicekey pulls a key out of a
- * page into hkk, and control checks a result page. All methods share the class state: kukiler is
- * copied into a new CookieContainer for every request, and hkm, service, proxy, the proxy flags,
- * devam, log and hkk are read or written. Every post after the first takes a session id out of one
+ * page into serviceKey, and control checks a result page. All methods share the class state: kukiler is
+ * copied into a new CookieContainer for every request, and hostAdi, service, proxy, the proxy flags,
+ * devam, log and serviceKey are read or written. Every post after the first takes a session id out of one
  * cookie and puts it into its body.
  */
 using System;
@@ -23,7 +23,7 @@ namespace TransferLibrary
         /// <summary>
         /// Records built by xmlOku; excelOku's go to havuzlar.
         /// </summary>
-        List<ServicePolice.HavuzSurregate> hkc = new List<ServicePolice.HavuzSurregate>();
+        List<ServicePolice.HavuzSurregate> xmlHavuzlar = new List<ServicePolice.HavuzSurregate>();
         List<ServicePolice.HavuzSurregate> havuzlar = new List<ServicePolice.HavuzSurregate>();
         public int IsOkunan;
         public int IsTransfer;
@@ -48,11 +48,11 @@ namespace TransferLibrary
         /// The host part, referer page, agency-code switch and agency code of the sign-in posts,
         /// and the key that getservicekey finds. Nothing sets the first four.
         /// </summary>
-        string hkm = string.Empty;
-        string hkl = string.Empty;
-        bool hko;
+        string hostAdi = string.Empty;
+        string refererSayfasi = string.Empty;
+        bool acenteKoduEkle;
         string acenteKodu = string.Empty;
-        string hkk = string.Empty;
+        string serviceKey = string.Empty;
         /// <summary>
         /// Set by girisYap and girisOnayla: true once the sign-in page shows success.
         /// </summary>
@@ -103,7 +103,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Signs in with girisYap unless that is already done, then gets the service key and has
-        /// control read the result page, whose records xmlOku appends to hkc; hkc is returned.
+        /// control read the result page, whose records xmlOku appends to xmlHavuzlar; xmlHavuzlar is returned.
         /// </summary>
         public List<ServicePolice.HavuzSurregate> transfer()
         {
@@ -114,7 +114,7 @@ namespace TransferLibrary
                 if (devam)
                 {
                     getservicekey();
-                    control(bv.bit(-1534117163) + hkk);
+                    control(bv.bit(-1534117163) + serviceKey);
                 }
             }
             catch (Exception)
@@ -122,27 +122,27 @@ namespace TransferLibrary
                 log = Durum.Log(5);
                 barDurum.Durum++;
             }
-            return hkc;
+            return xmlHavuzlar;
         }
 
         /// <summary>
         /// Sends the first post and returns the raw response body. Unlike the later steps it needs
-        /// no session id, and its body has only a fixed part plus, when hko is true, the agency
+        /// no session id, and its body has only a fixed part plus, when acenteKoduEkle is true, the agency
         /// code.
         /// </summary>
         private string istekGonder1()
         {
             // Each request gets a new container. Every kuki is registered under one base URI built
-            // from hkm, so all of them go to that host. Cookies the server sets land in this local
+            // from hostAdi, so all of them go to that host. Cookies the server sets land in this local
             // container and are dropped when the method returns, so they never reach kukiler here.
             CookieContainer myContainer = new CookieContainer();
             foreach (kuki k in kukiler)
             {
-                myContainer.Add(new Uri(bv.bit(-1534122157) + hkm + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
+                myContainer.Add(new Uri(bv.bit(-1534122157) + hostAdi + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
             }
 
             string postData = bv.bit(-1534123397);
-            if (hko)
+            if (acenteKoduEkle)
             {
                 postData = postData + bv.bit(-1534123776) + acenteKodu;
             }
@@ -150,7 +150,7 @@ namespace TransferLibrary
             // containing "ş" adds 2 bytes for 1 character, and a wrong length makes the request
             // stream throw.
             byte[] data = Encoding.UTF8.GetBytes(postData);
-            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hkm + bv.bit(-1534123075));
+            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075));
             // A proxy is attached when either flag is set, always at the address in proxy.
             // Credentials are added only when isProxySifreKullan is set. The second WebProxy
             // argument makes local addresses bypass the proxy.
@@ -168,15 +168,15 @@ namespace TransferLibrary
             myHttpWebRequest.Method = "POST";
             myHttpWebRequest.ContentLength = data.Length;
             myHttpWebRequest.CookieContainer = myContainer;
-            // This step's Referer is a page built from hkm and hkl. Every later post uses the post
+            // This step's Referer is a page built from hostAdi and refererSayfasi. Every later post uses the post
             // target itself as Referer.
-            myHttpWebRequest.Referer = bv.bit(-1534122157) + hkm + bv.bit(-1534122741) + hkl;
+            myHttpWebRequest.Referer = bv.bit(-1534122157) + hostAdi + bv.bit(-1534122741) + refererSayfasi;
             myHttpWebRequest.Accept = "text/html, application/xhtml+xml, */*";
             myHttpWebRequest.UserAgent = bv.bit(-1534225432);
             myHttpWebRequest.ContentType = bv.bit(-1534206954);
             // The Host header is built from a different leading piece than the request URI, so it
             // is set explicitly instead of being taken from the URI.
-            myHttpWebRequest.Host = bv.bit(-1534122344) + hkm + bv.bit(-1534121977);
+            myHttpWebRequest.Host = bv.bit(-1534122344) + hostAdi + bv.bit(-1534121977);
             myHttpWebRequest.Headers.Add("Accept-Language: tr-TR");
             myHttpWebRequest.Headers.Add(bv.bit(-1534291117));
             myHttpWebRequest.PreAuthenticate = true;
@@ -215,7 +215,7 @@ namespace TransferLibrary
             CookieContainer myContainer = new CookieContainer();
             foreach (kuki k in kukiler)
             {
-                myContainer.Add(new Uri(bv.bit(-1534122157) + hkm + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
+                myContainer.Add(new Uri(bv.bit(-1534122157) + hostAdi + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
                 if (k.isim == bv.bit(-1534203991))
                 {
                     for (int i = 4; i < k.deger.Length; i++)
@@ -238,7 +238,7 @@ namespace TransferLibrary
             // those occurrences.
             postData = postData.Replace(bv.bit(-1534124024), oturumId);
             byte[] data = Encoding.UTF8.GetBytes(postData);
-            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hkm + bv.bit(-1534123075));
+            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075));
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy wp = new WebProxy(proxy, true);
@@ -253,11 +253,11 @@ namespace TransferLibrary
             myHttpWebRequest.ContentLength = data.Length;
             myHttpWebRequest.CookieContainer = myContainer;
             // From here on the Referer equals the URL being posted to.
-            myHttpWebRequest.Referer = bv.bit(-1534122157) + hkm + bv.bit(-1534123075);
+            myHttpWebRequest.Referer = bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075);
             myHttpWebRequest.Accept = "text/html, application/xhtml+xml, */*";
             myHttpWebRequest.UserAgent = bv.bit(-1534225432);
             myHttpWebRequest.ContentType = bv.bit(-1534206954);
-            myHttpWebRequest.Host = bv.bit(-1534122344) + hkm + bv.bit(-1534121977);
+            myHttpWebRequest.Host = bv.bit(-1534122344) + hostAdi + bv.bit(-1534121977);
             myHttpWebRequest.Headers.Add("Accept-Language: tr-TR");
             myHttpWebRequest.Headers.Add(bv.bit(-1534291117));
             myHttpWebRequest.PreAuthenticate = true;
@@ -282,7 +282,7 @@ namespace TransferLibrary
             CookieContainer myContainer = new CookieContainer();
             foreach (kuki k in kukiler)
             {
-                myContainer.Add(new Uri(bv.bit(-1534122157) + hkm + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
+                myContainer.Add(new Uri(bv.bit(-1534122157) + hostAdi + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
                 if (k.isim == bv.bit(-1534203991))
                 {
                     for (int i = 4; i < k.deger.Length; i++)
@@ -300,7 +300,7 @@ namespace TransferLibrary
             // the caller to inspect.
             string postData = bv.bit(-1534124010) + oturumId + bv.bit(-1534115956);
             byte[] data = Encoding.UTF8.GetBytes(postData);
-            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hkm + bv.bit(-1534123075));
+            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075));
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy wp = new WebProxy(proxy, true);
@@ -314,11 +314,11 @@ namespace TransferLibrary
             myHttpWebRequest.Method = "POST";
             myHttpWebRequest.ContentLength = data.Length;
             myHttpWebRequest.CookieContainer = myContainer;
-            myHttpWebRequest.Referer = bv.bit(-1534122157) + hkm + bv.bit(-1534123075);
+            myHttpWebRequest.Referer = bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075);
             myHttpWebRequest.Accept = "text/html, application/xhtml+xml, */*";
             myHttpWebRequest.UserAgent = bv.bit(-1534225432);
             myHttpWebRequest.ContentType = bv.bit(-1534206954);
-            myHttpWebRequest.Host = bv.bit(-1534122344) + hkm + bv.bit(-1534121977);
+            myHttpWebRequest.Host = bv.bit(-1534122344) + hostAdi + bv.bit(-1534121977);
             myHttpWebRequest.Headers.Add("Accept-Language: tr-TR");
             myHttpWebRequest.Headers.Add(bv.bit(-1534291117));
             myHttpWebRequest.PreAuthenticate = true;
@@ -343,7 +343,7 @@ namespace TransferLibrary
             CookieContainer myContainer = new CookieContainer();
             foreach (kuki k in kukiler)
             {
-                myContainer.Add(new Uri(bv.bit(-1534122157) + hkm + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
+                myContainer.Add(new Uri(bv.bit(-1534122157) + hostAdi + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
                 if (k.isim == bv.bit(-1534203991))
                 {
                     for (int i = 4; i < k.deger.Length; i++)
@@ -360,7 +360,7 @@ namespace TransferLibrary
             // The id again goes between this step's own two fixed pieces.
             string postData = bv.bit(-1534116059) + oturumId + bv.bit(-1534116004);
             byte[] data = Encoding.UTF8.GetBytes(postData);
-            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hkm + bv.bit(-1534123075));
+            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075));
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy wp = new WebProxy(proxy, true);
@@ -374,11 +374,11 @@ namespace TransferLibrary
             myHttpWebRequest.Method = "POST";
             myHttpWebRequest.ContentLength = data.Length;
             myHttpWebRequest.CookieContainer = myContainer;
-            myHttpWebRequest.Referer = bv.bit(-1534122157) + hkm + bv.bit(-1534123075);
+            myHttpWebRequest.Referer = bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075);
             myHttpWebRequest.Accept = "text/html, application/xhtml+xml, */*";
             myHttpWebRequest.UserAgent = bv.bit(-1534225432);
             myHttpWebRequest.ContentType = bv.bit(-1534206954);
-            myHttpWebRequest.Host = bv.bit(-1534122344) + hkm + bv.bit(-1534121977);
+            myHttpWebRequest.Host = bv.bit(-1534122344) + hostAdi + bv.bit(-1534121977);
             myHttpWebRequest.Headers.Add("Accept-Language: tr-TR");
             myHttpWebRequest.Headers.Add(bv.bit(-1534291117));
             myHttpWebRequest.PreAuthenticate = true;
@@ -403,7 +403,7 @@ namespace TransferLibrary
             CookieContainer myContainer = new CookieContainer();
             foreach (kuki k in kukiler)
             {
-                myContainer.Add(new Uri(bv.bit(-1534122157) + hkm + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
+                myContainer.Add(new Uri(bv.bit(-1534122157) + hostAdi + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
                 if (k.isim == bv.bit(-1534203991))
                 {
                     for (int i = 4; i < k.deger.Length; i++)
@@ -422,7 +422,7 @@ namespace TransferLibrary
             // into the form body raw.
             string postData = bv.bit(-1534116151) + oturumId + bv.bit(-1534116255) + t1 + bv.bit(-1534116370) + t2 + bv.bit(-1534116356);
             byte[] data = Encoding.UTF8.GetBytes(postData);
-            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hkm + bv.bit(-1534123075));
+            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075));
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy wp = new WebProxy(proxy, true);
@@ -436,11 +436,11 @@ namespace TransferLibrary
             myHttpWebRequest.Method = "POST";
             myHttpWebRequest.ContentLength = data.Length;
             myHttpWebRequest.CookieContainer = myContainer;
-            myHttpWebRequest.Referer = bv.bit(-1534122157) + hkm + bv.bit(-1534123075);
+            myHttpWebRequest.Referer = bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075);
             myHttpWebRequest.Accept = "text/html, application/xhtml+xml, */*";
             myHttpWebRequest.UserAgent = bv.bit(-1534225432);
             myHttpWebRequest.ContentType = bv.bit(-1534206954);
-            myHttpWebRequest.Host = bv.bit(-1534122344) + hkm + bv.bit(-1534121977);
+            myHttpWebRequest.Host = bv.bit(-1534122344) + hostAdi + bv.bit(-1534121977);
             myHttpWebRequest.Headers.Add("Accept-Language: tr-TR");
             myHttpWebRequest.Headers.Add(bv.bit(-1534291117));
             myHttpWebRequest.PreAuthenticate = true;
@@ -482,7 +482,7 @@ namespace TransferLibrary
             CookieContainer myContainer = new CookieContainer();
             foreach (kuki k in kukiler)
             {
-                myContainer.Add(new Uri(bv.bit(-1534122157) + hkm + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
+                myContainer.Add(new Uri(bv.bit(-1534122157) + hostAdi + bv.bit(-1534121977)), new Cookie(k.isim, k.deger));
                 if (k.isim == bv.bit(-1534203991))
                 {
                     for (int i = 4; i < k.deger.Length; i++)
@@ -498,7 +498,7 @@ namespace TransferLibrary
 
             string postData = bv.bit(-1534116712) + oturumId + bv.bit(-1534116850);
             byte[] data = Encoding.UTF8.GetBytes(postData);
-            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hkm + bv.bit(-1534123075));
+            HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075));
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy wp = new WebProxy(proxy, true);
@@ -512,11 +512,11 @@ namespace TransferLibrary
             myHttpWebRequest.Method = "POST";
             myHttpWebRequest.ContentLength = data.Length;
             myHttpWebRequest.CookieContainer = myContainer;
-            myHttpWebRequest.Referer = bv.bit(-1534122157) + hkm + bv.bit(-1534123075);
+            myHttpWebRequest.Referer = bv.bit(-1534122157) + hostAdi + bv.bit(-1534123075);
             myHttpWebRequest.Accept = "text/html, application/xhtml+xml, */*";
             myHttpWebRequest.UserAgent = bv.bit(-1534225432);
             myHttpWebRequest.ContentType = bv.bit(-1534206954);
-            myHttpWebRequest.Host = bv.bit(-1534122344) + hkm + bv.bit(-1534121977);
+            myHttpWebRequest.Host = bv.bit(-1534122344) + hostAdi + bv.bit(-1534121977);
             myHttpWebRequest.Headers.Add("Accept-Language: tr-TR");
             myHttpWebRequest.Headers.Add(bv.bit(-1534291117));
             myHttpWebRequest.PreAuthenticate = true;
@@ -538,7 +538,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Fetches a page over http from an address built from service and pulls a key out of it,
-        /// storing "key=...&amp;service=1" in hkk.
+        /// storing "key=...&amp;service=1" in serviceKey.
         /// </summary>
         private string getservicekey() {
 
@@ -602,10 +602,10 @@ namespace TransferLibrary
                 // ArgumentOutOfRangeException to the caller.
                 int iLenght = html.IndexOf("\"", i);
                 string key = html.Substring(i, iLenght - i);
-                // hkk is kept on the instance and also returned, so later code can read it without
+                // serviceKey is kept on the instance and also returned, so later code can read it without
                 // calling this method again.
-                hkk = "key=" + key + "&service=1";
-                return hkk;
+                serviceKey = "key=" + key + "&service=1";
+                return serviceKey;
         }
 
         /// <summary>
@@ -630,7 +630,7 @@ namespace TransferLibrary
                     CookieContainer myContainer = new CookieContainer();
                     foreach (kuki k in kukiler)
                     {
-                        // Cookies are registered under one fixed URI, not one built from hkm or
+                        // Cookies are registered under one fixed URI, not one built from hostAdi or
                         // service. The container sends them only to a regUrl whose host and path
                         // match that URI.
                         myContainer.Add(new Uri(bv.bit(-1534117163)), new Cookie(k.isim, k.deger));

@@ -194,21 +194,21 @@ namespace TransferLibrary
                                         // copied only when it is non-empty. The record therefore
                                         // always gets a non-null string, with string.Empty for a
                                         // blank cell.
-                                        string dbolcek = string.Empty;
+                                        string hucreMetni = string.Empty;
                                         if (String.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.SigortaliAdi].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.SigortaliAdi].Value);
+                                            hucreMetni = Convert.ToString(xlRange.Cells[satir, baslik.SigortaliAdi].Value);
                                         }
 
-                                        hasarSurregate.SigortaliAdi = dbolcek;
+                                        hasarSurregate.SigortaliAdi = hucreMetni;
 
-                                        dbolcek = string.Empty;
+                                        hucreMetni = string.Empty;
                                         if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.MagdurAdi].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.MagdurAdi].Value);
+                                            hucreMetni = Convert.ToString(xlRange.Cells[satir, baslik.MagdurAdi].Value);
                                         }
 
-                                        hasarSurregate.MagdurAdi = dbolcek;
+                                        hasarSurregate.MagdurAdi = hucreMetni;
 
 
                                         // The status cell is read as a number followed by a name,
@@ -217,10 +217,10 @@ namespace TransferLibrary
                                         // word that is not an integer makes int.Parse throw, which
                                         // drops the row. A blank cell leaves both fields at their
                                         // defaults.
-                                        string dbolcek2 = Convert.ToString(xlRange.Cells[satir, baslik.Durum].Value);
-                                        if (!String.IsNullOrEmpty(dbolcek2) == true)
+                                        string durumMetni = Convert.ToString(xlRange.Cells[satir, baslik.Durum].Value);
+                                        if (!String.IsNullOrEmpty(durumMetni) == true)
                                         {
-                                            string[] durumlar = dbolcek2.Split(' ');
+                                            string[] durumlar = durumMetni.Split(' ');
                                             hasarSurregate.Durum = int.Parse(durumlar[0].Trim());
                                             // Skips index 0 and appends every remaining word plus
                                             // a space. Consecutive spaces in the cell split into
@@ -234,13 +234,13 @@ namespace TransferLibrary
                                             }
                                         }
 
-                                        dbolcek = string.Empty;
+                                        hucreMetni = string.Empty;
                                         if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.PoliceNo].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.PoliceNo].Value);
+                                            hucreMetni = Convert.ToString(xlRange.Cells[satir, baslik.PoliceNo].Value);
                                         }
 
-                                        hasarSurregate.PoliceNo = dbolcek;
+                                        hasarSurregate.PoliceNo = hucreMetni;
 
                                         // Dates are parsed from the cell text using the current
                                         // culture. A blank cell yields an empty string, which
@@ -250,21 +250,21 @@ namespace TransferLibrary
 
                                         hasarSurregate.IhbarTarihi = Convert.ToDateTime(Convert.ToString(xlRange.Cells[satir, baslik.IhbarTarihi].Value));
 
-                                        dbolcek = string.Empty;
+                                        hucreMetni = string.Empty;
                                         if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.EksperAdi].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.EksperAdi].Value);
+                                            hucreMetni = Convert.ToString(xlRange.Cells[satir, baslik.EksperAdi].Value);
                                         }
 
-                                        hasarSurregate.EksperAdi = dbolcek;
+                                        hasarSurregate.EksperAdi = hucreMetni;
 
-                                        dbolcek = string.Empty;
+                                        hucreMetni = string.Empty;
                                         if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.EksperTelefon].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.EksperTelefon].Value);
+                                            hucreMetni = Convert.ToString(xlRange.Cells[satir, baslik.EksperTelefon].Value);
                                         }
 
-                                        hasarSurregate.EksperTelefon = dbolcek;
+                                        hasarSurregate.EksperTelefon = hucreMetni;
 
                                         // The first space-separated word of the cause cell is
                                         // parsed as an integer; for example, "12 xyz" gives 12.
@@ -302,29 +302,29 @@ namespace TransferLibrary
                                         // drops the row.
                                         hasarSurregate.SigortaBedeli = Convert.ToDecimal(Convert.ToString(xlRange.Cells[satir, baslik.SigortaBedeli].Value));
 
-                                        dbolcek = string.Empty;
+                                        hucreMetni = string.Empty;
                                         if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.TamirhaneAdi].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.TamirhaneAdi].Value);
+                                            hucreMetni = Convert.ToString(xlRange.Cells[satir, baslik.TamirhaneAdi].Value);
                                         }
 
-                                        hasarSurregate.TamirhaneAdi = dbolcek;
+                                        hasarSurregate.TamirhaneAdi = hucreMetni;
 
-                                        dbolcek = string.Empty;
+                                        hucreMetni = string.Empty;
                                         if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.IhbarEden].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.IhbarEden].Value);
+                                            hucreMetni = Convert.ToString(xlRange.Cells[satir, baslik.IhbarEden].Value);
                                         }
 
-                                        hasarSurregate.IhbarEden = dbolcek;
+                                        hasarSurregate.IhbarEden = hucreMetni;
 
-                                        dbolcek = string.Empty;
+                                        hucreMetni = string.Empty;
                                         if (string.IsNullOrEmpty(Convert.ToString(xlRange.Cells[satir, baslik.MagdurPlaka].Value)) == false)
                                         {
-                                            dbolcek = Convert.ToString(xlRange.Cells[satir, baslik.MagdurPlaka].Value);
+                                            hucreMetni = Convert.ToString(xlRange.Cells[satir, baslik.MagdurPlaka].Value);
                                         }
 
-                                        hasarSurregate.MagdurPlaka = dbolcek;
+                                        hasarSurregate.MagdurPlaka = hucreMetni;
 
                                         // The company code and name are fixed literals. SirketID
                                         // is taken from the SirketSifre member of this partial

@@ -1,10 +1,10 @@
 /*
  * Fetches a date-range collection report from a web portal and loads its rows into the `tahsilat`
- * list. `nof` builds a form body from the date range, agency and region fields and the page-state
+ * list. `tahsilatOku` builds a form body from the date range, agency and region fields and the page-state
  * fields `__VIEWSTATE`, `__VIEWSTATEGENERATOR` and `__EVENTVALIDATION`, all of which must be set
  * first. It posts that body with the stored `kukiler` cookies, optionally through a proxy, and
  * cuts a file location out of the response. It then opens that location with the Excel instance
- * `iwm`, finds the header row to learn each field's column, and maps every later non-empty row
+ * `tahsilatExcel`, finds the header row to learn each field's column, and maps every later non-empty row
  * into a `TahsilatHavuzuSurregate`.
  */
 using Microsoft.Office.Interop.Excel;
@@ -25,7 +25,7 @@ namespace TransferLibrary
 		/// failures opening or reading the workbook. An exception within a row is swallowed, so a
 		/// bad row only yields fewer records in `tahsilat`.
 		/// </summary>
-		private void nof()
+		private void tahsilatOku()
 		{
 			string data;
 			// The body alternates fixed `bv.bit` fragments with field values, in the order the
@@ -127,14 +127,14 @@ namespace TransferLibrary
 			ixBaslat += 9;
 			int ixBiten;
 			ixBiten = data2.IndexOf(bv.bit(-1534078887), ixBaslat);
-			string act;
+			string xlsUrl;
 			// The extracted text is appended to a fixed prefix to form the location Excel opens.
-			act = bv.bit(-1534110970) + data2.Substring(ixBaslat, ixBiten - ixBaslat);
+			xlsUrl = bv.bit(-1534110970) + data2.Substring(ixBaslat, ixBiten - ixBaslat);
 			Workbook workbook;
 			workbook = null;
 			try
 			{
-				workbook = iwm.Workbooks.Open(act, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+				workbook = tahsilatExcel.Workbooks.Open(xlsUrl, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 				Range usedRange;
 				// Only the first worksheet is read. `UsedRange` indexes are relative to that
 				// range, so the row and column numbers below assume the range begins at A1.

@@ -37,7 +37,7 @@ namespace TransferLibrary
         public string vLink = string.Empty;
 
         /// <summary>
-        /// Report page state and cookies that TahsilatReport and nof place in their requests;
+        /// Report page state and cookies that TahsilatReport and tahsilatOku place in their requests;
         /// TahsilatReport fills the region and agency names and numbers. No step of the class fills
         /// the others, so they keep their empty starting values unless set from outside.
         /// </summary>
@@ -57,10 +57,10 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// The Excel instances nof (iwm) and hasarOku (xlApp) open their workbooks with (nothing sets
+        /// The Excel instances tahsilatOku (tahsilatExcel) and hasarOku (xlApp) open their workbooks with (nothing sets
         /// them), and what they collect.
         /// </summary>
-        Microsoft.Office.Interop.Excel.Application iwm;
+        Microsoft.Office.Interop.Excel.Application tahsilatExcel;
         Microsoft.Office.Interop.Excel.Application xlApp;
         List<TahsilatHavuzuSurregate> tahsilat = new List<TahsilatHavuzuSurregate>();
         List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
@@ -70,7 +70,7 @@ namespace TransferLibrary
         /// </summary>
         public List<HavuzSurregate> transfer()
         {
-            // There is no step of this transfer (nof reads collections, hasarOku claims): nothing is collected.
+            // There is no step of this transfer (tahsilatOku reads collections, hasarOku claims): nothing is collected.
             return null;
         }
 

@@ -1,12 +1,12 @@
 /*
  * Downloads a collections report for the date range, region and agency held in the object's
- * fields, and appends one record per payment row to the shared `tahsilat` list. `mib` builds the
+ * fields, and appends one record per payment row to the shared `tahsilat` list. `tahsilatOku` builds the
  * report form from those fields and the saved `__VIEWSTATE`, `__VIEWSTATEGENERATOR` and
- * `__EVENTVALIDATION` values, then posts it with the cookies in `mhx` and, optionally, through a
+ * `__EVENTVALIDATION` values, then posts it with the cookies in `kukiler` and, optionally, through a
  * proxy. It cuts a relative report path out of the HTML reply and has the Excel application object
- * `mht` open that path as a workbook. It then scans the first sheet for the header row, maps each
+ * `tahsilatExcel` open that path as a workbook. It then scans the first sheet for the header row, maps each
  * known header text to its column and converts every later non-blank row. The view-state fields,
- * `mhx` and `mht` must be set before the call. Request and path-extraction errors propagate, while
+ * `kukiler` and `tahsilatExcel` must be set before the call. Request and path-extraction errors propagate, while
  * any failure in the workbook stage only ends or skips work silently.
  */
 using System;
@@ -42,7 +42,7 @@ namespace TransferLibrary
         /// `ButtonExcel2.x`/`.y` pair posts the click coordinates that ASP.NET image buttons use to
         /// identify the pressed button.
         /// </summary>
-        private void mib()
+        private void tahsilatOku()
         {
             string postString = "__EVENTTARGET=&__EVENTARGUMENT=&__LASTFOCUS=&ctl00%24ContentPlaceHolder%24TextBoxStart=" + baslangicTarihi +  "&ctl00%24ContentPlaceHolder%24TextBoxEnd=" + bitisTarihi + "&ctl00%24ContentPlaceHolder%24TextBoxStart2=" + baslangicTarihi +  "&ctl00%24ContentPlaceHolder%24TextBoxAcenteNoS=" + acenteNo + "&ctl00%24ContentPlaceHolder%24TextBoxStart2End=" + baslangicTarihi +  "%20-%20" + bitisTarihi + "&ctl00%24ContentPlaceHolder%24TextBoxStartEnd=" + baslangicTarihi + "&ctl00%24ContentPlaceHolder%24TextBoxBolgeNoS=" + bolgeNo + "&ctl00%24ContentPlaceHolder%24TextBoxBolgeAdiS=" + bolgeAdi + "&ctl00%24ContentPlaceHolder%24TextBoxAcenteNo=" + acenteNo + "&ctl00%24ContentPlaceHolder%24TextBoxAcenteAdi=" + acenteAdi + "&ctl00%24ContentPlaceHolder%24TextBoxIslemNo=&ctl00%24ContentPlaceHolder%24ButtonExcel2.x=152&ctl00%24ContentPlaceHolder%24ButtonExcel2.y=8&ctl00%24ContentPlaceHolder%24TextBoxSanalPos=" +  "&ctl00%24ContentPlaceHolder%24TextBoxKartSk=" +  "&ctl00%24ContentPlaceHolder%24TextBoxKartNo=&ctl00%24ContentPlaceHolder%24TextBoxPoliceNo=&ctl00%24ContentPlaceHolder%24TextBoxZeyilNo=" +  "&ctl00%24ContentPlaceHolder%24TextBoxIslemTipi=" +  "&ctl00%24ContentPlaceHolder%24TextBoxKartSahibi=" + "&__VIEWSTATE=" + __VIEWSTATE + "&__VIEWSTATEGENERATOR=" + __VIEWSTATEGENERATOR + "&__EVENTVALIDATION=" + __EVENTVALIDATION;
             // `ContentLength` below is taken from this byte array rather than the string length,
@@ -50,10 +50,10 @@ namespace TransferLibrary
             byte[] postBytes = Encoding.UTF8.GetBytes(postString);
 
             HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create("https://trmcap.anadolubank.com.tr/TUR/TahsilatHavalimiz.aspx");
-            // A fresh container is filled from the saved `mhx` name/value pairs and scoped to the
+            // A fresh container is filled from the saved `kukiler` name/value pairs and scoped to the
             // `/TUR/` path, so every cookie is sent with the request to the report page.
             CookieContainer cc = new CookieContainer();
-            foreach (kuki cookie in mhx)
+            foreach (kuki cookie in kukiler)
             {
                 cc.Add(new Uri("https://trmcap.anadolubank.com.tr/TUR/"), new Cookie(cookie.isim, cookie.deger));
             }
@@ -115,7 +115,7 @@ namespace TransferLibrary
             try
             { 
                 
-                worksBook = mht.Workbooks.Open(xlsUrl);
+                worksBook = tahsilatExcel.Workbooks.Open(xlsUrl);
                 
                 // Interop collections are 1-based, so `Sheets[1]` is the first sheet. `Cells[i,
                 // j]` on `UsedRange` counts from the range's own top-left cell, so if the used

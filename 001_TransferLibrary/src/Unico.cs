@@ -24,7 +24,7 @@ namespace TransferLibrary
         public string Dosya = string.Empty;
 
         /// <summary>
-        /// Report page state and cookies that mib places in its request. No step of the class
+        /// Report page state and cookies that tahsilatOku places in its request. No step of the class
         /// fills them, so they keep their empty starting values unless set from outside.
         /// </summary>
         public string bolgeNo = string.Empty;
@@ -33,7 +33,7 @@ namespace TransferLibrary
         public string __VIEWSTATE = string.Empty;
         public string __VIEWSTATEGENERATOR = string.Empty;
         public string __EVENTVALIDATION = string.Empty;
-        public List<kuki> mhx = new List<kuki>();
+        public List<kuki> kukiler = new List<kuki>();
 
         public class kuki
         {
@@ -42,16 +42,16 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// The Excel instances ExceleAktar (oExcel) and mib (mht) open their workbooks with (nothing
+        /// The Excel instances ExceleAktar (oExcel) and tahsilatOku (tahsilatExcel) open their workbooks with (nothing
         /// sets them), and what they collect.
         /// </summary>
         Excel.Application oExcel;
-        Excel.Application mht;
+        Excel.Application tahsilatExcel;
         List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
         List<TahsilatHavuzuSurregate> tahsilat = new List<TahsilatHavuzuSurregate>();
 
         /// <summary>
-        /// Company code and name of ExceleAktar's claims, the ones mib gives its collections.
+        /// Company code and name of ExceleAktar's claims, the ones tahsilatOku gives its collections.
         /// </summary>
         string KOD = "UNICO";
         string UNVAN = "Anadolu Regnal Group";
@@ -61,7 +61,7 @@ namespace TransferLibrary
         /// </summary>
         public List<HavuzSurregate> Transfer()
         {
-            // There is no step of this transfer (ExceleAktar reads claims, mib collections): nothing is collected.
+            // There is no step of this transfer (ExceleAktar reads claims, tahsilatOku collections): nothing is collected.
             return null;
         }
 
