@@ -1,11 +1,11 @@
 /*
  * Drives a fixed sequence of HTTP calls against the parcel registry site for one province, whose
- * id `cps` is placed in every URL, and ends by saving one map image to a temp file. Each method
+ * id `ilId` is placed in every URL, and ends by saving one map image to a temp file. Each method
  * builds its own `HttpWebRequest` with the same proxy rule, browser-like headers and a fresh
  * cookie container filled from `kukiler`. The methods pass state through fields rather than return
- * values: `MahalleIdAl` sets `cpr`, and later calls send it back. `cpp` holds the latest
- * time-stamped VT value, and `cpq` holds the Referer for later GETs. `YolAgiHaritasiYokMu` sets
- * `cpt`, which `HaritaResmiIndir` needs, so the call order matters.
+ * values: `MahalleIdAl` sets `mahalleId`, and later calls send it back. `vtDamgasi` holds the latest
+ * time-stamped VT value, and `referer` holds the Referer for later GETs. `YolAgiHaritasiYokMu` sets
+ * `haritaResmiYolu`, which `HaritaResmiIndir` needs, so the call order matters.
  */
 using System;
 using System.Collections.Generic;
@@ -39,13 +39,13 @@ namespace TransferLibrary
         public string Dosya = string.Empty;
         public List<kuki> kukiler = new List<kuki>();
 
-        // Values the steps pass on: cps the province id, cpp the time-stamped VT value, cpq the
-        // Referer for later GETs, cpr the tipi_id read by MahalleIdAl, cpt the map image path.
-        string cps = string.Empty;
-        string cpp = string.Empty;
-        string cpq = string.Empty;
-        string cpr = string.Empty;
-        string cpt = string.Empty;
+        // Values the steps pass on: ilId the province id, vtDamgasi the time-stamped VT value, referer the
+        // Referer for later GETs, mahalleId the tipi_id read by MahalleIdAl, haritaResmiYolu the map image path.
+        string ilId = string.Empty;
+        string vtDamgasi = string.Empty;
+        string referer = string.Empty;
+        string mahalleId = string.Empty;
+        string haritaResmiYolu = string.Empty;
 
         /// <summary>
         /// The form's call, online or for one export file in Dosya.
@@ -63,9 +63,9 @@ namespace TransferLibrary
         /// </summary>
         void BolumGonder()
         {
-            // Values are concatenated into the form body without URL encoding, so `cps` must
+            // Values are concatenated into the form body without URL encoding, so `ilId` must
             // already be form-safe text; a '&' or '=' inside it would split into extra fields.
-            string postData = "RBType=True&Command=Bolum&IlID=" + cps + "&IlceID=-1&MahalleID=-1&IlceAdi=&Ada=&Parsel=&YolSorgu=";
+            string postData = "RBType=True&Command=Bolum&IlID=" + ilId + "&IlceID=-1&MahalleID=-1&IlceAdi=&Ada=&Parsel=&YolSorgu=";
             string urlAddress = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/IlceTree.aspx";
             var data1 = Encoding.UTF8.GetBytes(postData);
             var request1 = (HttpWebRequest)WebRequest.Create(urlAddress);
@@ -93,7 +93,7 @@ namespace TransferLibrary
             // the byte count written below, or the request fails.
             request1.ContentLength = data1.Length;
             request1.CookieContainer = cookieJar;
-            request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=-1&MahalleID=-1";
+            request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=-1&MahalleID=-1";
             request1.Accept = "*/*";
             request1.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request1.ContentType = ("application/x-www-form-urlencoded");
@@ -118,7 +118,7 @@ namespace TransferLibrary
         /// </summary>
         void BaslangicTarihiGonder()
         {
-            string postData = "RBType=True&Command=Bolum&IlID=" + cps + "&IlceID=" + baslangicTarihi.Replace('.', '/') + "&IlceAdi=&YolSorgu=";
+            string postData = "RBType=True&Command=Bolum&IlID=" + ilId + "&IlceID=" + baslangicTarihi.Replace('.', '/') + "&IlceAdi=&YolSorgu=";
             string urlAddress = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/IlceTree.aspx";
             var data1 = Encoding.UTF8.GetBytes(postData);
             var request1 = (HttpWebRequest)WebRequest.Create(urlAddress);
@@ -139,7 +139,7 @@ namespace TransferLibrary
             request1.Method = "POST";
             request1.ContentLength = data1.Length;
             request1.CookieContainer = cookieJar;
-            request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=-1&MahalleID=-1";
+            request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=-1&MahalleID=-1";
             request1.Accept = "*/*";
             request1.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request1.ContentType = ("application/x-www-form-urlencoded");
@@ -160,7 +160,7 @@ namespace TransferLibrary
         /// </summary>
         void BitisTarihiGonder()
         {
-            string postData = "RBType=True&Command=Bolum&IlID=" + cps + "&IlceID=" + bitisTarihi.Replace('.', '/') + "&IlceAdi=&YolSorgu=";
+            string postData = "RBType=True&Command=Bolum&IlID=" + ilId + "&IlceID=" + bitisTarihi.Replace('.', '/') + "&IlceAdi=&YolSorgu=";
             string urlAddress = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/IlceTree.aspx";
             var data1 = Encoding.UTF8.GetBytes(postData);
             var request1 = (HttpWebRequest)WebRequest.Create(urlAddress);
@@ -182,7 +182,7 @@ namespace TransferLibrary
             request1.ContentLength = data1.Length;
             request1.CookieContainer = cookieJar;
             // This Referer differs from the start-date call only in `IlceID=0`.
-            request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=0&MahalleID=-1";
+            request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=0&MahalleID=-1";
             request1.Accept = "*/*";
             request1.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request1.ContentType = ("application/x-www-form-urlencoded");
@@ -197,10 +197,10 @@ namespace TransferLibrary
             response1.Close();
         }
         /// <summary>
-        /// Builds a fresh VT stamp into `cpp` and GETs the tree page for the province. It parses
-        /// the HTML, stores the `tipi_id` of a row mentioning "Mahalle" in `cpr`, and records the
-        /// page URL in `cpq` as the Referer for later calls. It must run before any method that
-        /// sends `cpr`.
+        /// Builds a fresh VT stamp into `vtDamgasi` and GETs the tree page for the province. It parses
+        /// the HTML, stores the `tipi_id` of a row mentioning "Mahalle" in `mahalleId`, and records the
+        /// page URL in `referer` as the Referer for later calls. It must run before any method that
+        /// sends `mahalleId`.
         /// </summary>
         void MahalleIdAl()
         {
@@ -226,11 +226,11 @@ namespace TransferLibrary
             // Pipe-joins month, day, day, long time and year, then URL-encodes the result. For
             // month 3, day 5 this gives "03|05|05|<time>|<year>", and the pipes become "%7c". The
             // time text follows the current culture, so its format varies by machine settings.
-            cpp = HttpUtility.UrlEncode(sonuc1 + "|" + ay + "|" + gun + "|" + saat + "|" + year.ToString());
+            vtDamgasi = HttpUtility.UrlEncode(sonuc1 + "|" + ay + "|" + gun + "|" + saat + "|" + year.ToString());
 
-            // The URL includes `cpp`, and `AnaSayfaAc` rebuilds this same URL from `cps` and `cpp`
-            // as its Referer. Both match only while `cpp` has not been regenerated in between.
-            string urlAddress1 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/irtbm.aspx?IlID=" + cps + "&IlceID=0&VT=" + cpp;
+            // The URL includes `vtDamgasi`, and `AnaSayfaAc` rebuilds this same URL from `ilId` and `vtDamgasi`
+            // as its Referer. Both match only while `vtDamgasi` has not been regenerated in between.
+            string urlAddress1 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/irtbm.aspx?IlID=" + ilId + "&IlceID=0&VT=" + vtDamgasi;
             var request1 = (HttpWebRequest)WebRequest.Create(urlAddress1);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -251,7 +251,7 @@ namespace TransferLibrary
             request1.Accept = "text/html, application/xhtml+xml, image/jxr, */*";
             request1.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request1.Host = ("parselsorgu.tkgm.gov.tr");
-            request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=0&MahalleID=-1";
+            request1.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=0&MahalleID=-1";
             request1.Headers.Add(("Accept-Encoding: gzip, deflate"));
             request1.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             WebResponse responseSonuc = request1.GetResponse();
@@ -264,30 +264,30 @@ namespace TransferLibrary
             doc.LoadHtml(stream_id1);
             // `SelectSingleNode` returns null when the page has no table, and `.ChildNodes` then
             // throws. Only direct children of the first table are scanned, text nodes included.
-            foreach (var link in doc.DocumentNode.SelectSingleNode("//table").ChildNodes)
+            foreach (var node in doc.DocumentNode.SelectSingleNode("//table").ChildNodes)
             {
                 // The test is on the whole inner text and is case-sensitive. Every matching child
-                // overwrites `cpr`, so the last match wins.
-                if (link.InnerText.IndexOf("Mahalle") > -1)
+                // overwrites `mahalleId`, so the last match wins.
+                if (node.InnerText.IndexOf("Mahalle") > -1)
                 {
-                    // A matching child without `tipi_id` sets `cpr` to the empty string, which
+                    // A matching child without `tipi_id` sets `mahalleId` to the empty string, which
                     // then goes out as an empty `MahalleID` in later URLs.
-                    cpr = link.GetAttributeValue("tipi_id", string.Empty);
+                    mahalleId = node.GetAttributeValue("tipi_id", string.Empty);
                 }
             }
-            // Saved only after parsing succeeds. The GETs below send `cpq` as their Referer, so
+            // Saved only after parsing succeeds. The GETs below send `referer` as their Referer, so
             // this has to run before them.
-            cpq = urlAddress1;
+            referer = urlAddress1;
             responseSonuc.Close();
         }
         /// <summary>
-        /// GETs the province page. Its Referer is rebuilt from the current `cpp`, so it should
-        /// follow a method that set `cpp`. The body is read and discarded; the call matters only
+        /// GETs the province page. Its Referer is rebuilt from the current `vtDamgasi`, so it should
+        /// follow a method that set `vtDamgasi`. The body is read and discarded; the call matters only
         /// for being sent.
         /// </summary>
         void AnaSayfaAc()
         {
-            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps;
+            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId;
             var request2 = (HttpWebRequest)WebRequest.Create(urlAddressAdaParsel);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -308,17 +308,17 @@ namespace TransferLibrary
             request2.Accept = "*/*";
             request2.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request2.Host = ("parselsorgu.tkgm.gov.tr");
-            // This matches the URL `MahalleIdAl` requested only while `cpp` still holds the value
+            // This matches the URL `MahalleIdAl` requested only while `vtDamgasi` still holds the value
             // that method built.
-            request2.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/irtbm.aspx?IlID=" + cps + "&IlceID=0&VT=" + cpp;
+            request2.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/irtbm.aspx?IlID=" + ilId + "&IlceID=0&VT=" + vtDamgasi;
             request2.Headers.Add(("Accept-Encoding: gzip, deflate"));
             WebResponse response2 = request2.GetResponse();
             var stream_id2 = new StreamReader(response2.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
             response2.Close();
         }
         /// <summary>
-        /// Builds a new VT stamp, overwriting `cpp`, and GETs the neighbourhood page for `cpr`.
-        /// `cpr` must already be set by `MahalleIdAl`. The body is read and discarded.
+        /// Builds a new VT stamp, overwriting `vtDamgasi`, and GETs the neighbourhood page for `mahalleId`.
+        /// `mahalleId` must already be set by `MahalleIdAl`. The body is read and discarded.
         /// </summary>
         void MahalleSayfasiAc()
         {
@@ -337,13 +337,13 @@ namespace TransferLibrary
             DateTime xx = new DateTime(year, month, day);
             string sonuc2 = xx.ToString("MM", CultureInfo.InvariantCulture);
 
-            // The stamp is rebuilt here, so any later Referer built from `cpp` now carries this
+            // The stamp is rebuilt here, so any later Referer built from `vtDamgasi` now carries this
             // newer time, not the one `MahalleIdAl` sent.
-            cpp = HttpUtility.UrlEncode(sonuc2 + "|" + ay + "|" + gun + "|" + saat + "|" + year.ToString());
+            vtDamgasi = HttpUtility.UrlEncode(sonuc2 + "|" + ay + "|" + gun + "|" + saat + "|" + year.ToString());
 
             // The parameter order here (VT first) and the `irtbm_` page differ from
-            // `MahalleIdAl`'s URL, and `MahalleID` is `cpr`.
-            string urlAddress2 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/irtbm_.aspx?VT=" + cpp + "&IlID=" + cps + "&IlceID=0&MahalleID=" + cpr;
+            // `MahalleIdAl`'s URL, and `MahalleID` is `mahalleId`.
+            string urlAddress2 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/irtbm_.aspx?VT=" + vtDamgasi + "&IlID=" + ilId + "&IlceID=0&MahalleID=" + mahalleId;
             var request2 = (HttpWebRequest)WebRequest.Create(urlAddress2);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -364,19 +364,19 @@ namespace TransferLibrary
             request2.Accept = "text/html, application/xhtml+xml, image/jxr, */*";
             request2.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request2.Host = ("parselsorgu.tkgm.gov.tr");
-            request2.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=0&MahalleID=-1";
+            request2.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=0&MahalleID=-1";
             request2.Headers.Add(("Accept-Encoding: gzip, deflate"));
             WebResponse response2 = request2.GetResponse();
             var stream_id2 = new StreamReader(response2.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
             response2.Close();
         }
         /// <summary>
-        /// Posts the `Bolum` form with `IlceID=0` and the neighbourhood id `cpr`. An empty `cpr`
+        /// Posts the `Bolum` form with `IlceID=0` and the neighbourhood id `mahalleId`. An empty `mahalleId`
         /// sends `MahalleID=` with no value. The response is read and discarded.
         /// </summary>
         void MahalleSecimiGonder()
         {
-            string postData = "RBType=True&Command=Bolum&IlID=" + cps + "&IlceID=0&MahalleID=" + cpr + "&IlceAdi=&YolSorgu=";
+            string postData = "RBType=True&Command=Bolum&IlID=" + ilId + "&IlceID=0&MahalleID=" + mahalleId + "&IlceAdi=&YolSorgu=";
             string urlAddress = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/IlceTree.aspx";
             var data = Encoding.UTF8.GetBytes(postData);
             var request = (HttpWebRequest)WebRequest.Create(urlAddress);
@@ -397,7 +397,7 @@ namespace TransferLibrary
             request.Method = "POST";
             request.ContentLength = data.Length;
             request.CookieContainer = cookieJar;
-            request.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=0&MahalleID=-1";
+            request.Referer = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=0&MahalleID=-1";
             request.Accept = "*/*";
             request.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request.ContentType = ("application/x-www-form-urlencoded");
@@ -412,8 +412,8 @@ namespace TransferLibrary
             response.Close();
         }
         /// <summary>
-        /// Builds another VT stamp into `cpp` and GETs the query page with `MahalleID=-1`. It is
-        /// the only page GET here that sets no Referer. It then stores its URL in `cpq` for the
+        /// Builds another VT stamp into `vtDamgasi` and GETs the query page with `MahalleID=-1`. It is
+        /// the only page GET here that sets no Referer. It then stores its URL in `referer` for the
         /// calls that follow.
         /// </summary>
         void SorguSayfasiAc()
@@ -433,11 +433,11 @@ namespace TransferLibrary
             DateTime xx = new DateTime(year, month, day);
             string sonuc2 = xx.ToString("MM", CultureInfo.InvariantCulture);
 
-            // `cpp` is overwritten again; the same stamp format described in `MahalleIdAl`
+            // `vtDamgasi` is overwritten again; the same stamp format described in `MahalleIdAl`
             // applies.
-            cpp = HttpUtility.UrlEncode(sonuc2 + "|" + ay + "|" + gun + "|" + saat + "|" + year.ToString());
+            vtDamgasi = HttpUtility.UrlEncode(sonuc2 + "|" + ay + "|" + gun + "|" + saat + "|" + year.ToString());
 
-            string urlAddress3 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/irtbm.aspx?IlID=" + cps + "&IlceID=0&MahalleID=-1&VT=" + cpp;
+            string urlAddress3 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/irtbm.aspx?IlID=" + ilId + "&IlceID=0&MahalleID=-1&VT=" + vtDamgasi;
             var request3 = (HttpWebRequest)WebRequest.Create(urlAddress3);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -463,11 +463,11 @@ namespace TransferLibrary
             var sonuc3 = new StreamReader(response3.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
             // From here on the getters and `SonucSayfasiAc` send this URL as their Referer, until
             // `YolAgiHaritasiYokMu` replaces it.
-            cpq = urlAddress3;
+            referer = urlAddress3;
             response3.Close();
         }
         /// <summary>
-        /// Returns the raw province page with `IlceID=0&amp;MahalleID=-1`, sent with `cpq` as
+        /// Returns the raw province page with `IlceID=0&amp;MahalleID=-1`, sent with `referer` as
         /// Referer. Before the request it calls `Durum.Log(4)` and increments `barDurum.Durum`, so
         /// each call advances that counter by one. Unlike the void methods, it decodes with
         /// `StreamReader`'s default encoding, not Windows-1254.
@@ -476,7 +476,7 @@ namespace TransferLibrary
         {
             log=Durum.Log(4);
             barDurum.Durum++;
-            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=0&MahalleID=-1";
+            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=0&MahalleID=-1";
             var request10 = (HttpWebRequest)WebRequest.Create(urlAddressAdaParsel);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -493,7 +493,7 @@ namespace TransferLibrary
                 cookieJar.Add(new Uri("http://parselsorgu.tkgm.gov.tr"), new Cookie(item.isim, item.deger));
             }
             request10.CookieContainer = cookieJar;
-            request10.Referer = cpq;
+            request10.Referer = referer;
             request10.Method = "GET";
             request10.Accept = "*/*";
             request10.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
@@ -507,12 +507,12 @@ namespace TransferLibrary
             return stream_id10;
         }
         /// <summary>
-        /// Returns the raw page for the province alone, with `cpq` as Referer. It is the only
+        /// Returns the raw page for the province alone, with `referer` as Referer. It is the only
         /// getter that adds neither the `X-Requested-With` nor the `Accept-Encoding` header.
         /// </summary>
         string IlSayfasiGetir()
         {
-            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps;
+            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId;
             var request10 = (HttpWebRequest)WebRequest.Create(urlAddressAdaParsel);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -529,7 +529,7 @@ namespace TransferLibrary
                 cookieJar.Add(new Uri("http://parselsorgu.tkgm.gov.tr"), new Cookie(item.isim, item.deger));
             }
             request10.CookieContainer = cookieJar;
-            request10.Referer = cpq;
+            request10.Referer = referer;
             request10.Method = "GET";
             request10.Accept = "*/*";
             request10.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
@@ -545,7 +545,7 @@ namespace TransferLibrary
         /// </summary>
         string HaritaSunucusuGetir()
         {
-            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=0";
+            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=0";
             var request10 = (HttpWebRequest)WebRequest.Create(urlAddressAdaParsel);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -562,7 +562,7 @@ namespace TransferLibrary
                 cookieJar.Add(new Uri("http://parselsorgu.tkgm.gov.tr"), new Cookie(item.isim, item.deger));
             }
             request10.CookieContainer = cookieJar;
-            request10.Referer = cpq;
+            request10.Referer = referer;
             request10.Method = "GET";
             request10.Accept = "*/*";
             request10.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
@@ -578,7 +578,7 @@ namespace TransferLibrary
         /// </summary>
         string IlceAgaciGetir()
         {
-            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=-1";
+            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=-1";
             var request12 = (HttpWebRequest)WebRequest.Create(urlAddressAdaParsel);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -595,7 +595,7 @@ namespace TransferLibrary
                 cookieJar.Add(new Uri("http://parselsorgu.tkgm.gov.tr"), new Cookie(item.isim, item.deger));
             }
             request12.CookieContainer = cookieJar;
-            request12.Referer = cpq;
+            request12.Referer = referer;
             request12.Method = "GET";
             request12.Accept = "*/*";
             request12.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
@@ -611,7 +611,7 @@ namespace TransferLibrary
         /// </summary>
         string IrtibatSayfasiGetir()
         {
-            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + cps + "&IlceID=0&MahalleID=0";
+            string urlAddressAdaParsel = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/?IlID=" + ilId + "&IlceID=0&MahalleID=0";
             var request12 = (HttpWebRequest)WebRequest.Create(urlAddressAdaParsel);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -628,7 +628,7 @@ namespace TransferLibrary
                 cookieJar.Add(new Uri("http://parselsorgu.tkgm.gov.tr"), new Cookie(item.isim, item.deger));
             }
             request12.CookieContainer = cookieJar;
-            request12.Referer = cpq;
+            request12.Referer = referer;
             request12.Method = "GET";
             request12.Accept = "*/*";
             request12.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
@@ -640,12 +640,12 @@ namespace TransferLibrary
             return stream_id12;
         }
         /// <summary>
-        /// GETs the `irtbs_` result page for the chosen neighbourhood `cpr`, with `cpq` as Referer.
+        /// GETs the `irtbs_` result page for the chosen neighbourhood `mahalleId`, with `referer` as Referer.
         /// It reads and discards the body, then closes the response.
         /// </summary>
         void SonucSayfasiAc()
         {
-            var urlAddressSonuc4 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/irtbs_.aspx?IlID=" + cps + "&IlceID=0&MahalleID=" + cpr;
+            var urlAddressSonuc4 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/irtbs_.aspx?IlID=" + ilId + "&IlceID=0&MahalleID=" + mahalleId;
             var request4 = (HttpWebRequest)WebRequest.Create(urlAddressSonuc4);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -667,7 +667,7 @@ namespace TransferLibrary
             request4.UserAgent = ("Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.0; .NET CLR 1.0.3705;");
             request4.Host = ("parselsorgu.tkgm.gov.tr");
             request4.Headers.Add(("Accept-Encoding: gzip, deflate"));
-            request4.Referer = cpq;
+            request4.Referer = referer;
             WebResponse response4 = request4.GetResponse();
             var sonuc4 = new StreamReader(response4.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
             response4.Close();
@@ -675,8 +675,8 @@ namespace TransferLibrary
         /// <summary>
         /// Calls `Durum.Log(4)` and increments `barDurum.Durum`, then builds a fresh VT stamp and
         /// GETs the `hyd.aspx` page. It returns whether the site's not-found message appears. When
-        /// the page shows filled fields, it also extracts the image path into `cpt`. It then moves
-        /// `cpq` to this page's URL.
+        /// the page shows filled fields, it also extracts the image path into `haritaResmiYolu`. It then moves
+        /// `referer` to this page's URL.
         /// </summary>
         bool YolAgiHaritasiYokMu()
         {
@@ -697,10 +697,10 @@ namespace TransferLibrary
             DateTime xx = new DateTime(year, month, day);
             string sonuc = xx.ToString("MM", CultureInfo.InvariantCulture);
 
-            // As elsewhere, `cpp` is replaced with a stamp built from this call's clock reading.
-            cpp = HttpUtility.UrlEncode(sonuc + "|" + ay + "|" + gun + "|" + saat + "|" + year.ToString());
+            // As elsewhere, `vtDamgasi` is replaced with a stamp built from this call's clock reading.
+            vtDamgasi = HttpUtility.UrlEncode(sonuc + "|" + ay + "|" + gun + "|" + saat + "|" + year.ToString());
 
-            string urlAddressSonuc1 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/hyd.aspx?IlID=" + cps + "&IlceID=0&VT=" + cpp;
+            string urlAddressSonuc1 = "http://parselsorgu.tkgm.gov.tr/app/modules/cbs/div/il_ilce/hyds/hyd.aspx?IlID=" + ilId + "&IlceID=0&VT=" + vtDamgasi;
             var request1 = (HttpWebRequest)WebRequest.Create(urlAddressSonuc1);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -723,14 +723,14 @@ namespace TransferLibrary
             request1.Host = ("parselsorgu.tkgm.gov.tr");
             request1.Headers.Add(("Accept-Encoding: gzip, deflate"));
             request1.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-            request1.Referer = cpq;
+            request1.Referer = referer;
             WebResponse response1 = request1.GetResponse();
             var sonuc1 = new StreamReader(response1.GetResponseStream(), System.Text.Encoding.GetEncoding("WINDOWS-1254")).ReadToEnd();
             // The match is exact and case-sensitive, so it relies on the Windows-1254 decoding
             // above rendering the Turkish letters of the message correctly.
             bool haritaYok = sonuc1.IndexOf("Yayında Olan Yol Ağı Düzenlemesi Haritası Bulunamadı") > -1;
             // `> 0` rather than `> -1`, so a marker at position 0 counts as absent. When the
-            // marker is absent, `cpt` keeps whatever value it held before.
+            // marker is absent, `haritaResmiYolu` keeps whatever value it held before.
             if (sonuc1.IndexOf("showFieldsFilled") > 0)
             {
                 // The start index is just past the first quote after the marker. The end is the next
@@ -738,28 +738,28 @@ namespace TransferLibrary
                 int start5 = sonuc1.IndexOf("'", sonuc1.IndexOf("fmYayinOYA.xt_img_.value") + "fmYayinOYA.xt_img_.value".Length) + 1;
                 int end5 = sonuc1.IndexOf("';fmYayinOYA.xt_img_w_.value", start5);
                 // The length is the distance between the two positions. If the end marker is
-                // missing, `IndexOf` gives -1 and `Substring` throws, leaving `cpt` unchanged.
-                cpt = sonuc1.Substring(start5, end5 - start5);
+                // missing, `IndexOf` gives -1 and `Substring` throws, leaving `haritaResmiYolu` unchanged.
+                haritaResmiYolu = sonuc1.Substring(start5, end5 - start5);
             }
             response1.Close();
-            // Set after the response is read, so `cpq` changes only when the request succeeded.
-            cpq = urlAddressSonuc1;
+            // Set after the response is read, so `referer` changes only when the request succeeded.
+            referer = urlAddressSonuc1;
             // The not-found result is computed independently of the extraction. A page could both
-            // contain the message and yield a `cpt`.
+            // contain the message and yield a `haritaResmiYolu`.
             return haritaYok;
         }
         /// <summary>
-        /// Downloads the image at `cpt` and stores it at `xt\img.jpg` under the temp folder. It
+        /// Downloads the image at `haritaResmiYolu` and stores it at `xt\img.jpg` under the temp folder. It
         /// returns that path, or an empty string if anything inside the try fails.
-        /// `YolAgiHaritasiYokMu` must have set `cpt` first.
+        /// `YolAgiHaritasiYokMu` must have set `haritaResmiYolu` first.
         /// </summary>
         string HaritaResmiIndir()
         {
             string dosyaYol = String.Empty;
 
-            // `cpt` is appended directly to the host with no separator, so it has to begin with
-            // "/" to form a valid path. A null `cpt` just leaves the host URL.
-            var ext_request = (HttpWebRequest)WebRequest.Create("http://parselsorgu.tkgm.gov.tr" + cpt);
+            // `haritaResmiYolu` is appended directly to the host with no separator, so it has to begin with
+            // "/" to form a valid path. A null `haritaResmiYolu` just leaves the host URL.
+            var ext_request = (HttpWebRequest)WebRequest.Create("http://parselsorgu.tkgm.gov.tr" + haritaResmiYolu);
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
                 var proxyNesnesi = new WebProxy(proxy, true);

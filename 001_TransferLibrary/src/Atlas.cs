@@ -2,7 +2,7 @@
  * Posts one form to the agency portal's air-ticket report page, saves the reply as an Excel file
  * in the temp folder, and then reads that file back in. report2 first advances the shared log and
  * progress state. It then builds a long request body from bv.bit values and from instance fields
- * that hold the region, agency, date filters and page state. It attaches the cookies held in exu
+ * that hold the region, agency, date filters and page state. It attaches the cookies held in kukiler
  * and sends the request through a proxy when the shared settings ask for one. report2 only reads
  * these fields and never assigns them, so they need their values before it runs. The decompressed
  * response is copied to a fixed temp file name, and that same file is handed to excelOku.
@@ -39,7 +39,7 @@ namespace TransferLibrary
         public string __VIEWSTATE = string.Empty;
         public string __VIEWSTATEGENERATOR = string.Empty;
         public string __EVENTVALIDATION = string.Empty;
-        public List<kuki> exu = new List<kuki>();
+        public List<kuki> kukiler = new List<kuki>();
 
         public class kuki
         {
@@ -187,12 +187,12 @@ namespace TransferLibrary
             // GetResponse are called further down.
             request = (HttpWebRequest)WebRequest.Create("https://www.mytripagencysolution.com/MyTripAgency.WEB.UI/ResPages/QueryPages/QueryMenuUserControlResPageAirticketReport.aspx");
             // A fresh container is made on every call, so the only cookies sent are the ones
-            // copied in from exu just below. Cookies the server sets in this response are not
-            // carried back into exu by this method.
+            // copied in from kukiler just below. Cookies the server sets in this response are not
+            // carried back into kukiler by this method.
             cookieJar = new CookieContainer();
-            // Each entry in exu becomes one cookie, with kk.isim as its name and kk.deger as its
-            // value. If exu is empty, the request goes out with no cookies.
-            foreach (kuki kk in exu)
+            // Each entry in kukiler becomes one cookie, with kk.isim as its name and kk.deger as its
+            // value. If kukiler is empty, the request goes out with no cookies.
+            foreach (kuki kk in kukiler)
             {
                 // Every cookie is registered under the portal's base path, so it is sent with the
                 // report page request beneath that path. The Cookie constructor throws for names
@@ -230,7 +230,7 @@ namespace TransferLibrary
             // bytes written. If the two differ, the request fails when the stream is closed or the
             // response is requested.
             request.ContentLength = postBytes.Length;
-            // Sends the cookies collected from exu with this request.
+            // Sends the cookies collected from kukiler with this request.
             request.CookieContainer = cookieJar;
             request.Referer = "https://www.mytripagencysolution.com/MyTripAgency.WEB.UI/ResPages/QueryPages/QueryMenuUserControlResPageAirticketReport.aspx";
             request.Accept = "*/*";

@@ -1,11 +1,11 @@
 /*
  * Drives a fixed sequence of POST requests against the portal, each rebuilt from scratch with the
  * saved cookie list in kukiler, the optional proxy settings and the shared link Referer.
- * PoliceMenu3 must run first because it reads the query key into lhj, and every later URL or
- * message body is built around lhj. Each request method scans the response headers with
- * Regex_costomer_id and hands any match to lhr. The methods also pass the previous address forward
+ * PoliceMenu3 must run first because it reads the query key into sorguAnahtari, and every later URL or
+ * message body is built around sorguAnahtari. Each request method scans the response headers with
+ * Regex_costomer_id and hands any match to KukiKaydet. The methods also pass the previous address forward
  * in link, so call order decides each Referer. PoliceMenu6 posts five follow-up form messages
- * through lht, and every public method returns String.Empty, so results travel only through these
+ * through MesajGonder, and every public method returns String.Empty, so results travel only through these
  * fields.
  */
 using System;
@@ -50,8 +50,8 @@ namespace TransferLibrary
             }
         }
         /// <summary>
-        /// Posts to Soapjp_PoliceMenu3 with a date/time suffix, passes any header match to lhr,
-        /// stores the address in link, and extracts lhj from the page body. No Referer is sent,
+        /// Posts to Soapjp_PoliceMenu3 with a date/time suffix, passes any header match to KukiKaydet,
+        /// stores the address in link, and extracts sorguAnahtari from the page body. No Referer is sent,
         /// unlike the later steps.
         /// </summary>
         public string PoliceMenu3()
@@ -60,24 +60,24 @@ namespace TransferLibrary
             // DateTime.Now is read once so the day, time and year parts all come from the same
             // instant; separate reads around midnight could produce a day from one date and a year
             // from another.
-            DateTime hdt = DateTime.Now;
+            DateTime now = DateTime.Now;
 
-            int pYear = hdt.Year;
-            int pMonth = hdt.Month;
-            int pDay = hdt.Day;
+            int pYear = now.Year;
+            int pMonth = now.Month;
+            int pDay = now.Day;
             string resultgun;
 
             // Single-digit days get Global_Zero prepended, so day 7 becomes Global_Zero followed
             // by "7", while day 15 stays "15".
-            if (hdt.Day < 10)
-                resultgun = ProtectedLiterals.Global_Zero + hdt.Day;
+            if (now.Day < 10)
+                resultgun = ProtectedLiterals.Global_Zero + now.Day;
             else
-                resultgun = "" + hdt.Day;
+                resultgun = "" + now.Day;
 
             String rgun_string = resultgun;
             // ToLongTimeString formats with the current culture's long time pattern, so this part
             // of the suffix varies with the machine's regional settings.
-            String rtime = hdt.ToLongTimeString();
+            String rtime = now.ToLongTimeString();
 
             // Both date strings use InvariantCulture and are built from year, month and day only,
             // so the time of day never appears in them.
@@ -89,7 +89,7 @@ namespace TransferLibrary
             link2 = HttpUtility.UrlEncode(rdate_s + ProtectedLiterals.Global_AmpersantR + rdate_s1 + ProtectedLiterals.Global_AmpersantR + rgun_string + ProtectedLiterals.Global_AmpersantR + rtime + ProtectedLiterals.Global_AmpersantR + pYear.ToString());
 
             string address = ProtectedLiterals.Soapjp_PoliceMenu3 + link2;
-            var rui1 = (HttpWebRequest)WebRequest.Create(address);
+            var request = (HttpWebRequest)WebRequest.Create(address);
 
             // Either flag turns the proxy on, but credentials are attached only when
             // isProxySifreKullan is set; the true argument makes local addresses bypass the proxy.
@@ -98,7 +98,7 @@ namespace TransferLibrary
                 WebProxy myProxy = new WebProxy(proxy, true);
                 if (Degiskenler.isProxySifreKullan)
                     myProxy.Credentials = new NetworkCredential(Degiskenler.proxyKullaniciAdi, Degiskenler.proxySifre);
-                rui1.Proxy = myProxy;
+                request.Proxy = myProxy;
             }
             // A new container is filled from kukiler for every request, so cookies the server sets
             // here stay in this local jar and are not carried into the next call.
@@ -107,56 +107,56 @@ namespace TransferLibrary
                 cookieJar.Add(new Uri(ProtectedLiterals.Soapjp_https), new Cookie(kuki_yz.isim, kuki_yz.deger));
             // Redirects are not followed, so a 3xx response comes back to this code with its own
             // headers, and the customer-id scan below still sees them.
-            rui1.AllowAutoRedirect = false;
-            rui1.Method = ProtectedLiterals.Global_POST;
-            rui1.CookieContainer = cookieJar;
-            rui1.Accept = ProtectedLiterals.GlobalAccept_htmlXmlimg;
-            rui1.UserAgent = ProtectedLiterals.GlobalUserAgent;
+            request.AllowAutoRedirect = false;
+            request.Method = ProtectedLiterals.Global_POST;
+            request.CookieContainer = cookieJar;
+            request.Accept = ProtectedLiterals.GlobalAccept_htmlXmlimg;
+            request.UserAgent = ProtectedLiterals.GlobalUserAgent;
             // Host is set explicitly, so the header sent comes from Soapjp_PoliceUrunPrefix rather
             // than from the host in address.
-            rui1.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
-            rui1.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
-            rui1.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
+            request.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
+            request.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             // GetResponse throws WebException for error statuses, which ends the method before
-            // link or lhj are updated.
-            WebResponse hj1 = rui1.GetResponse();
-            WebHeaderCollection nh1 = hj1.Headers;
+            // link or sorguAnahtari are updated.
+            WebResponse response = request.GetResponse();
+            WebHeaderCollection header = response.Headers;
             // The body is decoded with the encoding named by GlobalEncoding_UTF8, the same way as
             // in every other menu method.
-            string sf1 = new StreamReader(hj1.GetResponseStream(), System.Text.Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
-            hj1.Close();
-            HtmlDocument sf1Html = new HtmlDocument();
-            sf1Html.LoadHtml(sf1);
+            string responseText = new StreamReader(response.GetResponseStream(), System.Text.Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
+            response.Close();
+            HtmlDocument responseHtml = new HtmlDocument();
+            responseHtml.LoadHtml(responseText);
 
             // WebHeaderCollection.ToString yields one "name: value" line per header, so the regex
             // can match a value anywhere in the header block, including Set-Cookie lines.
-            string hstr = nh1.ToString() + Environment.NewLine + Environment.NewLine;
+            string hstr = header.ToString() + Environment.NewLine + Environment.NewLine;
             Regex kalanDeger = new Regex(ProtectedLiterals.Regex_costomer_id, RegexOptions.IgnoreCase);
             Match kalanDegerMatch = kalanDeger.Match(hstr);
-            // Without a match nothing is passed to lhr, and the values it received earlier stay as
+            // Without a match nothing is passed to KukiKaydet, and the values it received earlier stay as
             // they were.
             if (kalanDegerMatch.Value != String.Empty)
             {
                 // The first 12 characters of the match are dropped, and only the remainder is
-                // handed to lhr.
+                // handed to KukiKaydet.
                 string cookVal = kalanDegerMatch.Value.Substring(12);
-                lhr(cookVal);
+                KukiKaydet(cookVal);
             }
 
 
             // PoliceMenu4 sends this address as its Referer.
             link = address;
 
-            // lhj changes only when the marker occurs at index 2 or later; otherwise it keeps
+            // sorguAnahtari changes only when the marker occurs at index 2 or later; otherwise it keeps
             // whatever value it already had.
-            if (sf1.IndexOf(ProtectedLiterals.Soapjp_LinkQnoKatsayi) > 1)
+            if (responseText.IndexOf(ProtectedLiterals.Soapjp_LinkQnoKatsayi) > 1)
             {
                 // Reading starts 13 characters past the marker and stops at the next
-                // Soapjp_AmpersantR; for a marker at index 200 and a separator at 221, lhj takes
+                // Soapjp_AmpersantR; for a marker at index 200 and a separator at 221, sorguAnahtari takes
                 // the 8 characters at 213 through 220.
-                int first_occurance = sf1.IndexOf(ProtectedLiterals.Soapjp_LinkQnoKatsayi) + 13;
-                int last_occurance = sf1.IndexOf(ProtectedLiterals.Soapjp_AmpersantR, first_occurance);
-                this.lhj = sf1.Substring(first_occurance, ((last_occurance - first_occurance)));
+                int first_occurance = responseText.IndexOf(ProtectedLiterals.Soapjp_LinkQnoKatsayi) + 13;
+                int last_occurance = responseText.IndexOf(ProtectedLiterals.Soapjp_AmpersantR, first_occurance);
+                this.sorguAnahtari = responseText.Substring(first_occurance, ((last_occurance - first_occurance)));
             }
 
 
@@ -166,7 +166,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Opens the page built from lhj between the two Menu4 address parts, with PoliceMenu3's
+        /// Opens the page built from sorguAnahtari between the two Menu4 address parts, with PoliceMenu3's
         /// address as Referer, and then moves link forward.
         /// </summary>
         public string PoliceMenu4()
@@ -174,10 +174,10 @@ namespace TransferLibrary
 
             System.Net.HttpWebRequest myHttpWebRequest;
 
-            // lhj has to be set already, normally by PoliceMenu3, or this URL is built around an
+            // sorguAnahtari has to be set already, normally by PoliceMenu3, or this URL is built around an
             // empty or stale key.
             string address = ProtectedLiterals.Soapjp_addressMenu4_1 +
-                    lhj + ProtectedLiterals.Soapjp_addressMenu4_2;
+                    sorguAnahtari + ProtectedLiterals.Soapjp_addressMenu4_2;
 
             myHttpWebRequest = (HttpWebRequest)WebRequest.Create(address);
             if ((isProxy) || (Degiskenler.isProxySifreKullan))
@@ -214,7 +214,7 @@ namespace TransferLibrary
             if (kalanDegerMatch.Value != String.Empty)
             {
                 string cookVal = kalanDegerMatch.Value.Substring(12);
-                lhr(cookVal);
+                KukiKaydet(cookVal);
             }
 
 
@@ -229,7 +229,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Rebuilds the same date/time suffix as PoliceMenu3 and posts to the Menu5 address keyed
-        /// by lhj. The header scan is the only state it updates.
+        /// by sorguAnahtari. The header scan is the only state it updates.
         /// </summary>
         public string PoliceMenu5()
         {
@@ -238,30 +238,30 @@ namespace TransferLibrary
 
 
 
-            DateTime hdt = DateTime.Now;
+            DateTime now = DateTime.Now;
 
-            int pYear = hdt.Year;
-            int pMonth = hdt.Month;
-            int pDay = hdt.Day;
+            int pYear = now.Year;
+            int pMonth = now.Month;
+            int pDay = now.Day;
             string resultgun;
 
-            if(hdt.Day<10)
-                resultgun = ProtectedLiterals.Global_Zero + hdt.Day;
+            if(now.Day<10)
+                resultgun = ProtectedLiterals.Global_Zero + now.Day;
             else
-                resultgun = "" + hdt.Day;
+                resultgun = "" + now.Day;
 
             String rgun_string = resultgun;
-            String rtime = hdt.ToLongTimeString();
+            String rtime = now.ToLongTimeString();
 
 
             String rdate_s1 = (new DateTime(pYear, pMonth, pDay)).ToString(ProtectedLiterals.Global_dateTimeString_yyyyMMdd, CultureInfo.InvariantCulture);
             String rdate_s = (new DateTime(pYear, pMonth, pDay)).ToString(ProtectedLiterals.Global_dateTimeString_yyyyMMdd_japanFormat, CultureInfo.InvariantCulture);
             link2 = HttpUtility.UrlEncode(rdate_s + ProtectedLiterals.Global_AmpersantR + rdate_s1 + ProtectedLiterals.Global_AmpersantR + rgun_string + ProtectedLiterals.Global_AmpersantR + rtime + ProtectedLiterals.Global_AmpersantR + pYear.ToString());
 
-            // URL layout is Menu5 part 1, then lhj, then Menu5 part 2, then the encoded suffix;
+            // URL layout is Menu5 part 1, then sorguAnahtari, then Menu5 part 2, then the encoded suffix;
             // PoliceGetir1 builds exactly the same shape.
             myHttpWebRequest = (HttpWebRequest)WebRequest.Create(ProtectedLiterals.Soapjp_addressMenu5_1 +
-                lhj + ProtectedLiterals.Soapjp_addressMenu5_2 + link2);
+                sorguAnahtari + ProtectedLiterals.Soapjp_addressMenu5_2 + link2);
             if ((isProxy) || (Degiskenler.isProxySifreKullan))
             {
 
@@ -295,7 +295,7 @@ namespace TransferLibrary
             if (kalanDegerMatch.Value != String.Empty)
             {
                 string cookVal = kalanDegerMatch.Value.Substring(12);
-                lhr(cookVal);
+                KukiKaydet(cookVal);
             }
             myWebResponse1.Close();
             // link is left unchanged, so PoliceMenu6 still sends PoliceMenu4's address as its
@@ -304,17 +304,17 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Posts to the Menu6 address keyed by lhj and then sends five form messages through lht.
-        /// Each message starts with Soapjp_message1_2 followed by lhj.
+        /// Posts to the Menu6 address keyed by sorguAnahtari and then sends five form messages through MesajGonder.
+        /// Each message starts with Soapjp_message1_2 followed by sorguAnahtari.
         /// </summary>
         public string PoliceMenu6()
         {
 
             System.Net.HttpWebRequest myHttpWebRequest;
 
-            // The address is just the Menu6 prefix followed by lhj, with no date suffix.
+            // The address is just the Menu6 prefix followed by sorguAnahtari, with no date suffix.
             myHttpWebRequest = (HttpWebRequest)WebRequest.Create(
-                ProtectedLiterals.Soapjp_addressMenu6_1 + lhj);
+                ProtectedLiterals.Soapjp_addressMenu6_1 + sorguAnahtari);
             if ((isProxy) || (Degiskenler.isProxySifreKullan))
             {
                 WebProxy myProxy = new WebProxy(proxy, true);
@@ -345,21 +345,21 @@ namespace TransferLibrary
             if (kalanDegerMatch.Value != String.Empty)
             {
                 string cookVal = kalanDegerMatch.Value.Substring(12);
-                lhr(cookVal);
+                KukiKaydet(cookVal);
             }
 
 
             myWebResponse1.Close();
             // The first two messages also embed lhk and lhl, so those fields must be set before
-            // this runs; lht's replies are discarded.
-            lht(ProtectedLiterals.Soapjp_message1_2 + lhj + ProtectedLiterals.Soapjp_message1_3 + lhk + ProtectedLiterals.Soapjp_message1_4);
-            lht(ProtectedLiterals.Soapjp_message1_2 + lhj + ProtectedLiterals.Soapjp_message1_5 + lhl + ProtectedLiterals.Soapjp_message1_4);
+            // this runs; MesajGonder's replies are discarded.
+            MesajGonder(ProtectedLiterals.Soapjp_message1_2 + sorguAnahtari + ProtectedLiterals.Soapjp_message1_3 + lhk + ProtectedLiterals.Soapjp_message1_4);
+            MesajGonder(ProtectedLiterals.Soapjp_message1_2 + sorguAnahtari + ProtectedLiterals.Soapjp_message1_5 + lhl + ProtectedLiterals.Soapjp_message1_4);
 
-            // The last three messages carry only lhj and fixed parts. They are sent one after
+            // The last three messages carry only sorguAnahtari and fixed parts. They are sent one after
             // another, each waiting for the previous response.
-            lht(ProtectedLiterals.Soapjp_message1_2 + lhj + ProtectedLiterals.Soapjp_message1_6);
-            lht(ProtectedLiterals.Soapjp_message1_2 + lhj + ProtectedLiterals.Soapjp_message1_7);
-            lht(ProtectedLiterals.Soapjp_message1_2 + lhj + ProtectedLiterals.Soapjp_message1_8);
+            MesajGonder(ProtectedLiterals.Soapjp_message1_2 + sorguAnahtari + ProtectedLiterals.Soapjp_message1_6);
+            MesajGonder(ProtectedLiterals.Soapjp_message1_2 + sorguAnahtari + ProtectedLiterals.Soapjp_message1_7);
+            MesajGonder(ProtectedLiterals.Soapjp_message1_2 + sorguAnahtari + ProtectedLiterals.Soapjp_message1_8);
 
             return String.Empty;
         }
@@ -367,7 +367,7 @@ namespace TransferLibrary
 
 
         /// <summary>
-        /// Requests the address made of the Menu4 prefix, lhj and the Menu6 suffix, scans its
+        /// Requests the address made of the Menu4 prefix, sorguAnahtari and the Menu6 suffix, scans its
         /// headers, and makes that address the next Referer.
         /// </summary>
         public string PoliceGetir()
@@ -377,7 +377,7 @@ namespace TransferLibrary
 
             // The prefix is shared with PoliceMenu4, but the suffix comes from the Menu6 literals,
             // so this URL differs from both of those steps.
-            string address = ProtectedLiterals.Soapjp_addressMenu4_1 +lhj + ProtectedLiterals.Soapjp_addressMenu6_2;
+            string address = ProtectedLiterals.Soapjp_addressMenu4_1 +sorguAnahtari + ProtectedLiterals.Soapjp_addressMenu6_2;
 
             PoliceGetir_HttpWebRequest = (HttpWebRequest)WebRequest.Create(address);
             if ((isProxy) || (Degiskenler.isProxySifreKullan))
@@ -412,7 +412,7 @@ namespace TransferLibrary
             if (kalanDegerMatch.Value != String.Empty)
             {
                 string cookVal = kalanDegerMatch.Value.Substring(12);
-                lhr(cookVal);
+                KukiKaydet(cookVal);
             }
 
 
@@ -435,27 +435,27 @@ namespace TransferLibrary
             System.Net.HttpWebRequest myHttpWebRequest;
 
 
-            DateTime hdt = DateTime.Now;
+            DateTime now = DateTime.Now;
 
-            int pYear = hdt.Year;
-            int pMonth = hdt.Month;
-            int pDay = hdt.Day;
+            int pYear = now.Year;
+            int pMonth = now.Month;
+            int pDay = now.Day;
 
             string resultgun;
 
-            if (hdt.Day < 10)
-                resultgun = ProtectedLiterals.Global_Zero + hdt.Day;
+            if (now.Day < 10)
+                resultgun = ProtectedLiterals.Global_Zero + now.Day;
             else
-                resultgun = "" + hdt.Day; 
+                resultgun = "" + now.Day; 
 
             String rgun_string = resultgun;
-            String rtime = hdt.ToLongTimeString(); 
+            String rtime = now.ToLongTimeString(); 
 
             String rdate_s1 = (new DateTime(pYear, pMonth, pDay)).ToString(ProtectedLiterals.Global_dateTimeString_yyyyMMdd, CultureInfo.InvariantCulture);
             String rdate_s = (new DateTime(pYear, pMonth, pDay)).ToString(ProtectedLiterals.Global_dateTimeString_yyyyMMdd_japanFormat, CultureInfo.InvariantCulture);
             link2 = System.Web.HttpUtility.UrlEncode(rdate_s + ProtectedLiterals.Global_AmpersantR + rdate_s1 + ProtectedLiterals.Global_AmpersantR + rgun_string + ProtectedLiterals.Global_AmpersantR + rtime + ProtectedLiterals.Global_AmpersantR + pYear.ToString());
 
-            myHttpWebRequest = (HttpWebRequest)WebRequest.Create(ProtectedLiterals.Soapjp_addressMenu5_1 + lhj + ProtectedLiterals.Soapjp_addressMenu5_2 + link2);
+            myHttpWebRequest = (HttpWebRequest)WebRequest.Create(ProtectedLiterals.Soapjp_addressMenu5_1 + sorguAnahtari + ProtectedLiterals.Soapjp_addressMenu5_2 + link2);
             if ((isProxy) || (Degiskenler.isProxySifreKullan))
             {
 
@@ -490,16 +490,16 @@ namespace TransferLibrary
             if (kalanDegerMatch.Value != String.Empty)
             {
                 string cookVal = kalanDegerMatch.Value.Substring(12);
-                lhr(cookVal);
+                KukiKaydet(cookVal);
             }
 
 
-            // Always returns empty; the only lasting effect is what the header scan passes to lhr.
+            // Always returns empty; the only lasting effect is what the header scan passes to KukiKaydet.
             return String.Empty;
         }
 
         /// <summary>
-        /// Builds the Goruntule address around lhj and a fresh date/time suffix, posts it with the
+        /// Builds the Goruntule address around sorguAnahtari and a fresh date/time suffix, posts it with the
         /// previous link as Referer, and then stores that address in link.
         /// </summary>
         public string PoliceGoruntule()
@@ -508,21 +508,21 @@ namespace TransferLibrary
             System.Net.HttpWebRequest JungetirWEbRequest;
 
 
-            DateTime hdt = DateTime.Now;
+            DateTime now = DateTime.Now;
 
-            int pYear = hdt.Year;
-            int pMonth = hdt.Month;
-            int pDay = hdt.Day;
+            int pYear = now.Year;
+            int pMonth = now.Month;
+            int pDay = now.Day;
 
             string resultgun;
 
-            if (hdt.Day < 10)
-                resultgun = ProtectedLiterals.Global_Zero + hdt.Day;
+            if (now.Day < 10)
+                resultgun = ProtectedLiterals.Global_Zero + now.Day;
             else
-                resultgun = "" + hdt.Day;
+                resultgun = "" + now.Day;
 
             String rgun_string = resultgun;
-            String rtime = hdt.ToLongTimeString();
+            String rtime = now.ToLongTimeString();
 
             // Here the format names are assigned to the opposite variables, and the concatenation
             // below is swapped too, so the japanFormat date still comes first, as in the other
@@ -532,9 +532,9 @@ namespace TransferLibrary
             link2 = System.Web.HttpUtility.UrlEncode(rdate_s1 + ProtectedLiterals.Global_AmpersantR + rdate_s + ProtectedLiterals.Global_AmpersantR + rgun_string + ProtectedLiterals.Global_AmpersantR + rtime + ProtectedLiterals.Global_AmpersantR + pYear.ToString());
 
             string address;
-            // Address layout is Goruntule part 1, then lhj, then Goruntule part 2, then the
+            // Address layout is Goruntule part 1, then sorguAnahtari, then Goruntule part 2, then the
             // encoded suffix.
-            address = ProtectedLiterals.Soapjp_addressGoruntule_1 + lhj + ProtectedLiterals.Soapjp_addressGoruntule_2 + link2;
+            address = ProtectedLiterals.Soapjp_addressGoruntule_1 + sorguAnahtari + ProtectedLiterals.Soapjp_addressGoruntule_2 + link2;
             JungetirWEbRequest = (HttpWebRequest)WebRequest.Create(address);
             if ((isProxy) || (Degiskenler.isProxySifreKullan))
             {
@@ -557,21 +557,21 @@ namespace TransferLibrary
             JungetirWEbRequest.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
 
-            WebResponse hj1 = JungetirWEbRequest.GetResponse();
-            WebHeaderCollection nh1 = hj1.Headers;
-            string sf1 = new StreamReader(hj1.GetResponseStream(), Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
-            hj1.Close();
-            HtmlDocument sf1Html = new HtmlDocument();
-            sf1Html.LoadHtml(sf1);
+            WebResponse response = JungetirWEbRequest.GetResponse();
+            WebHeaderCollection header = response.Headers;
+            string responseText = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding(ProtectedLiterals.GlobalEncoding_UTF8)).ReadToEnd();
+            response.Close();
+            HtmlDocument responseHtml = new HtmlDocument();
+            responseHtml.LoadHtml(responseText);
 
 
-            string hstr = nh1.ToString() + Environment.NewLine + Environment.NewLine;
+            string hstr = header.ToString() + Environment.NewLine + Environment.NewLine;
             Regex kalanDeger = new Regex(ProtectedLiterals.Regex_costomer_id, RegexOptions.IgnoreCase);
             Match kalanDegerMatch = kalanDeger.Match(hstr);
             if (kalanDegerMatch.Value != String.Empty)
             {
                 string cookVal = kalanDegerMatch.Value.Substring(12);
-                lhr(cookVal);
+                KukiKaydet(cookVal);
             }
 
             // After this, any later call sends the Goruntule address as its Referer.
@@ -580,20 +580,20 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Posts c as a form-encoded body to Soapjp_PoliceMessageSave, with the same cookies, proxy
+        /// Posts mesaj as a form-encoded body to Soapjp_PoliceMessageSave, with the same cookies, proxy
         /// and Referer handling as the menu methods, and returns the raw response text.
         /// </summary>
-        private String lht(String c)
+        private String MesajGonder(String mesaj)
         {
-            System.Net.HttpWebRequest hj;
+            System.Net.HttpWebRequest request;
 
-            string aa = c;
+            string postData = mesaj;
             // ContentLength must count UTF-8 bytes, not characters; a character encoded in three
             // bytes adds 3 to byteArray.Length.
-            byte[] byteArray = Encoding.UTF8.GetBytes(aa);
+            byte[] byteArray = Encoding.UTF8.GetBytes(postData);
 
             //Post to servlet
-            hj = (HttpWebRequest)WebRequest.Create(ProtectedLiterals.Soapjp_PoliceMessageSave);
+            request = (HttpWebRequest)WebRequest.Create(ProtectedLiterals.Soapjp_PoliceMessageSave);
             // Same proxy rule as the menu requests: either flag enables the proxy, and only
             // isProxySifreKullan adds credentials.
             if ((isProxy) || (Degiskenler.isProxySifreKullan))
@@ -601,45 +601,45 @@ namespace TransferLibrary
                 WebProxy myProxy = new WebProxy(proxy, true);
                 if (Degiskenler.isProxySifreKullan)
                     myProxy.Credentials = new NetworkCredential(Degiskenler.proxyKullaniciAdi, Degiskenler.proxySifre);
-                hj.Proxy = myProxy;
+                request.Proxy = myProxy;
             }
             CookieContainer cookieJar = new CookieContainer();
             foreach (kuki kuki_yz in kukiler)
                 cookieJar.Add(new Uri(ProtectedLiterals.Soapjp_https), new Cookie(kuki_yz.isim, kuki_yz.deger));
-            hj.AllowAutoRedirect = false;
+            request.AllowAutoRedirect = false;
             // This uses Global_POST_post rather than the Global_POST literal the menu methods use.
-            hj.Method = ProtectedLiterals.Global_POST_post;
+            request.Method = ProtectedLiterals.Global_POST_post;
             // The declared length has to equal the bytes written below, or HttpWebRequest throws
             // an exception when the body is written or sent.
-            hj.ContentLength = byteArray.Length;
-            hj.CookieContainer = cookieJar;
-            hj.Referer = link;
-            hj.Accept = ProtectedLiterals.GlobalAccept_htmlXml;
-            hj.UserAgent = ProtectedLiterals.GlobalUserAgent;
-            // The body is sent exactly as passed in c, so any form encoding its values need must
+            request.ContentLength = byteArray.Length;
+            request.CookieContainer = cookieJar;
+            request.Referer = link;
+            request.Accept = ProtectedLiterals.GlobalAccept_htmlXml;
+            request.UserAgent = ProtectedLiterals.GlobalUserAgent;
+            // The body is sent exactly as passed in mesaj, so any form encoding its values need must
             // already be done by the caller.
-            hj.ContentType = ProtectedLiterals.Global_ContentTypeWWW;
-            hj.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
-            hj.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
-            hj.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
+            request.ContentType = ProtectedLiterals.Global_ContentTypeWWW;
+            request.Host = ProtectedLiterals.Soapjp_PoliceUrunPrefix;
+            request.Headers.Add(ProtectedLiterals.GlobalHeaderAdd_AcceptEncodingZipDeflate);
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
 
 
             // All headers are set before the request stream is opened, since HttpWebRequest
             // rejects header changes once writing begins.
-            Stream dataStream = hj.GetRequestStream();
+            Stream dataStream = request.GetRequestStream();
             dataStream.Write(byteArray, 0, byteArray.Length);
             dataStream.Close();
 
-            // No header scan happens here, so nothing from a message reply reaches lhr or link.
-            WebResponse lFileResponse = hj.GetResponse();
-            var nh1 = lFileResponse.Headers;
+            // No header scan happens here, so nothing from a message reply reaches KukiKaydet or link.
+            WebResponse lFileResponse = request.GetResponse();
+            var header = lFileResponse.Headers;
             // The reply is decoded with Encoding.Default, the system's ANSI code page, unlike the
             // UTF-8 decoding used by the menu methods.
-            String kd = new StreamReader(lFileResponse.GetResponseStream(), System.Text.Encoding.Default).ReadToEnd();
+            String responseText = new StreamReader(lFileResponse.GetResponseStream(), System.Text.Encoding.Default).ReadToEnd();
             lFileResponse.Close();
 
             // PoliceMenu6 ignores this value, so the text is only useful to other callers.
-            return kd;
+            return responseText;
         }
     }
 }

@@ -2,8 +2,8 @@
  * Replays a fixed chain of portal requests. Each method sends one GET or form POST carrying the
  * session cookies from kukiler, the configured proxy and fixed browser-style headers. Each method
  * then runs a configured pattern over the response headers and passes the matched text, minus its
- * first twelve characters, to lhr, so one step can carry session state into the next. Other state
- * moves between steps through instance fields: lhj goes into every URL or body, sfsAna12 reads lhi
+ * first twelve characters, to KukiKaydet, so one step can carry session state into the next. Other state
+ * moves between steps through instance fields: sorguAnahtari goes into every URL or body, sfsAna12 reads lhi
  * from its page for sfsAna14 to sfsAna16, and sfsAna12, sfsAna17 and sfsAna19 store their request
  * URL in link, which later steps send as Referer. So sfsAna12 has to run before the steps that
  * read lhi or link, and every method returns false whether or not anything matched.
@@ -25,7 +25,7 @@ namespace TransferLibrary
     public partial class SompoJapan
     {
         /// <summary>
-        /// Posts a form body built from lhj and bitisTarihi. Transport failures and HTTP error
+        /// Posts a form body built from sorguAnahtari and bitisTarihi. Transport failures and HTTP error
         /// statuses reach the caller as a WebException from GetRequestStream or GetResponse,
         /// because nothing here catches them.
         /// </summary>
@@ -33,7 +33,7 @@ namespace TransferLibrary
         {
             // Dots in bitisTarihi become slashes before it is joined into the body, so a value
             // written a.b.c is sent as a/b/c.
-            string veri = fonksiyon.Degiskenler.txtarac1858 + lhj + fonksiyon.Degiskenler.txtarac1859 + bitisTarihi.Replace('.', '/') + fonksiyon.Degiskenler.txtarac1860;
+            string veri = fonksiyon.Degiskenler.txtarac1858 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1859 + bitisTarihi.Replace('.', '/') + fonksiyon.Degiskenler.txtarac1860;
             // ContentLength below must be this byte count, not the string length. A non-ASCII
             // character such as ş takes two UTF-8 bytes, so a 10-character body holding one of
             // them is 11 bytes.
@@ -53,7 +53,7 @@ namespace TransferLibrary
             }
             // A new container is built for every request, so cookies the server sets in a response
             // are not kept here. The only thing carried forward from a response is what is handed
-            // to lhr.
+            // to KukiKaydet.
             CookieContainer cc = new CookieContainer();
             foreach (kuki wc in kukiler)
             {
@@ -68,9 +68,9 @@ namespace TransferLibrary
             // before GetRequestStream.
             req.ContentLength = byteArray.Length;
             req.CookieContainer = cc;
-            // The Referer is not link but a URL rebuilt from lhj, so this step does not depend on
+            // The Referer is not link but a URL rebuilt from sorguAnahtari, so this step does not depend on
             // sfsAna12 having run.
-            req.Referer = fonksiyon.Degiskenler.txtarac1864 + lhj + fonksiyon.Degiskenler.txtarac1865;
+            req.Referer = fonksiyon.Degiskenler.txtarac1864 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1865;
             req.Accept = fonksiyon.Degiskenler.txtarac1866;
             req.UserAgent = fonksiyon.Degiskenler.txtarac1867;
             req.ContentType = fonksiyon.Degiskenler.txtarac1868;
@@ -100,7 +100,7 @@ namespace TransferLibrary
             string pattern = fonksiyon.Degiskenler.txtarac1872;
             var regEx = new Regex(pattern, RegexOptions.IgnoreCase);
             // Only the first match is used. When nothing matches, Regex.Match returns a match
-            // whose Value is empty, so lhr is not called.
+            // whose Value is empty, so KukiKaydet is not called.
             var matches = regEx.Match(headers);
             if (matches.Value != string.Empty)
             {
@@ -108,7 +108,7 @@ namespace TransferLibrary
                 // passes on its last 18 characters, a 12-character match passes an empty string,
                 // and a shorter match makes Substring throw ArgumentOutOfRangeException.
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             // Every return is false, so a caller cannot use the result to tell success from
@@ -117,12 +117,12 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Same POST steps as sfsAna11, but the body holds only lhj between two fixed parts, with
+        /// Same POST steps as sfsAna11, but the body holds only sorguAnahtari between two fixed parts, with
         /// its own URL, headers, encoding name and pattern.
         /// </summary>
         public bool sfsAna11a()
         {
-            string veri = fonksiyon.Degiskenler.txtarac1873 + lhj + fonksiyon.Degiskenler.txtarac1874;
+            string veri = fonksiyon.Degiskenler.txtarac1873 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1874;
             byte[] byteArray = Encoding.UTF8.GetBytes(veri);
             HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1875);
             if (isProxy || Degiskenler.isProxySifreKullan)
@@ -142,8 +142,8 @@ namespace TransferLibrary
             req.Method = fonksiyon.Degiskenler.txtarac1877;
             req.ContentLength = byteArray.Length;
             req.CookieContainer = cc;
-            // Like sfsAna11, the Referer is built from lhj rather than taken from link.
-            req.Referer = fonksiyon.Degiskenler.txtarac1878 + lhj + fonksiyon.Degiskenler.txtarac1879;
+            // Like sfsAna11, the Referer is built from sorguAnahtari rather than taken from link.
+            req.Referer = fonksiyon.Degiskenler.txtarac1878 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1879;
             req.Accept = fonksiyon.Degiskenler.txtarac1880;
             req.UserAgent = fonksiyon.Degiskenler.txtarac1881;
             req.ContentType = fonksiyon.Degiskenler.txtarac1882;
@@ -167,14 +167,14 @@ namespace TransferLibrary
                 // As in sfsAna11, a match shorter than twelve characters throws instead of being
                 // skipped.
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             return false;
         }
 
         /// <summary>
-        /// Sends a GET whose query holds lhj and a timestamp built from the current time. It stores
+        /// Sends a GET whose query holds sorguAnahtari and a timestamp built from the current time. It stores
         /// lhi from the returned HTML and leaves its own URL in link for the Referer of later
         /// steps.
         /// </summary>
@@ -210,7 +210,7 @@ namespace TransferLibrary
             // plus sign. link2 is an instance field that sfsAna15, sfsAna17 and sfsAna19
             // overwrite.
             link2 = HttpUtility.UrlEncode(dt1 + fonksiyon.Degiskenler.txtarac1890 + dt2 + fonksiyon.Degiskenler.txtarac1891 + sngun + fonksiyon.Degiskenler.txtarac1892 + sntarih + fonksiyon.Degiskenler.txtarac1893 + yil.ToString());
-            string veri = fonksiyon.Degiskenler.txtarac1894 + lhj + fonksiyon.Degiskenler.txtarac1895 + link2;
+            string veri = fonksiyon.Degiskenler.txtarac1894 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1895 + link2;
             // The full URL is kept in veri so it can be stored in link after the response is read.
             req = (HttpWebRequest)HttpWebRequest.Create(veri);
             CookieContainer cc = new CookieContainer();
@@ -225,7 +225,7 @@ namespace TransferLibrary
                     wp.Credentials = new NetworkCredential(Degiskenler.proxyKullaniciAdi, Degiskenler.proxySifre);
                 req.Proxy = wp;
             }
-            req.Referer = fonksiyon.Degiskenler.txtarac1897 + lhj + fonksiyon.Degiskenler.txtarac1898;
+            req.Referer = fonksiyon.Degiskenler.txtarac1897 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1898;
             req.CookieContainer = cc;
             req.Method = fonksiyon.Degiskenler.txtarac1899;
             req.Accept = fonksiyon.Degiskenler.txtarac1900;
@@ -260,7 +260,7 @@ namespace TransferLibrary
             if (matches.Value != string.Empty)
             {
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             // link is assigned only after the response is parsed, so an exception above leaves it
             // at its previous value.
@@ -270,12 +270,12 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Sends a GET to txtarac1909 followed by lhj, with link from sfsAna12 as Referer. Its only
+        /// Sends a GET to txtarac1909 followed by sorguAnahtari, with link from sfsAna12 as Referer. Its only
         /// effect on state is the header match.
         /// </summary>
         public bool sfsAna13()
         {
-            HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1909 + lhj);
+            HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1909 + sorguAnahtari);
             CookieContainer cc = new CookieContainer();
             foreach (kuki wc in kukiler)
             {
@@ -312,21 +312,21 @@ namespace TransferLibrary
                 // A match shorter than twelve characters throws here, and the exception leaves the
                 // response unclosed.
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             return false;
         }
 
         /// <summary>
-        /// Posts a body holding lhj and lhi with link as Referer, so it depends on sfsAna12 having
+        /// Posts a body holding sorguAnahtari and lhi with link as Referer, so it depends on sfsAna12 having
         /// set both lhi and link.
         /// </summary>
         public bool sfsAna14()
         {
             // An empty lhi, which sfsAna12 sets when the matching child lacks the attribute, is
             // posted as nothing between the fixed parts.
-            string veri = fonksiyon.Degiskenler.txtarac1917 + lhj + fonksiyon.Degiskenler.txtarac1918 + lhi + fonksiyon.Degiskenler.txtarac1919;
+            string veri = fonksiyon.Degiskenler.txtarac1917 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1918 + lhi + fonksiyon.Degiskenler.txtarac1919;
             byte[] byteArray = Encoding.UTF8.GetBytes(veri);
             HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1920);
             if (isProxy || Degiskenler.isProxySifreKullan)
@@ -343,7 +343,7 @@ namespace TransferLibrary
             }
             req.Method = fonksiyon.Degiskenler.txtarac1922;
             // As in sfsAna11, this is the UTF-8 byte count of the body, which is larger than its
-            // length whenever lhj or lhi holds non-ASCII text.
+            // length whenever sorguAnahtari or lhi holds non-ASCII text.
             req.ContentLength = byteArray.Length;
             req.CookieContainer = cc;
             req.Referer = link;
@@ -368,15 +368,15 @@ namespace TransferLibrary
             if (matches.Value != string.Empty)
             {
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             return false;
         }
 
         /// <summary>
-        /// Sends a GET whose URL carries a fresh link2 timestamp, lhj and lhi. The Referer is built
-        /// from lhj rather than taken from link, and link is left unchanged.
+        /// Sends a GET whose URL carries a fresh link2 timestamp, sorguAnahtari and lhi. The Referer is built
+        /// from sorguAnahtari rather than taken from link, and link is left unchanged.
         /// </summary>
         public bool sfsAna15()
         {
@@ -399,8 +399,8 @@ namespace TransferLibrary
             // link2 is recomputed from DateTime.Now on this call, so it differs from earlier
             // steps' link2 by the time that has passed.
             link2 = HttpUtility.UrlEncode(dt1 + fonksiyon.Degiskenler.txtarac1933 + dt2 + fonksiyon.Degiskenler.txtarac1934 + sngun + fonksiyon.Degiskenler.txtarac1935 + sntarih + fonksiyon.Degiskenler.txtarac1936 + yil.ToString());
-            // Unlike sfsAna12, the URL puts link2 before lhj and lhi, and it is not saved to link.
-            req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1937+ link2 + fonksiyon.Degiskenler.txtarac1938 + lhj + fonksiyon.Degiskenler.txtarac1939 + lhi);
+            // Unlike sfsAna12, the URL puts link2 before sorguAnahtari and lhi, and it is not saved to link.
+            req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1937+ link2 + fonksiyon.Degiskenler.txtarac1938 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1939 + lhi);
             CookieContainer cc = new CookieContainer();
             foreach (kuki wc in kukiler)
             {
@@ -413,7 +413,7 @@ namespace TransferLibrary
                     wp.Credentials = new NetworkCredential(Degiskenler.proxyKullaniciAdi, Degiskenler.proxySifre);
                 req.Proxy = wp;
             }
-            req.Referer = fonksiyon.Degiskenler.txtarac1941 + lhj + fonksiyon.Degiskenler.txtarac1942;
+            req.Referer = fonksiyon.Degiskenler.txtarac1941 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1942;
             req.CookieContainer = cc;
             req.Method = fonksiyon.Degiskenler.txtarac1943;
             req.Accept = fonksiyon.Degiskenler.txtarac1944;
@@ -433,19 +433,19 @@ namespace TransferLibrary
             if (matches.Value != string.Empty)
             {
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             return false;
         }
 
         /// <summary>
-        /// Posts lhj and lhi like sfsAna14, but the Referer is rebuilt from lhj through txtarac1955
+        /// Posts sorguAnahtari and lhi like sfsAna14, but the Referer is rebuilt from sorguAnahtari through txtarac1955
         /// and txtarac1956 instead of taken from link.
         /// </summary>
         public bool sfsAna16()
         {
-            string veri = fonksiyon.Degiskenler.txtarac1949 + lhj + fonksiyon.Degiskenler.txtarac1950 + lhi + fonksiyon.Degiskenler.txtarac1951;
+            string veri = fonksiyon.Degiskenler.txtarac1949 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1950 + lhi + fonksiyon.Degiskenler.txtarac1951;
             byte[] byteArray = Encoding.UTF8.GetBytes(veri);
             HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1952);
             if (isProxy || Degiskenler.isProxySifreKullan)
@@ -464,7 +464,7 @@ namespace TransferLibrary
             // This is the UTF-8 byte count from above, not the character count of veri.
             req.ContentLength = byteArray.Length;
             req.CookieContainer = cc;
-            req.Referer = fonksiyon.Degiskenler.txtarac1955 + lhj + fonksiyon.Degiskenler.txtarac1956;
+            req.Referer = fonksiyon.Degiskenler.txtarac1955 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1956;
             req.Accept = fonksiyon.Degiskenler.txtarac1957;
             req.UserAgent = fonksiyon.Degiskenler.txtarac1958;
             req.ContentType = fonksiyon.Degiskenler.txtarac1959;
@@ -486,7 +486,7 @@ namespace TransferLibrary
             if (matches.Value != string.Empty)
             {
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             return false;
@@ -518,7 +518,7 @@ namespace TransferLibrary
             // Rebuilt from the current time, so consecutive steps send different timestamps when a
             // second boundary passes between them.
             link2 = HttpUtility.UrlEncode(dt1 + fonksiyon.Degiskenler.txtarac1967 + dt2 + fonksiyon.Degiskenler.txtarac1968 + sngun + fonksiyon.Degiskenler.txtarac1969 + sntarih + fonksiyon.Degiskenler.txtarac1970 + yil.ToString());
-            string veri = fonksiyon.Degiskenler.txtarac1971 + lhj + fonksiyon.Degiskenler.txtarac1972 + link2;
+            string veri = fonksiyon.Degiskenler.txtarac1971 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1972 + link2;
             req = (HttpWebRequest)HttpWebRequest.Create(veri);
             CookieContainer cc = new CookieContainer();
             foreach (kuki wc in kukiler)
@@ -551,7 +551,7 @@ namespace TransferLibrary
             if (matches.Value != string.Empty)
             {
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             // Later steps such as sfsAna18 and sfsAna19 send this URL as their Referer.
             link = veri;
@@ -560,12 +560,12 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Sends a GET to a URL with lhj between two fixed parts, referred by the link that
+        /// Sends a GET to a URL with sorguAnahtari between two fixed parts, referred by the link that
         /// sfsAna17 stored.
         /// </summary>
         public bool sfsAna18()
         {
-            HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1980 + lhj + fonksiyon.Degiskenler.txtarac1981);
+            HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac1980 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1981);
             CookieContainer cc = new CookieContainer();
             foreach (kuki wc in kukiler)
             {
@@ -599,7 +599,7 @@ namespace TransferLibrary
             if (matches.Value != string.Empty)
             {
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             return false;
@@ -630,7 +630,7 @@ namespace TransferLibrary
             tarih2 = new DateTime(yil, ay, gun);
             string dt1 = tarih2.ToString(fonksiyon.Degiskenler.txtarac1991, System.Globalization.CultureInfo.InvariantCulture);
             link2 = HttpUtility.UrlEncode(dt1 + fonksiyon.Degiskenler.txtarac1992 + dt2 + fonksiyon.Degiskenler.txtarac1993 + sngun + fonksiyon.Degiskenler.txtarac1994 + sntarih + fonksiyon.Degiskenler.txtarac1995 + yil.ToString());
-            string veri = fonksiyon.Degiskenler.txtarac1996 + lhj + fonksiyon.Degiskenler.txtarac1997 + link2;
+            string veri = fonksiyon.Degiskenler.txtarac1996 + sorguAnahtari + fonksiyon.Degiskenler.txtarac1997 + link2;
             req = (HttpWebRequest)HttpWebRequest.Create(veri);
             CookieContainer cc = new CookieContainer();
             foreach (kuki wc in kukiler)
@@ -665,7 +665,7 @@ namespace TransferLibrary
             if (matches.Value != string.Empty)
             {
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             // From here on, link points at this step's URL, and sfsAna20 uses it as its Referer.
             link = veri;
@@ -675,7 +675,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Sends a GET to the fixed URL in txtarac2005 with cookies and headers only. The request
-        /// does not use lhj, lhi or link.
+        /// does not use sorguAnahtari, lhi or link.
         /// </summary>
         public bool sfsAnaCAB()
         {
@@ -713,19 +713,19 @@ namespace TransferLibrary
                 // The same twelve-character cut as the other steps, with the same exception for
                 // shorter matches.
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             return false;
         }
 
         /// <summary>
-        /// Sends a GET to txtarac2013 followed by lhj, with link as Referer. Like the other steps,
+        /// Sends a GET to txtarac2013 followed by sorguAnahtari, with link as Referer. Like the other steps,
         /// it changes state only through the header match.
         /// </summary>
         public bool sfsAna20()
         {
-            HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac2013 + lhj);
+            HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(fonksiyon.Degiskenler.txtarac2013 + sorguAnahtari);
             CookieContainer cc = new CookieContainer();
             foreach (kuki wc in kukiler)
             {
@@ -757,9 +757,9 @@ namespace TransferLibrary
             var matches = regEx.Match(headers);
             if (matches.Value != string.Empty)
             {
-                // lhr is called at most once per step, with the first match only.
+                // KukiKaydet is called at most once per step, with the first match only.
                 string id = matches.Value.Substring(12);
-                lhr(id);
+                KukiKaydet(id);
             }
             resp.Close();
             return false;

@@ -2,10 +2,10 @@
  * Runs a fixed sequence of HTTP requests against the eaos and eacentral hosts, replaying cookies
  * held in kukiler and imitating a desktop browser's headers. Each method builds one request,
  * applies the optional proxy, reads the whole response and passes any session-id fragment found in
- * the response headers to lhr. State moves between calls through shared fields: link2 holds the
- * URL-encoded date string, link holds the last results URL for use as the next Referer, and lhj
+ * the response headers to KukiKaydet. State moves between calls through shared fields: link2 holds the
+ * URL-encoded date string, link holds the last results URL for use as the next Referer, and sorguAnahtari
  * holds a value taken from the results page that later URLs and form bodies embed. Call order
- * therefore matters: sfsAna3 sets link, sfsAna4 updates lhj, and sfsAna5 through sfsAna10 rely on
+ * therefore matters: sfsAna3 sets link, sfsAna4 updates sorguAnahtari, and sfsAna5 through sfsAna10 rely on
  * both.
  */
 using HtmlAgilityPack;
@@ -42,11 +42,11 @@ namespace TransferLibrary
         public List<kuki> kukiler = new List<kuki>();
 
         // Values the steps pass on: link the last address (next Referer), link2 the encoded
-        // date/time string, lhj the key cut from a page, lhi, lhk and lhl further page values.
+        // date/time string, sorguAnahtari the key cut from a page, lhi, lhk and lhl further page values.
         string link = string.Empty;
         string link2 = string.Empty;
         string lhi = string.Empty;
-        string lhj = string.Empty;
+        string sorguAnahtari = string.Empty;
         string lhk = string.Empty;
         string lhl = string.Empty;
 
@@ -64,11 +64,11 @@ namespace TransferLibrary
         /// that the next step sends it: a cookie of the same name takes the new value, otherwise
         /// it is added.
         /// </summary>
-        void lhr(string a)
+        void KukiKaydet(string kukiMetni)
         {
-            int esittir = a.IndexOf('=');
-            string isim = a.Substring(0, esittir);
-            string deger = a.Substring(esittir + 1);
+            int esittir = kukiMetni.IndexOf('=');
+            string isim = kukiMetni.Substring(0, esittir);
+            string deger = kukiMetni.Substring(esittir + 1);
             kuki mevcut = kukiler.Find(k => k.isim == isim);
             if (mevcut != null)
                 mevcut.deger = deger;
@@ -79,7 +79,7 @@ namespace TransferLibrary
         /// <summary>
         /// Requests hesapnedir.jsp with today's date string appended after the page name, replaying
         /// the stored cookies, and forwards any ASPSESSIONID fragment from the response headers to
-        /// lhr. It always returns false, so callers cannot learn the outcome from the result;
+        /// KukiKaydet. It always returns false, so callers cannot learn the outcome from the result;
         /// network or HTTP errors surface as WebException from GetResponse instead. It also
         /// overwrites the shared link2 field, which sfsAna3 and sfsAna5 rebuild the same way.
         /// </summary>
@@ -164,8 +164,8 @@ namespace TransferLibrary
             {
                 responseText = reader.ReadToEnd();
             }
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             // WebHeaderCollection.ToString renders every header as "Name: value" on its own line,
             // so the regex can scan Set-Cookie lines as plain text.
@@ -173,16 +173,16 @@ namespace TransferLibrary
             // The pattern matches ASPSESSIONID, then letters or digits, then one or more '=', then
             // exactly one letter or digit, ignoring case. Only the first match in all headers is
             // used.
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 // Substring(12) removes the 12 characters of "ASPSESSIONID". For the header
                 // "Set-Cookie: ASPSESSIONIDABCD=XYZ; path=/" the match is "ASPSESSIONIDABCD=X", so
-                // lhr receives "ABCD=X".
+                // KukiKaydet receives "ABCD=X".
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             response.Close();
 
@@ -191,7 +191,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Requests rezFrm.jsp with fixed city parameters and forwards any session fragment from
-        /// the response headers to lhr. It always returns String.Empty, so the return value carries
+        /// the response headers to KukiKaydet. It always returns String.Empty, so the return value carries
         /// no information.
         /// </summary>
         public string loginSFS4()
@@ -243,16 +243,16 @@ namespace TransferLibrary
             {
                 responseText = reader.ReadToEnd();
             }
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
-                lhr(a);
+                KukiKaydet(a);
             }
             response.Close();
 
@@ -262,7 +262,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Requests hotelResults.jsp with a fixed search (district, city, country and three room
-        /// specifications) and forwards any session fragment to lhr. It always returns false.
+        /// specifications) and forwards any session fragment to KukiKaydet. It always returns false.
         /// </summary>
         public bool sfsAna1()
         {
@@ -308,18 +308,18 @@ namespace TransferLibrary
             {
                 responseText = reader.ReadToEnd();
             }
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
 
-            Match ms = contentLength.Match(w);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             response.Close();
             return false;
@@ -327,7 +327,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Requests hotelDetail.jsp for one fixed hotel and district taken from the query string,
-        /// replays the stored cookies, and forwards any session fragment to lhr. It always returns
+        /// replays the stored cookies, and forwards any session fragment to KukiKaydet. It always returns
         /// false.
         /// </summary>
         public bool sfsAna2()
@@ -372,16 +372,16 @@ namespace TransferLibrary
             {
                 responseText = reader.ReadToEnd();
             }
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
-                lhr(a);
+                KukiKaydet(a);
             }
             response.Close();
             return false;
@@ -456,17 +456,17 @@ namespace TransferLibrary
                 responseText = reader.ReadToEnd();
             }
 
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             // link is set whether or not a session fragment was found. sfsAna4 sends it as its
             // Referer, so sfsAna3 has to run before sfsAna4.
@@ -476,8 +476,8 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Requests hotelResults.jsp using the current lhj as the checkin value, then replaces lhj
-        /// with a value cut from the returned page. This is the only method shown that writes lhj,
+        /// Requests hotelResults.jsp using the current sorguAnahtari as the checkin value, then replaces sorguAnahtari
+        /// with a value cut from the returned page. This is the only method shown that writes sorguAnahtari,
         /// and sfsAna5 through sfsAna10 all build their URLs or form bodies from it. It always
         /// returns false.
         /// </summary>
@@ -485,9 +485,9 @@ namespace TransferLibrary
         {
             HttpWebRequest wrGeturl;
 
-            // The URL is built from lhj before the response updates it, so the first call uses
-            // whatever lhj held beforehand.
-            string tempurl = "https://eaos.sompojapan.com.tr/eaos/hotelResults.jsp?checkin=" + lhj + "&checkout=";
+            // The URL is built from sorguAnahtari before the response updates it, so the first call uses
+            // whatever sorguAnahtari held beforehand.
+            string tempurl = "https://eaos.sompojapan.com.tr/eaos/hotelResults.jsp?checkin=" + sorguAnahtari + "&checkout=";
 
             wrGeturl = (HttpWebRequest)WebRequest.Create(tempurl);
             CookieContainer cok = new CookieContainer();
@@ -526,19 +526,19 @@ namespace TransferLibrary
             // underlying stream.
             responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
 
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             // The check only passes when the marker starts at index 2 or later. If the marker is
-            // missing (-1) or at index 0 or 1, lhj keeps its old value.
+            // missing (-1) or at index 0 or 1, sorguAnahtari keeps its old value.
             if (responseText.IndexOf("Adv=0&") > 1)
             {
                 // The offset skips the 6 characters of "Adv=0&" plus 7 more. For
@@ -546,9 +546,9 @@ namespace TransferLibrary
                 int first = responseText.IndexOf("Adv=0&") + 13;
                 // If "#2&time=" does not appear after first, last is -1, the computed length is
                 // negative, and Substring throws ArgumentOutOfRangeException. In the example
-                // above, lhj becomes "12345".
+                // above, sorguAnahtari becomes "12345".
                 int last = responseText.IndexOf("#2&time=", first);
-                lhj = responseText.Substring(first, last - first);
+                sorguAnahtari = responseText.Substring(first, last - first);
             }
 
             // link now points at this results URL and becomes the Referer for sfsAna8.
@@ -560,8 +560,8 @@ namespace TransferLibrary
         }
         /// <summary>
         /// Rebuilds link2 from the current time and calls the eacentral hotel autocomplete endpoint
-        /// with lhj as the search term and link2 as the hash. It forwards any session fragment to
-        /// lhr and always returns false.
+        /// with sorguAnahtari as the search term and link2 as the hash. It forwards any session fragment to
+        /// KukiKaydet and always returns false.
         /// </summary>
         public bool sfsAna5()
         {
@@ -588,9 +588,9 @@ namespace TransferLibrary
 
             link2 = HttpUtility.UrlEncode(tarih + "/" + ay + "/" + gun + "/" + saat + "/" + _yil);
 
-            // lhj is inserted without URL-encoding, so any '&' or '=' in it would be read as
+            // sorguAnahtari is inserted without URL-encoding, so any '&' or '=' in it would be read as
             // further query parameters. link2 was already encoded above.
-            wrGeturl = (HttpWebRequest)WebRequest.Create("https://eacentral.sompojapan.com.tr/api/api/v1/autocomplete/hotel?term=" + lhj + "&hash=" + link2);
+            wrGeturl = (HttpWebRequest)WebRequest.Create("https://eacentral.sompojapan.com.tr/api/api/v1/autocomplete/hotel?term=" + sorguAnahtari + "&hash=" + link2);
 
             CookieContainer cok = new CookieContainer();
             foreach (kuki item in kukiler)
@@ -612,8 +612,8 @@ namespace TransferLibrary
                 wrGeturl.Proxy = myProxy;
             }
             // The Referer repeats the results URL that sfsAna4 requested, rebuilt from the current
-            // lhj rather than read from link.
-            wrGeturl.Referer = "https://eaos.sompojapan.com.tr/eaos/hotelResults.jsp?checkin=" + lhj + "&checkout=";
+            // sorguAnahtari rather than read from link.
+            wrGeturl.Referer = "https://eaos.sompojapan.com.tr/eaos/hotelResults.jsp?checkin=" + sorguAnahtari + "&checkout=";
             wrGeturl.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
@@ -631,24 +631,24 @@ namespace TransferLibrary
             {
                 responseText = reader.ReadToEnd();
             }
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             response.Close();
             return false;
         }
         /// <summary>
-        /// Requests the eacentral hotel view endpoint with lhj as the hotel code, one night and
-        /// empty search id and hash, then forwards any session fragment to lhr. It always returns
+        /// Requests the eacentral hotel view endpoint with sorguAnahtari as the hotel code, one night and
+        /// empty search id and hash, then forwards any session fragment to KukiKaydet. It always returns
         /// false.
         /// </summary>
         public bool sfsAna6()
@@ -656,9 +656,9 @@ namespace TransferLibrary
 
             HttpWebRequest wrGeturl;
 
-            // This URL is not stored. sfsAna7, sfsAna9 and sfsAna10 rebuild the same text from lhj
-            // to use as their Referer, so lhj must not change between these calls.
-            string tempurl = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + lhj + "&nights=1";
+            // This URL is not stored. sfsAna7, sfsAna9 and sfsAna10 rebuild the same text from sorguAnahtari
+            // to use as their Referer, so sorguAnahtari must not change between these calls.
+            string tempurl = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + sorguAnahtari + "&nights=1";
 
             wrGeturl = (HttpWebRequest)WebRequest.Create(tempurl);
             CookieContainer cok = new CookieContainer();
@@ -681,7 +681,7 @@ namespace TransferLibrary
             // Automatic decompression lets the reader receive plain text when the server gzips or
             // deflates the body.
             wrGeturl.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-            wrGeturl.Referer = "https://eaos.sompojapan.com.tr/eaos/hotelResults.jsp?checkin=" + lhj + "&checkout=";
+            wrGeturl.Referer = "https://eaos.sompojapan.com.tr/eaos/hotelResults.jsp?checkin=" + sorguAnahtari + "&checkout=";
 
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
@@ -699,30 +699,30 @@ namespace TransferLibrary
             {
                 responseText = reader.ReadToEnd();
             }
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             response.Close();
             return false;
         }
         /// <summary>
-        /// Requests hotelDetail.jsp with lhj as the checkin value, with the hotel view URL from
-        /// sfsAna6 as Referer, and forwards any session fragment to lhr. It always returns false.
+        /// Requests hotelDetail.jsp with sorguAnahtari as the checkin value, with the hotel view URL from
+        /// sfsAna6 as Referer, and forwards any session fragment to KukiKaydet. It always returns false.
         /// </summary>
         public bool sfsAna7()
         {
 
             HttpWebRequest wrGeturl;
-            string tempurl = "https://eaos.sompojapan.com.tr/eaos/hotelDetail.jsp?checkin=" + lhj;
+            string tempurl = "https://eaos.sompojapan.com.tr/eaos/hotelDetail.jsp?checkin=" + sorguAnahtari;
 
             wrGeturl = (HttpWebRequest)WebRequest.Create(tempurl);
             CookieContainer cok = new CookieContainer();
@@ -743,8 +743,8 @@ namespace TransferLibrary
             }
 
             wrGeturl.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
-            // The same URL that sfsAna6 requested is rebuilt here from lhj.
-            wrGeturl.Referer = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + lhj + "&nights=1";
+            // The same URL that sfsAna6 requested is rebuilt here from sorguAnahtari.
+            wrGeturl.Referer = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + sorguAnahtari + "&nights=1";
 
             wrGeturl.CookieContainer = cok;
             wrGeturl.Method = "GET";
@@ -764,17 +764,17 @@ namespace TransferLibrary
             {
                 responseText = reader.ReadToEnd();
             }
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             response.Close();
             return false;
@@ -787,7 +787,7 @@ namespace TransferLibrary
         {
 
             HttpWebRequest wrGeturl;
-            string tempurl = "https://eaos.sompojapan.com.tr/eaos/hotelDetail.jsp?checkin=" + lhj;
+            string tempurl = "https://eaos.sompojapan.com.tr/eaos/hotelDetail.jsp?checkin=" + sorguAnahtari;
 
             wrGeturl = (HttpWebRequest)WebRequest.Create(tempurl);
             CookieContainer cok = new CookieContainer();
@@ -826,25 +826,25 @@ namespace TransferLibrary
             {
                 responseText = reader.ReadToEnd();
             }
-            HtmlAgilityPack.HtmlDocument asd = new HtmlAgilityPack.HtmlDocument();
-            asd.LoadHtml(responseText);
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(responseText);
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             response.Close();
             return false;
         }
         /// <summary>
-        /// POSTs a refreshRooms form to ajaxHotelRoom.jsp with lhj as checkin and fixed country,
+        /// POSTs a refreshRooms form to ajaxHotelRoom.jsp with sorguAnahtari as checkin and fixed country,
         /// time and currency filters. It reads the ISO-8859-9 body, forwards any session fragment
-        /// to lhr and always returns false.
+        /// to KukiKaydet and always returns false.
         /// </summary>
         public bool sfsAna9()
         {
@@ -852,9 +852,9 @@ namespace TransferLibrary
             byte[] temp;
 
             // maxTime is Int64.MaxValue. The remaining fields, including minTime, are fixed text.
-            // lhj is concatenated without encoding, so its characters reach the form body as they
+            // sorguAnahtari is concatenated without encoding, so its characters reach the form body as they
             // are.
-            string postData = "checkin=" + lhj + "&country=9628&countryName=TURKEY&maxTime=9223372036854775807&minTime=1480605359968&minRowStatus=0&filterGecerlilikCalis=1&filterHotelFacility=&filterHotelThemes=&filterCurrencyInDB=TL&filterCurrency=TL&:action=refreshRooms";
+            string postData = "checkin=" + sorguAnahtari + "&country=9628&countryName=TURKEY&maxTime=9223372036854775807&minTime=1480605359968&minRowStatus=0&filterGecerlilikCalis=1&filterHotelFacility=&filterHotelThemes=&filterCurrencyInDB=TL&filterCurrency=TL&:action=refreshRooms";
             // The body is encoded as UTF-8 bytes, and ContentLength is set from the byte count
             // rather than the character count.
             temp = Encoding.UTF8.GetBytes(postData);
@@ -882,7 +882,7 @@ namespace TransferLibrary
             // bytes than this count makes the request fail.
             wrGeturl.ContentLength = temp.Length;
             wrGeturl.CookieContainer = cok;
-            wrGeturl.Referer = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + lhj + "&nights=1";
+            wrGeturl.Referer = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + sorguAnahtari + "&nights=1";
             wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
             wrGeturl.ContentType = "application/x-www-form-urlencoded";
@@ -898,7 +898,7 @@ namespace TransferLibrary
             System.Net.WebHeaderCollection header = wResp.Headers;
 
             // The body is read into responseText but nothing else is done with it. Only the
-            // response headers affect shared state, through lhr.
+            // response headers affect shared state, through KukiKaydet.
             var encoding = ASCIIEncoding.GetEncoding("ISO-8859-9");
             string responseText;
             using (var reader = new System.IO.StreamReader(wResp.GetResponseStream(), encoding))
@@ -907,13 +907,13 @@ namespace TransferLibrary
             }
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             wResp.Close();
             return false;
@@ -921,7 +921,7 @@ namespace TransferLibrary
         /// <summary>
         /// Advances the progress display, then POSTs the same refreshRooms form as sfsAna9, with
         /// checkout taken from baslangicTarihi and an empty minTime. It forwards any session
-        /// fragment to lhr and always returns false.
+        /// fragment to KukiKaydet and always returns false.
         /// </summary>
         public bool sfsAna10()
         {
@@ -935,7 +935,7 @@ namespace TransferLibrary
 
             // baslangicTarihi has each '.' replaced with '/', so "1.2.3" becomes "1/2/3". The
             // result is not URL-encoded, so the '/' characters reach the form body as they are.
-            string postData = "checkin=" + lhj + "&checkout=" + baslangicTarihi.Replace('.', '/') + "&maxTime=9223372036854775807&minTime=&minRowStatus=0&filterGecerlilikCalis=1&filterHotelFacility=&filterHotelThemes=&filterCurrencyInDB=TL&filterCurrency=TL&:action=refreshRooms";
+            string postData = "checkin=" + sorguAnahtari + "&checkout=" + baslangicTarihi.Replace('.', '/') + "&maxTime=9223372036854775807&minTime=&minRowStatus=0&filterGecerlilikCalis=1&filterHotelFacility=&filterHotelThemes=&filterCurrencyInDB=TL&filterCurrency=TL&:action=refreshRooms";
             temp = Encoding.UTF8.GetBytes(postData);
 
             wrGeturl = (HttpWebRequest)WebRequest.Create("https://eaos.sompojapan.com.tr/eaos/ajaxHotelRoom.jsp");
@@ -962,7 +962,7 @@ namespace TransferLibrary
             wrGeturl.ContentLength = temp.Length;
 
             wrGeturl.CookieContainer = cok;
-            wrGeturl.Referer = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + lhj + "&nights=1";
+            wrGeturl.Referer = "https://eacentral.sompojapan.com.tr/api/api/v1/hotel/view?offersearchid=&hash=&hotelcode=" + sorguAnahtari + "&nights=1";
             wrGeturl.Accept = "text/html, application/xhtml+xml, */*";
             wrGeturl.UserAgent = "Mozilla/5.0 (Windows NT 6.3; WOW64; Trident/7.0; BOIE9;TRTUZ; rv:11.0) like Gecko";
             wrGeturl.ContentType = "application/x-www-form-urlencoded";
@@ -983,13 +983,13 @@ namespace TransferLibrary
             }
 
             string w = header.ToString() + Environment.NewLine + Environment.NewLine;
-            Regex contentLength = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
-            Match ms = contentLength.Match(w);
+            Regex regEx = new Regex(@"ASPSESSIONID[a-zA-Z0-9]+=+[a-zA-Z0-9]", RegexOptions.IgnoreCase);
+            Match ms = regEx.Match(w);
             if (ms.Value != String.Empty)
             {
                 string a = ms.Value.Substring(12);
 
-                lhr(a);
+                KukiKaydet(a);
             }
             // Closing the response frees the connection for the next request in the sequence. The
             // return value is always false whatever the server answered.

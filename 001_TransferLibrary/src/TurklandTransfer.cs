@@ -2,7 +2,7 @@
  * Builds a multipart form for the portal's new-rental page from the instance's date, agency,
  * region and detail fields, posts it with the stored session cookies, and returns the text it cuts
  * out of the reply page. The fields must be filled, and kukiler must hold the portal cookies,
- * before transferAl is called. The result is also kept in lxx, and lxv and acenteNo are
+ * before transferAl is called. The result is also kept in kayitNo, and alinisBolge and acenteNo are
  * overwritten along the way. Proxy use depends on isProxy and on the shared Degiskenler settings.
  */
 using System;
@@ -36,15 +36,15 @@ namespace TransferLibrary
         /// from outside.
         /// </summary>
         public string acenteNo = string.Empty;
-        public string lxw = string.Empty;
-        public string lxu = string.Empty;
-        public string lxv = string.Empty;
+        public string acente = string.Empty;
+        public string bolge = string.Empty;
+        public string alinisBolge = string.Empty;
         public string lxq = string.Empty;
         public string lxr = string.Empty;
         public string lxp = string.Empty;
         public string lxy = string.Empty;
-        public string lxz = string.Empty;
-        public string lxx = string.Empty;
+        public string otel = string.Empty;
+        public string kayitNo = string.Empty;
         public List<kuki> kukiler = new List<kuki>();
 
         public class kuki
@@ -66,16 +66,16 @@ namespace TransferLibrary
         public string transferAl()
         {
             #region Form alanları
-            // Only the first space-separated token of lxw becomes acenteNo, while the whole of lxw
+            // Only the first space-separated token of acente becomes acenteNo, while the whole of acente
             // still goes into the ddlAcenteNo$VI part. For example, "123 Name" gives acenteNo
-            // "123". A null lxw throws here, and an empty one gives an empty acenteNo.
-            string[] aenta = lxw.Split(' ');
-            // lxv is reset on every call to the first token of lxu and is sent as the pickup
-            // region, while the full lxu string is sent as the drop-off region.
-            string[] alalk = lxu.Split(' ');
+            // "123". A null acente throws here, and an empty one gives an empty acenteNo.
+            string[] acenteParcalari = acente.Split(' ');
+            // alinisBolge is reset on every call to the first token of bolge and is sent as the pickup
+            // region, while the full bolge string is sent as the drop-off region.
+            string[] bolgeParcalari = bolge.Split(' ');
 
-            acenteNo = aenta[0];
-            lxv = alalk[0];
+            acenteNo = acenteParcalari[0];
+            alinisBolge = bolgeParcalari[0];
 
             // This fixed literal is sent twice, as the ddlAcente part and as "grup" inside the
             // Dml1 JSON.
@@ -83,14 +83,14 @@ namespace TransferLibrary
             string args = "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"__VIEWSTATE\"" + Environment.NewLine + Environment.NewLine + "VIEWSTATE" + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$TxtBaslangicTarihi\"" + Environment.NewLine + Environment.NewLine + baslangicTarihi + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$TxtDate\"" + Environment.NewLine + Environment.NewLine + bitisTarihi + Environment.NewLine
-                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlAlinisBolge\"" + Environment.NewLine + Environment.NewLine + lxv + Environment.NewLine
-                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlBirakisBolge\"" + Environment.NewLine + Environment.NewLine + lxu + Environment.NewLine
+                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlAlinisBolge\"" + Environment.NewLine + Environment.NewLine + alinisBolge + Environment.NewLine
+                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlBirakisBolge\"" + Environment.NewLine + Environment.NewLine + bolge + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$DdlKayitTipi\"" + Environment.NewLine + Environment.NewLine + "0" + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlAcente\"" + Environment.NewLine + Environment.NewLine + grupNo + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlGirisNoktalari\"" + Environment.NewLine + Environment.NewLine + "-1" + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlAlisNoktasi\"" + Environment.NewLine + Environment.NewLine + "0" + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$ddlAcenteNo\"" + Environment.NewLine + Environment.NewLine + acenteNo + Environment.NewLine
-                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$ddlAcenteNo$VI\"" + Environment.NewLine + Environment.NewLine + lxw + Environment.NewLine
+                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$ddlAcenteNo$VI\"" + Environment.NewLine + Environment.NewLine + acente + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ddlBirakisNoktasi\"" + Environment.NewLine + Environment.NewLine + "0" + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$ddlAcenteNo$VD\"" + Environment.NewLine + Environment.NewLine + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$TxtKayitNo\"" + Environment.NewLine + Environment.NewLine + Environment.NewLine
@@ -109,7 +109,7 @@ namespace TransferLibrary
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$Alan27\"" + Environment.NewLine + Environment.NewLine + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$Alan28\"" + Environment.NewLine + Environment.NewLine + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$Dosya\"; filename=\"\"" + Environment.NewLine + "Content-Type: application/octet-stream" + Environment.NewLine + Environment.NewLine + Environment.NewLine
-                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$Dml1\"" + Environment.NewLine + Environment.NewLine + "{\"baslangic\":\"" + baslangicTarihi + "\",\"bitis\":\"" + bitisTarihi + "\",\"otel\":\"" + lxz + "\",\"grup\":\"" + grupNo + "\",\"acente\":\"" + acenteNo + "\"}" + Environment.NewLine
+                + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$Dml1\"" + Environment.NewLine + Environment.NewLine + "{\"baslangic\":\"" + baslangicTarihi + "\",\"bitis\":\"" + bitisTarihi + "\",\"otel\":\"" + otel + "\",\"grup\":\"" + grupNo + "\",\"acente\":\"" + acenteNo + "\"}" + Environment.NewLine
                 + "-----------------------------7e1a2b3c4d5e6" + Environment.NewLine + "Content-Disposition: form-data; name=\"ctl00$ContentPlaceHolder2$BtnKaydet\"" + Environment.NewLine + Environment.NewLine + "Devam Et" + Environment.NewLine + "-----------------------------7e1a2b3c4d5e6--";
             #endregion
 
@@ -184,10 +184,10 @@ namespace TransferLibrary
                 // The length is the distance from bas to the closing tag. For example, bas 509 and
                 // a tag at 520 give 11 characters.
                 string s = sonuc.Substring(bas, uzunluk - bas);
-                // The text is kept in lxx, so it stays available on the instance after the method
+                // The text is kept in kayitNo, so it stays available on the instance after the method
                 // returns.
-                lxx = s;
-                return lxx;
+                kayitNo = s;
+                return kayitNo;
             }
         }
         #endregion
