@@ -35,7 +35,7 @@ namespace TransferLibrary
         /// <summary>
         /// OLAY HAVUZ SURREGATE
         /// </summary>
-        List<HavuzSurregate> dcx = new List<HavuzSurregate>();
+        List<HavuzSurregate> havuz = new List<HavuzSurregate>();
         public List<HasarSurregate> hasarListesi = new List<HasarSurregate>();
         /// <summary>
         /// A separate list from hasarListesi even though both hold HasarSurregate items.
@@ -46,7 +46,7 @@ namespace TransferLibrary
         /// <summary>
         /// // Olay Tahsilata Aktarilmis mi.
         /// </summary>
-        List<TahsilatHavuzuSurregate> dcy = new List<TahsilatHavuzuSurregate>();
+        List<TahsilatHavuzuSurregate> tahsilat = new List<TahsilatHavuzuSurregate>();
         public List<PoliceSurrogate> police = new List<PoliceSurrogate>();
         public List<PoliceEklerSurregate> ekler = new List<PoliceEklerSurregate>();
         /// <summary>

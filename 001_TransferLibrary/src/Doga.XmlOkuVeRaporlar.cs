@@ -125,7 +125,7 @@ namespace TransferLibrary
 				HavuzSurregate havuzSurregate = new HavuzSurregate();
 				// Stays false when the record has no policy element, which matters for the add
 				// decision after the policy loop.
-				bool flag = false;
+				bool Kosullu = false;
 				foreach (var police in kayit.Policeler)
 				{
 					// int.Parse drops leading zeros, for example "003" becomes "3", so the kontrol
@@ -135,10 +135,10 @@ namespace TransferLibrary
 					havuzSurregate.YenilemeNo = (police.YenilemeNo == string.Empty) ? bv.bit(-1534224475) : police.YenilemeNo;
 					// True when kontrol already holds an entry with this endorsement number and
 					// renewal number; the policy number is not part of the match.
-					flag = (this.kontrol.Where(k => k.ZeyilNo == havuzSurregate.ZeyilNo && k.YenilemeNo == havuzSurregate.YenilemeNo).Count<HavuzKontrol>() > 0);
+					Kosullu = (this.kontrol.Where(k => k.ZeyilNo == havuzSurregate.ZeyilNo && k.YenilemeNo == havuzSurregate.YenilemeNo).Count<HavuzKontrol>() > 0);
 					// With isKosullu false only entries missing from kontrol are filled; with it
 					// true only entries already present are filled.
-					if ((!flag && !this.isKosullu) || (flag && this.isKosullu))
+					if ((!Kosullu && !this.isKosullu) || (Kosullu && this.isKosullu))
 					{
 						havuzSurregate.PoliceNo = police.PoliceNo;
 						// DateTime.Parse follows the current culture; an empty or unreadable date
@@ -201,24 +201,24 @@ namespace TransferLibrary
 						// positive amounts.
 						if (havuzSurregate.ZeyilNo != bv.bit(-1534224475) && (havuzSurregate.ZeyilKodu != bv.bit(-1534087684) && havuzSurregate.ZeyilKodu != bv.bit(-1534087693) && havuzSurregate.ZeyilKodu != bv.bit(-1534087734) && havuzSurregate.ZeyilKodu != bv.bit(-1534087743) && havuzSurregate.ZeyilKodu != bv.bit(-1534087720)))
 						{
-							havuzSurregate.NetPrim = (decimal)this.njo(police.NetPrim) * decimal.MinusOne;
-							havuzSurregate.BrutPrim = (decimal)this.njo(police.BrutPrim) * decimal.MinusOne;
-							havuzSurregate.Komisyon = (decimal)this.njo(police.Komisyon) * decimal.MinusOne;
+							havuzSurregate.NetPrim = (decimal)this.TutarOku(police.NetPrim) * decimal.MinusOne;
+							havuzSurregate.BrutPrim = (decimal)this.TutarOku(police.BrutPrim) * decimal.MinusOne;
+							havuzSurregate.Komisyon = (decimal)this.TutarOku(police.Komisyon) * decimal.MinusOne;
 							if (police.EkPrim != null)
 							{
 								// The extra premium is added with the same sign as the gross, so a
 								// gross of 200 and an extra of 20 on a negated entry give -220.
-								havuzSurregate.BrutPrim += (decimal)(this.njo(police.EkPrim) * -1.0);
+								havuzSurregate.BrutPrim += (decimal)(this.TutarOku(police.EkPrim) * -1.0);
 							}
 						}
 						else
 						{
-							havuzSurregate.NetPrim = (decimal)this.njo(police.NetPrim);
-							havuzSurregate.Komisyon = (decimal)this.njo(police.Komisyon);
-							havuzSurregate.BrutPrim = (decimal)this.njo(police.BrutPrim);
+							havuzSurregate.NetPrim = (decimal)this.TutarOku(police.NetPrim);
+							havuzSurregate.Komisyon = (decimal)this.TutarOku(police.Komisyon);
+							havuzSurregate.BrutPrim = (decimal)this.TutarOku(police.BrutPrim);
 							if (police.EkPrim != null)
 							{
-								havuzSurregate.BrutPrim += (decimal)this.njo(police.EkPrim);
+								havuzSurregate.BrutPrim += (decimal)this.TutarOku(police.EkPrim);
 							}
 						}
 						// DKomisyon is always zero for records read from this file.
@@ -333,10 +333,10 @@ namespace TransferLibrary
 						}
 					}
 				}
-				// Uses the flag of the last policy element in the record. When the record has no
-				// policy, flag is false, so with isKosullu false such a record is still added with
+				// Uses the Kosullu value of the last policy element in the record. When the record has no
+				// policy, Kosullu is false, so with isKosullu false such a record is still added with
 				// only its payment data.
-				if ((!flag && !this.isKosullu) || (flag && this.isKosullu))
+				if ((!Kosullu && !this.isKosullu) || (Kosullu && this.isKosullu))
 				{
 					havuzSurregate.Taksit = new List<TaksitlerSurregate>();
 					// Instalment numbers start at 1 and continue across all payment groups of the
@@ -362,7 +362,7 @@ namespace TransferLibrary
 									{
 										TaksitNo = num,
 										Tarih = Convert.ToDateTime(taksit.Tarih),
-										Tutar = (decimal)this.njo(taksit.Tutar),
+										Tutar = (decimal)this.TutarOku(taksit.Tutar),
 										OdenenTutar = decimal.Zero,
 										AlinanTutar = decimal.Zero,
 										SanalPos = havuzSurregate.SanalPos,
@@ -397,7 +397,7 @@ namespace TransferLibrary
 								{
 									TaksitNo = num,
 									Tarih = Convert.ToDateTime(taksit.Tarih),
-									Tutar = (decimal)this.njo(taksit.Tutar),
+									Tutar = (decimal)this.TutarOku(taksit.Tutar),
 									OdenenTutar = decimal.Zero,
 									AlinanTutar = decimal.Zero,
 									SanalPos = havuzSurregate.SanalPos,

@@ -121,7 +121,7 @@ namespace TransferLibrary
         /// <summary>
         /// xmlOku's name for ForConvert.
         /// </summary>
-        private double njo(string rakam)
+        private double TutarOku(string rakam)
         {
             return ForConvert(rakam);
         }
@@ -402,22 +402,22 @@ namespace TransferLibrary
                                             {
                                                 try
                                                 {
-                                                    string data = String.Empty;
-                                                    string tickets = havuzSurregate.Plaka.Substring(0, 2);
-                                                    for (int i = 0; i < tickets.Length; i++)
+                                                    string digits = String.Empty;
+                                                    string prefix = havuzSurregate.Plaka.Substring(0, 2);
+                                                    for (int i = 0; i < prefix.Length; i++)
                                                     {
-                                                        char c = tickets[i];
+                                                        char c = prefix[i];
                                                         if (char.IsDigit(c))
                                                         {
-                                                            data += c.ToString();
+                                                            digits += c.ToString();
                                                         }
                                                     }
 
-                                                    if (data.Length == 1)
+                                                    if (digits.Length == 1)
                                                     {
                                                         havuzSurregate.Plaka = "0" + havuzSurregate.Plaka;
                                                     }
-                                                    else if (data.Length == 3)
+                                                    else if (digits.Length == 3)
                                                     {
                                                         havuzSurregate.Plaka = havuzSurregate.Plaka.Substring(1);
                                                     }

@@ -1,5 +1,5 @@
 /*
- * Exposes a read-write string property whose value is stored in and read from jnx.
+ * Exposes a read-write string property whose value is stored in and read from deger1.
  */
 using System.Collections.Generic;
 using TransferLibrary.ServicePolice;
@@ -34,18 +34,18 @@ namespace TransferLibrary
 
         public partial class kuki
         {
-            string jnx;
+            string deger1;
 
             public string deger
             {
                 get
                 {
-                    return jnx;
+                    return deger1;
                 }
                 set
                 {
                     // Null or empty values are stored as given, without checks or conversion.
-                    this.jnx = value;
+                    this.deger1 = value;
                 }
             }
         }

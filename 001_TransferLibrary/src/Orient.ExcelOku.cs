@@ -29,12 +29,12 @@ namespace TransferLibrary
             FileInfo dosya = new FileInfo(dosyaYolu);
             // One Excel process is started per call; it is quit and released at the end of the
             // method whatever happens in between.
-            Microsoft.Office.Interop.Excel.Application y = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
             try
             {
-                Microsoft.Office.Interop.Excel.Workbook exc = y.Workbooks.Open(dosya.FullName);
+                Microsoft.Office.Interop.Excel.Workbook excelWB = excelApp.Workbooks.Open(dosya.FullName);
                 // Only the first sheet is read, and UsedRange bounds the row loop.
-                Microsoft.Office.Interop.Excel._Worksheet excelWS = exc.Sheets[1];
+                Microsoft.Office.Interop.Excel._Worksheet excelWS = excelWB.Sheets[1];
                 var excelRange = excelWS.UsedRange;
                 var rowsCount = excelRange.Rows.Count;
                 var colCount = excelRange.Columns.Count;
@@ -266,7 +266,7 @@ namespace TransferLibrary
                                     // The branch is looked up by Guvence.Brans; when nothing
                                     // matches, the branch number falls back to 99 and Brans is
                                     // left unchanged. Lookup errors are ignored.
-                                    Branslar.Brans Brans = Branslar.branslar.Find(UrunKodu => UrunKodu.BransAdi == Guvence.Brans);
+                                    Branslar.Brans Brans = Branslar.branslar.Find(x => x.BransAdi == Guvence.Brans);
                                     if (Brans != null)
                                     {
                                         Guvence.Brans = Brans.BransAdi;
@@ -324,7 +324,7 @@ namespace TransferLibrary
 
                     }
                 }
-                ((Microsoft.Office.Interop.Excel._Workbook)exc).Close();
+                ((Microsoft.Office.Interop.Excel._Workbook)excelWB).Close();
                 // The file is deleted only when the whole sheet was processed; if opening or
                 // closing the workbook throws, the catch below keeps the file and skips the
                 // deletion.
@@ -336,8 +336,8 @@ namespace TransferLibrary
             }
             // This runs after the outer catch, so the Excel process is quit and its COM object
             // released even when the workbook could not be opened.
-            y.Quit();
-            Marshal.FinalReleaseComObject(y);
+            excelApp.Quit();
+            Marshal.FinalReleaseComObject(excelApp);
         }
 
         /// <summary>

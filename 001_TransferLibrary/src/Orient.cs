@@ -354,12 +354,12 @@ Environment.NewLine +
                         // A row matches an existing record when kontrol holds an entry with this
                         // SirketSifre and the same POL_NO, YENILEME_NO and ZEYIL_NO, compared as
                         // strings. The whole list is scanned for every row.
-                        bool kk = kontrol.Where(kod => kod.SirketID == SirketSifre && row["POL_NO"].ToString() == kod.PoliceNo && row["YENILEME_NO"].ToString() == kod.YenilemeNo && row["ZEYIL_NO"].ToString() == kod.ZeyilNo).Count() > 0;
+                        bool Kosullu = kontrol.Where(kod => kod.SirketID == SirketSifre && row["POL_NO"].ToString() == kod.PoliceNo && row["YENILEME_NO"].ToString() == kod.YenilemeNo && row["ZEYIL_NO"].ToString() == kod.ZeyilNo).Count() > 0;
                         // isKosullu flips the filter. When it is false, only rows not yet in
                         // kontrol are taken; when it is true, only rows already in kontrol are
                         // taken. For example, a matched row with isKosullu false goes to
                         // IsKayitli.
-                        if (!kk && !isKosullu || kk && isKosullu)
+                        if (!Kosullu && !isKosullu || Kosullu && isKosullu)
                         {
                             TransferLibrary.ServicePolice.HavuzSurregate item = new TransferLibrary.ServicePolice.HavuzSurregate();
                             // DateTime.Parse uses the current culture, so the portal's date format
