@@ -4,7 +4,7 @@
  * it. pdftransfer first loads a fixed series of pages, then for each policy in police posts form
  * bodies, polls until the portal drops its wait marker, loads follow-up pages, downloads the
  * document into the temp folder and queues it in ekler. The steps pass state through the fields
- * ifi, ifl, link1 and iez, so the call order in pdftransfer is what supplies each request with its
+ * documentId, documentPageValue, link1 and currentPolicy, so the call order in pdftransfer is what supplies each request with its
  * inputs.
  */
 using System;
@@ -38,18 +38,18 @@ namespace TransferLibrary
         public List<HavuzKontrol> kontrol = new List<HavuzKontrol>();
         public List<kuki> kukiler = new List<kuki>();
         /// <summary>
-        /// The policies whose documents pdftransfer fetches, the one being handled (iez), and the
+        /// The policies whose documents pdftransfer fetches, the one being handled (currentPolicy), and the
         /// attachment records it builds.
         /// </summary>
         public List<PoliceSurrogate> police = new List<PoliceSurrogate>();
         public List<PoliceEklerSurregate> ekler = new List<PoliceEklerSurregate>();
-        PoliceSurrogate iez;
+        PoliceSurrogate currentPolicy;
         /// <summary>
-        /// Values the steps pass on: ifi the document id, ifl the document page value (later the
+        /// Values the steps pass on: documentId the document id, documentPageValue the document page value (later the
         /// local file path), link1 the encoded date/time string.
         /// </summary>
-        string ifi = string.Empty;
-        string ifl = string.Empty;
+        string documentId = string.Empty;
+        string documentPageValue = string.Empty;
         string link1 = string.Empty;
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace TransferLibrary
             bool sonuc = false;
             try
             {
-                // The order of these setup calls matters. IslemBasIslemNot sets ifi and link1, and
+                // The order of these setup calls matters. IslemBasIslemNot sets documentId and link1, and
                 // IslemBasMesajKunye, IslemBasMesajLoad and every later request build URLs or
                 // Referer headers from them.
                 IslemBasiNotProxyMega();
@@ -143,13 +143,13 @@ namespace TransferLibrary
 
                 foreach (PoliceSurrogate pol in police)
                 {
-                    // iez holds the policy being processed. IslemBasEkResimIndir reads it to fill
+                    // currentPolicy holds the policy being processed. IslemBasEkResimIndir reads it to fill
                     // the attachment record, so it must be set before that call.
-                    iez = pol;
+                    currentPolicy = pol;
 
                     // Seven form posts go to the same endpoint, and their responses are discarded.
                     // Two of them wrap PoliceNo and YenilemeNo between a prefix and a shared
-                    // suffix. Each post sends ifi in its Referer.
+                    // suffix. Each post sends documentId in its Referer.
                     CompleteRequest(bv.bit(-1534267539));
                     CompleteRequest(bv.bit(-1534267723) + pol.PoliceNo + bv.bit(-1534202819));
                     CompleteRequest(bv.bit(-1534267709) + pol.YenilemeNo + bv.bit(-1534202819));
@@ -159,7 +159,7 @@ namespace TransferLibrary
                     CompleteRequest(bv.bit(-1534268274));
                     // The loop body is empty. Each pass sends a new poll request and stops once
                     // the response no longer contains the wait marker, and each pass also
-                    // refreshes link1 and, when found, ifl.
+                    // refreshes link1 and, when found, documentPageValue.
                     bool p = false;
                     while (p = IslemBekleniyor())
                     {
@@ -167,8 +167,8 @@ namespace TransferLibrary
 
                     // These three run in this order because IslemBasPostLoad reuses the link1 that
                     // IslemBasDessiz just computed in its Referer. IslemBasEkResimIndir then
-                    // replaces ifl with the local file path, so the next policy depends on the
-                    // poll loop setting ifl again.
+                    // replaces documentPageValue with the local file path, so the next policy depends on the
+                    // poll loop setting documentPageValue again.
                     IslemBasDessiz();
                     IslemBasPostLoad();
                     IslemBasEkResimIndir();
@@ -235,10 +235,10 @@ namespace TransferLibrary
             Debug.WriteLine(header + newLine);
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
-            string dogusum = sr.ReadToEnd();
+            string responseText = sr.ReadToEnd();
             response.Close();
 
-            Debug.WriteLine(dogusum + newLine);
+            Debug.WriteLine(responseText + newLine);
         }
 
         /// <summary>
@@ -278,13 +278,13 @@ namespace TransferLibrary
             Debug.WriteLine(header + newLine);
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
-            string dogusum = sr.ReadToEnd();
+            string responseText = sr.ReadToEnd();
             response.Close();
         }
 
         /// <summary>
         /// Builds a timestamp text from the current moment, requests a page with it and extracts
-        /// ifi from the response. Every later step needs ifi.
+        /// documentId from the response. Every later step needs documentId.
         /// </summary>
         private void IslemBasIslemNot()
         {
@@ -344,33 +344,33 @@ namespace TransferLibrary
             Debug.WriteLine(header + newLine);
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
-            string dogusum = sr.ReadToEnd();
+            string responseText = sr.ReadToEnd();
             response.Close();
             {
                 var withBlock = this;
                 // The comparison is greater than 1, so a marker found at index 0 or 1 is ignored
-                // as if it were missing, and ifi then keeps whatever value it had.
-                if (dogusum.IndexOf(bv.bit(-1534202071)) > 1)
+                // as if it were missing, and documentId then keeps whatever value it had.
+                if (responseText.IndexOf(bv.bit(-1534202071)) > 1)
                 {
                     int baslama;
                     // Extraction starts 13 characters after the start of the marker and ends at
                     // the next closing text. For a marker at index 100, baslama is 113; if the
-                    // closing text is at 125, ifi gets the 12 characters from 113 to 124.
-                    baslama = dogusum.IndexOf(bv.bit(-1534202071)) + 13;
+                    // closing text is at 125, documentId gets the 12 characters from 113 to 124.
+                    baslama = responseText.IndexOf(bv.bit(-1534202071)) + 13;
                     int son;
-                    son = dogusum.IndexOf(bv.bit(-1534202059), baslama);
-                    withBlock.ifi = dogusum.Substring(baslama, son - baslama);
+                    son = responseText.IndexOf(bv.bit(-1534202059), baslama);
+                    withBlock.documentId = responseText.Substring(baslama, son - baslama);
                 }
             }
         }
 
         /// <summary>
-        /// Loads a page whose address wraps ifi in a fixed prefix and suffix. The same address
+        /// Loads a page whose address wraps documentId in a fixed prefix and suffix. The same address
         /// serves as the Referer of IslemBasMesajLoad, CompleteRequest and IslemBekleniyor.
         /// </summary>
         private void IslemBasMesajKunye()
         {
-            HttpWebRequest req = WebRequest.Create(bv.bit(-1534102366) + ifi + bv.bit(-1534202198)) as HttpWebRequest;
+            HttpWebRequest req = WebRequest.Create(bv.bit(-1534102366) + documentId + bv.bit(-1534202198)) as HttpWebRequest;
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -402,16 +402,16 @@ namespace TransferLibrary
             Debug.WriteLine(header + newLine);
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
-            string dogusum = sr.ReadToEnd();
+            string responseText = sr.ReadToEnd();
             response.Close();
         }
 
         /// <summary>
-        /// A GET to an address ending in ifi. The body is read and discarded.
+        /// A GET to an address ending in documentId. The body is read and discarded.
         /// </summary>
         private void IslemBasMesajLoad()
         {
-            HttpWebRequest req = WebRequest.Create(bv.bit(-1534100626) + ifi) as HttpWebRequest;
+            HttpWebRequest req = WebRequest.Create(bv.bit(-1534100626) + documentId) as HttpWebRequest;
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -433,7 +433,7 @@ namespace TransferLibrary
             req.Accept = bv.bit(-1534224975);
             req.UserAgent = bv.bit(-1534225432);
             req.Host = bv.bit(-1534107544);
-            req.Referer = bv.bit(-1534102366) + ifi + bv.bit(-1534202198);
+            req.Referer = bv.bit(-1534102366) + documentId + bv.bit(-1534202198);
             WebResponse response = req.GetResponse();
             string header = response.Headers.ToString();
 
@@ -441,7 +441,7 @@ namespace TransferLibrary
             Debug.WriteLine(header + newLine);
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
-            string dogusum = sr.ReadToEnd();
+            string responseText = sr.ReadToEnd();
             response.Close();
         }
 
@@ -483,7 +483,7 @@ namespace TransferLibrary
             // byte count written below.
             req.ContentLength = requestBytes.Length;
             req.CookieContainer = cookieJar;
-            req.Referer = bv.bit(-1534102366) + ifi + bv.bit(-1534202198);
+            req.Referer = bv.bit(-1534102366) + documentId + bv.bit(-1534202198);
             req.Accept = bv.bit(-1534225535);
             req.UserAgent = bv.bit(-1534225432);
             req.ContentType = bv.bit(-1534225513);
@@ -505,7 +505,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Sends one poll request and returns true while the response still contains the wait
-        /// marker. When a second marker is present, it also extracts ifl for the download steps.
+        /// marker. When a second marker is present, it also extracts documentPageValue for the download steps.
         /// </summary>
         private bool IslemBekleniyor()
         {
@@ -529,7 +529,7 @@ namespace TransferLibrary
             // link1 is rebuilt from the current time on every poll, so after the loop it holds the
             // time of the last poll.
             link1 = System.Web.HttpUtility.UrlEncode(ayS + bv.bit(-1534224459) + gunS + bv.bit(-1534224459) + gunn + bv.bit(-1534224459) + saat + bv.bit(-1534224459) + yil);
-            HttpWebRequest req = WebRequest.Create(bv.bit(-1534101377) + ifi + bv.bit(-1534203549) + link1) as HttpWebRequest;
+            HttpWebRequest req = WebRequest.Create(bv.bit(-1534101377) + documentId + bv.bit(-1534203549) + link1) as HttpWebRequest;
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -547,7 +547,7 @@ namespace TransferLibrary
             foreach (kuki kK in kukiler) cookieJar.Add(new Uri(bv.bit(-1534107598)), new Cookie(kK.isim, kK.deger));
 
             req.CookieContainer = cookieJar;
-            req.Referer = bv.bit(-1534102366) + ifi + bv.bit(-1534202198);
+            req.Referer = bv.bit(-1534102366) + documentId + bv.bit(-1534202198);
             req.Method = bv.bit(-1534224965);
             req.Accept = bv.bit(-1534224975);
             req.UserAgent = bv.bit(-1534225432);
@@ -561,34 +561,34 @@ namespace TransferLibrary
             Debug.WriteLine(header + newLine);
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
-            string dogusum = sr.ReadToEnd();
+            string responseText = sr.ReadToEnd();
             response.Close();
             bool donus;
             // Any occurrence of the marker, including at index 0, keeps the polling loop running.
-            donus = dogusum.IndexOf(bv.bit(-1534269297)) > -1;
+            donus = responseText.IndexOf(bv.bit(-1534269297)) > -1;
             {
-                // ifl is taken only when this marker is found past index 0; otherwise ifl keeps
+                // documentPageValue is taken only when this marker is found past index 0; otherwise documentPageValue keeps
                 // its previous value.
-                if (dogusum.IndexOf(bv.bit(-1534269288)) > 0)
+                if (responseText.IndexOf(bv.bit(-1534269288)) > 0)
                 {
                     int baslama;
-                    baslama = dogusum.IndexOf(bv.bit(-1534269202)) + 13;
+                    baslama = responseText.IndexOf(bv.bit(-1534269202)) + 13;
                     int ilk;
                     // Because of the +3, a closing text that is missing gives ilk = 2, and the
                     // next search then starts near the start of the body.
-                    ilk = dogusum.IndexOf(bv.bit(-1534204069), baslama) + 3;
+                    ilk = responseText.IndexOf(bv.bit(-1534204069), baslama) + 3;
                     int son;
                     // Three characters past the end marker are included. For ilk = 50 and the end
-                    // marker at 80, son is 83, so ifl takes 33 characters.
-                    son = dogusum.IndexOf(bv.bit(-1534269288), ilk) + 3;
-                    ifl = dogusum.Substring(ilk, son - ilk);
+                    // marker at 80, son is 83, so documentPageValue takes 33 characters.
+                    son = responseText.IndexOf(bv.bit(-1534269288), ilk) + 3;
+                    documentPageValue = responseText.Substring(ilk, son - ilk);
                 }
                 return donus;
             }
         }
 
         /// <summary>
-        /// Posts a body built around ifi to the same endpoint as CompleteRequest and discards the
+        /// Posts a body built around documentId to the same endpoint as CompleteRequest and discards the
         /// response.
         /// </summary>
         private void IslemBasPostLoad()
@@ -597,7 +597,7 @@ namespace TransferLibrary
             byte[] requestBytes = null;
             CookieContainer cookieJar;
 
-            string sendData = bv.bit(-1534202410) + ifi + bv.bit(-1534269556);
+            string sendData = bv.bit(-1534202410) + documentId + bv.bit(-1534269556);
             requestBytes = Encoding.UTF8.GetBytes(sendData);
             req = WebRequest.Create(bv.bit(-1534100770)) as HttpWebRequest;
 
@@ -625,7 +625,7 @@ namespace TransferLibrary
             
             // The Referer repeats the address IslemBasDessiz just requested, including its link1.
             // This only holds if IslemBasDessiz ran right before.
-            req.Referer = bv.bit(-1534102336) + ifi + bv.bit(-1534269336) + ifl + bv.bit(-1534269327) + link1 + bv.bit(-1534269507) + link1;
+            req.Referer = bv.bit(-1534102336) + documentId + bv.bit(-1534269336) + documentPageValue + bv.bit(-1534269327) + link1 + bv.bit(-1534269507) + link1;
             req.Accept = bv.bit(-1534225535);
             req.UserAgent = bv.bit(-1534225432);
             req.ContentType = bv.bit(-1534225513);
@@ -641,7 +641,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Rebuilds link1 from the current time and requests a page whose address combines ifi, ifl
+        /// Rebuilds link1 from the current time and requests a page whose address combines documentId, documentPageValue
         /// and that link1 twice.
         /// </summary>
         private void IslemBasDessiz()
@@ -664,7 +664,7 @@ namespace TransferLibrary
 
 
 
-            HttpWebRequest req = WebRequest.Create(bv.bit(-1534102336) + ifi + bv.bit(-1534269336) + ifl + bv.bit(-1534269327) + link1 + bv.bit(-1534269507) + link1) as HttpWebRequest;
+            HttpWebRequest req = WebRequest.Create(bv.bit(-1534102336) + documentId + bv.bit(-1534269336) + documentPageValue + bv.bit(-1534269327) + link1 + bv.bit(-1534269507) + link1) as HttpWebRequest;
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -693,13 +693,13 @@ namespace TransferLibrary
             Debug.WriteLine(header + newLine);
 
             StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
-            string dogusum = sr.ReadToEnd();
+            string responseText = sr.ReadToEnd();
             response.Close();
         }
 
         /// <summary>
-        /// Downloads the document named by ifi and ifl, saves it under the temp folder and adds it
-        /// as an attachment of iez to ekler. Any failure inside the try block is swallowed, so the
+        /// Downloads the document named by documentId and documentPageValue, saves it under the temp folder and adds it
+        /// as an attachment of currentPolicy to ekler. Any failure inside the try block is swallowed, so the
         /// caller continues with the next policy.
         /// </summary>
         private void IslemBasEkResimIndir()
@@ -719,12 +719,12 @@ namespace TransferLibrary
             string ayS = dateTimePart.ToString(bv.bit(-1534225695), CultureInfo.InvariantCulture);
 
             // link1 is rebuilt here but used only in the Referer; the download address itself
-            // depends only on ifi and ifl.
+            // depends only on documentId and documentPageValue.
             link1 = System.Web.HttpUtility.UrlEncode(ayS + bv.bit(-1534224459) + gunS + bv.bit(-1534224459) + gunn + bv.bit(-1534224459) + saat + bv.bit(-1534224459) + yil);
 
             HttpWebRequest req = WebRequest.Create(
                         bv.bit(-1534102432) +
-                        ifi + bv.bit(-1534269336) + ifl + bv.bit(-1534269631)) as HttpWebRequest;
+                        documentId + bv.bit(-1534269336) + documentPageValue + bv.bit(-1534269631)) as HttpWebRequest;
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -748,7 +748,7 @@ namespace TransferLibrary
             req.Host = bv.bit(-1534107544);
             req.Referer =
                                 bv.bit(-1534102336) +
-                                ifi + bv.bit(-1534269336) + ifl + bv.bit(-1534269327) + link1 +
+                                documentId + bv.bit(-1534269336) + documentPageValue + bv.bit(-1534269327) + link1 +
                                 bv.bit(-1534269507) + link1;
 
             WebResponse response = req.GetResponse();
@@ -761,45 +761,45 @@ namespace TransferLibrary
             StreamReader sr = new System.IO.StreamReader(str);
 
 
-            int x;
-            int t;
+            int ilk;
+            int son;
             try
             {
                 #region zur_sbr
 			
 				
-				// x and t are the positions of two markers inside ifl. If either is missing or t
-				// is before x, Substring throws and the method ends without attaching anything.
-				x = ifl.IndexOf(bv.bit(-1534269763));
-                t = ifl.IndexOf(bv.bit(-1534203857));
-                // The file path is the temp folder followed by a prefix, the slice of ifl between
-                // the markers and a suffix. From this point ifl holds the local path instead of
+				// ilk and son are the positions of two markers inside documentPageValue. If either is missing or son
+				// is before ilk, Substring throws and the method ends without attaching anything.
+				ilk = documentPageValue.IndexOf(bv.bit(-1534269763));
+                son = documentPageValue.IndexOf(bv.bit(-1534203857));
+                // The file path is the temp folder followed by a prefix, the slice of documentPageValue between
+                // the markers and a suffix. From this point documentPageValue holds the local path instead of
                 // the portal value.
-                ifl = Path.Combine(new string[] { Path.GetTempPath() }) + bv.bit(-1534213410) + ifl.Substring(x, t - x) + bv.bit(-1534213586);
+                documentPageValue = Path.Combine(new string[] { Path.GetTempPath() }) + bv.bit(-1534213410) + documentPageValue.Substring(ilk, son - ilk) + bv.bit(-1534213586);
                 string tempKlasor = Path.GetFullPath(Path.GetTempPath());
                 // The combined path is resolved to a full path. If the slice contains segments
                 // that lead out of the temp folder, the method returns without saving. For
                 // example, C:\Temp\ plus "..\x" resolves to C:\x and is rejected.
-                if (!Path.GetFullPath(ifl).StartsWith(tempKlasor, StringComparison.OrdinalIgnoreCase))
+                if (!Path.GetFullPath(documentPageValue).StartsWith(tempKlasor, StringComparison.OrdinalIgnoreCase))
                     return;
                 // The response stream and the target path go to CopyStreamFile. The file is read
                 // back from that path below, so it must exist there after this call.
-                CopyStreamFile(str, ifl);
+                CopyStreamFile(str, documentPageValue);
                 response.Close();
-                Debug.WriteLine(ifl);
-                iez.Dokuman = ifl;
+                Debug.WriteLine(documentPageValue);
+                currentPolicy.Dokuman = documentPageValue;
 
    
-                // The attachment record copies the identifiers of the current policy from iez and
+                // The attachment record copies the identifiers of the current policy from currentPolicy and
                 // stores the local path as its description.
                 var p = new PoliceEklerSurregate();
-                p.PoliceID = iez.PolId;
-                p.Aciklama = ifl;
-                p.PoliceNo = iez.PoliceNo;
-                p.ZeyilNo = iez.ZeyilNo;
-                p.MusID=iez.MusID;
+                p.PoliceID = currentPolicy.PolId;
+                p.Aciklama = documentPageValue;
+                p.PoliceNo = currentPolicy.PoliceNo;
+                p.ZeyilNo = currentPolicy.ZeyilNo;
+                p.MusID=currentPolicy.MusID;
 
-                FileStream fs = new FileStream(ifl, FileMode.Open, FileAccess.Read);
+                FileStream fs = new FileStream(documentPageValue, FileMode.Open, FileAccess.Read);
                 BinaryReader br = new BinaryReader(fs);
                 // The whole file is loaded into memory. The cast to Int32 turns a length above
                 // int.MaxValue negative, ReadBytes then throws, and the empty catch swallows it.
@@ -809,9 +809,9 @@ namespace TransferLibrary
 
 
                 p.Dosya = resimVeri;
-                p.DosyaAdi = System.IO.Path.GetFileName(ifl);
+                p.DosyaAdi = System.IO.Path.GetFileName(documentPageValue);
                 // GetExtension includes the leading period, so a path ending in "a.b" gives ".b".
-                p.DosyaUzanti = System.IO.Path.GetExtension(ifl);
+                p.DosyaUzanti = System.IO.Path.GetExtension(documentPageValue);
                 ekler.Add(p);
 
 

@@ -1,10 +1,10 @@
 /*
  * Drives the portal's document screens over plain HTTP for each policy in police, and turns each
  * downloaded PDF into an attachment record in ekler. pdftransfer is the entry point. After the
- * login steps it runs npd through nph once, which leaves the document id in kef and a timestamp
- * token in link2. Then, for each policy, it posts the form fields through noy, polls npc until the
- * document is done, and finishes with npi, npj and npk. All requests share the cookie list keg,
- * the proxy settings and the fields kef, kei, link2 and keb, so the calls must keep this order
+ * login steps it runs OpenModuleMenu through nph once, which leaves the document id in documentId and a timestamp
+ * token in link2. Then, for each policy, it posts the form fields through PostForm, polls IslemBekleniyor until the
+ * document is done, and finishes with npi, npj and DownloadDocument. All requests share the cookie list kukiler,
+ * the proxy settings and the fields documentId, documentPageValue, link2 and currentPolicy, so the calls must keep this order
  * because each step reads values an earlier one wrote.
  */
 using Microsoft.Office.Interop.Excel;
@@ -29,7 +29,7 @@ namespace TransferLibrary
     {	
 		/// <summary>
 		/// Holds one cookie as a name and value. Every request builds its own cookie container from
-		/// the keg list of these, so a cookie is sent only if it is in keg when the step runs.
+		/// the kukiler list of these, so a cookie is sent only if it is in kukiler when the step runs.
 		/// </summary>
 		public class kuki
 		{
@@ -49,44 +49,44 @@ namespace TransferLibrary
 				login1();
 				login2();
 				login3();
-				kek();
-				// npf must run before npg and nph. It sets kef, which both of them put into their
-				// URLs, and link2, which npg sends in its referer.
-				npd();
+				login4();
+				// ReadDocumentId must run before OpenDocumentFrame and nph. It sets documentId, which both of them put into their
+				// URLs, and link2, which OpenDocumentFrame sends in its referer.
+				OpenModuleMenu();
 				npe();
-				npf();
-				npg();
+				ReadDocumentId();
+				OpenDocumentFrame();
 				nph();
 
-				// Every policy reuses the kef value found once before the loop; only keb, kei and
+				// Every policy reuses the documentId value found once before the loop; only currentPolicy, documentPageValue and
 				// link2 change from one iteration to the next.
-				foreach (PoliceSurrogate nb in police)
+				foreach (PoliceSurrogate pol in police)
 				{
-					// npk reads keb to fill the attachment record, so keb must point at the
+					// DownloadDocument reads currentPolicy to fill the attachment record, so currentPolicy must point at the
 					// current policy before the download.
-					keb = nb;
+					currentPolicy = pol;
 					// Seven form posts in a fixed order. The second and third embed the current
 					// policy's PoliceNo and YenilemeNo values, and the responses are not used.
-					noy(bv.bit(-1534267539));
-					noy(bv.bit(-1534267723) + nb.PoliceNo + bv.bit(-1534202819));
-					noy(bv.bit(-1534148174) + nb.YenilemeNo + bv.bit(-1534202819));
-					noy(bv.bit(-1534267888));
-					noy(bv.bit(-1534267979));
-					noy(bv.bit(-1534148129));
-					noy(bv.bit(-1534268274));
-					// Polls npc with no pause between requests. The loop repeats while the page
-					// contains kapatilmali and stops at the first page without it, and npc may
-					// update kei along the way.
+					PostForm(bv.bit(-1534267539));
+					PostForm(bv.bit(-1534267723) + pol.PoliceNo + bv.bit(-1534202819));
+					PostForm(bv.bit(-1534148174) + pol.YenilemeNo + bv.bit(-1534202819));
+					PostForm(bv.bit(-1534267888));
+					PostForm(bv.bit(-1534267979));
+					PostForm(bv.bit(-1534148129));
+					PostForm(bv.bit(-1534268274));
+					// Polls IslemBekleniyor with no pause between requests. The loop repeats while the page
+					// contains kapatilmali and stops at the first page without it, and IslemBekleniyor may
+					// update documentPageValue along the way.
 					bool devam = true;
 					while (devam)
 					{
-						devam = npc();
+						devam = IslemBekleniyor();
 					}
-					// npi, npj and npk all use kei, so they must follow the poll; npk also
-					// replaces kei with a local file path.
+					// npi, npj and DownloadDocument all use documentPageValue, so they must follow the poll; DownloadDocument also
+					// replaces documentPageValue with a local file path.
 					npi();
 					npj();
-					npk();
+					DownloadDocument();
 				}
 
 				// A null Muhasebeci on any policy makes the result true; an empty police list
@@ -104,7 +104,7 @@ namespace TransferLibrary
 			return sonuc;
 		}        
 
-		void npd()
+		void OpenModuleMenu()
 		{
 			// Opens the module menu page with a GET and keeps nothing from the response.
 			// GetResponse throws on an error status, and pdftransfer's catch then ends the run.
@@ -121,10 +121,10 @@ namespace TransferLibrary
 				request.Proxy = proxyObject;
 			}
 
-			// The container is created fresh for every request and filled from keg, so cookies
-			// this response sets are not added to keg by this method.
+			// The container is created fresh for every request and filled from kukiler, so cookies
+			// this response sets are not added to kukiler by this method.
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -145,7 +145,7 @@ namespace TransferLibrary
 		void npe()
 		{
 			// Another GET whose response is read and dropped. It is sent with the same cookies,
-			// proxy choice and referer as npd, and runs right after it.
+			// proxy choice and referer as OpenModuleMenu, and runs right after it.
 			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534148369));
 			if (isProxy || Degiskenler.isProxySifreKullan)
 			{
@@ -158,7 +158,7 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -176,7 +176,7 @@ namespace TransferLibrary
 			string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
 			response.Close();
 		}
-		void npf()
+		void ReadDocumentId()
 		{
 			DateTime dt = DateTime.Now;
 			int yil = dt.Year;
@@ -205,7 +205,7 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -223,24 +223,24 @@ namespace TransferLibrary
 			{
 				string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
 				response.Close();
-				// Cuts kef from the page. It starts 13 characters after the start of the marker
+				// Cuts documentId from the page. It starts 13 characters after the start of the marker
 				// and ends just before the next KARGO_MANIFESTO_ALBARAN. For example, a marker at
-				// 100 and an end marker at 150 give first 113 and a 37-character kef. If the end
-				// marker is missing, Substring throws. If the marker itself is missing, kef keeps
+				// 100 and an end marker at 150 give first 113 and a 37-character documentId. If the end
+				// marker is missing, Substring throws. If the marker itself is missing, documentId keeps
 				// its earlier value.
 				if (responseText.IndexOf("Stok Kartı No:") >1)
 				{
 					int first = responseText.IndexOf("Stok Kartı No:") + 13;
 					int last = responseText.IndexOf("KARGO_MANIFESTO_ALBARAN", first);
-					kef = responseText.Substring(first, last - first);
+					documentId = responseText.Substring(first, last - first);
 				}
 			}
 		}
-		void npg()
+		void OpenDocumentFrame()
 		{
-			// Opens the document-creation frame for kef. Its referer is npf's URL with the link2
-			// value npf built.
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://203.0.113.10:7002/erp/TUR_ETS/AppFrame?SessionId=SESSION_ID_PLACEHOLDER&Application=BEL&Module=BEL&Module_Group=OPR&Module_Node=OLUSTUR&BELGE_ID=" + kef + "&PTP_FLOW=PTP_BELGE&MFW_MENU_NAME=DOKUMANLAR&dynform=&sys_client=web");
+			// Opens the document-creation frame for documentId. Its referer is ReadDocumentId's URL with the link2
+			// value ReadDocumentId built.
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://203.0.113.10:7002/erp/TUR_ETS/AppFrame?SessionId=SESSION_ID_PLACEHOLDER&Application=BEL&Module=BEL&Module_Group=OPR&Module_Node=OLUSTUR&BELGE_ID=" + documentId + "&PTP_FLOW=PTP_BELGE&MFW_MENU_NAME=DOKUMANLAR&dynform=&sys_client=web");
 			if (isProxy || Degiskenler.isProxySifreKullan)
 			{
 				WebProxy proxyObject = new WebProxy(proxy, true);
@@ -252,7 +252,7 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -272,9 +272,9 @@ namespace TransferLibrary
 		}
 		void nph()
 		{
-			// A GET keyed by kef whose referer is exactly npg's URL, following the navigation
-			// order npg then nph.
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + kef);
+			// A GET keyed by documentId whose referer is exactly OpenDocumentFrame's URL, following the navigation
+			// order OpenDocumentFrame then nph.
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + documentId);
 			if (isProxy || Degiskenler.isProxySifreKullan)
 			{
 				WebProxy proxyObject = new WebProxy(proxy, true);
@@ -286,7 +286,7 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -295,7 +295,7 @@ namespace TransferLibrary
 			request.Accept = "text/html";
 			request.UserAgent = "Mozilla/5.0 (Windows NT 6.1; Trident/7.0; rv:11.0) like Gecko";
 			request.Host = "203.0.113.10:7002";
-			request.Referer = "http://203.0.113.10:7002/erp/TUR_ETS/AppFrame?SessionId=SESSION_ID_PLACEHOLDER&Application=BEL&Module=BEL&Module_Group=OPR&Module_Node=OLUSTUR&BELGE_ID=" + kef + "&PTP_FLOW=PTP_BELGE&MFW_MENU_NAME=DOKUMANLAR&dynform=&sys_client=web";
+			request.Referer = "http://203.0.113.10:7002/erp/TUR_ETS/AppFrame?SessionId=SESSION_ID_PLACEHOLDER&Application=BEL&Module=BEL&Module_Group=OPR&Module_Node=OLUSTUR&BELGE_ID=" + documentId + "&PTP_FLOW=PTP_BELGE&MFW_MENU_NAME=DOKUMANLAR&dynform=&sys_client=web";
 			WebResponse response = request.GetResponse();
 			string headerText = response.Headers.ToString();
 
@@ -310,9 +310,9 @@ namespace TransferLibrary
 		/// are not followed, so a redirect reply's own body comes back. The request is encoded as
 		/// UTF-8, but the reply is decoded as ISO-8859-9.
 		/// </summary>
-		string noy(string ora)
+		string PostForm(string formBody)
 		{
-			string postData = ora;
+			string postData = formBody;
 			// ContentLength is the UTF-8 byte count, not the string length. For example, a dotless
 			// ı in a policy value counts as two bytes.
 			byte[] data = Encoding.UTF8.GetBytes(postData);
@@ -329,7 +329,7 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -337,7 +337,7 @@ namespace TransferLibrary
 			request.Method = "POST";
 			request.ContentLength = data.Length;
 			request.CookieContainer = StoredCookies;
-			request.Referer = "http://203.0.113.10:7002/erp/TUR_ETS/AppFrame?SessionId=SESSION_ID_PLACEHOLDER&Application=BEL&Module=BEL&Module_Group=OPR&Module_Node=OLUSTUR&BELGE_ID=" + kef + "&PTP_FLOW=PTP_BELGE&MFW_MENU_NAME=DOKUMANLAR&dynform=&sys_client=web";
+			request.Referer = "http://203.0.113.10:7002/erp/TUR_ETS/AppFrame?SessionId=SESSION_ID_PLACEHOLDER&Application=BEL&Module=BEL&Module_Group=OPR&Module_Node=OLUSTUR&BELGE_ID=" + documentId + "&PTP_FLOW=PTP_BELGE&MFW_MENU_NAME=DOKUMANLAR&dynform=&sys_client=web";
 			request.Accept = "text/html, application/xhtml+xml, image/jxr, */*";
 			request.UserAgent = "Mozilla/5.0 (Windows NT 6.1; Trident/7.0; rv:11.0) like Gecko";
 			request.ContentType = "application/x-www-form-urlencoded";
@@ -356,10 +356,10 @@ namespace TransferLibrary
 			return responseText;
 		}
 		/// <summary>
-		/// Requests the status page for kef and returns true while the page contains kapatilmali,
+		/// Requests the status page for documentId and returns true while the page contains kapatilmali,
 		/// which keeps pdftransfer's loop running.
 		/// </summary>
-		bool npc()
+		bool IslemBekleniyor()
 		{
 			DateTime dt = DateTime.Now;
 			int yil = dt.Year;
@@ -370,7 +370,7 @@ namespace TransferLibrary
 			string aday = new DateTime(yil, ay, gun).ToString("MMM", CultureInfo.InvariantCulture);
 			string aygun = new DateTime(yil, ay, gun).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
 			link2 = System.Web.HttpUtility.UrlEncode(aygun + "+" + aday + "+" + gunb + "+" + saat + "+" + yil.ToString());
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534148049) + kef + bv.bit(-1534203549) + link2);
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534148049) + documentId + bv.bit(-1534203549) + link2);
 
 			if (isProxy || Degiskenler.isProxySifreKullan)
 			{
@@ -383,12 +383,12 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
 			request.CookieContainer = StoredCookies;
-			request.Referer = "http://203.0.113.10:7002/erp/TUR_ETS/AppFrame?SessionId=SESSION_ID_PLACEHOLDER&Application=BEL&Module=BEL&Module_Group=OPR&Module_Node=OLUSTUR&BELGE_ID=" + kef + "&PTP_FLOW=PTP_BELGE&MFW_MENU_NAME=DOKUMANLAR&dynform=&sys_client=web";
+			request.Referer = "http://203.0.113.10:7002/erp/TUR_ETS/AppFrame?SessionId=SESSION_ID_PLACEHOLDER&Application=BEL&Module=BEL&Module_Group=OPR&Module_Node=OLUSTUR&BELGE_ID=" + documentId + "&PTP_FLOW=PTP_BELGE&MFW_MENU_NAME=DOKUMANLAR&dynform=&sys_client=web";
 			request.Method = "GET";
 			request.Accept = "text/html";
 			request.UserAgent = "Mozilla/5.0 (Windows NT 6.1; Trident/7.0; rv:11.0) like Gecko";
@@ -403,18 +403,18 @@ namespace TransferLibrary
 				string responseText = new System.IO.StreamReader(response.GetResponseStream()).ReadToEnd();
 				response.Close();
 				bool sonuc = responseText.IndexOf("kapatilmali") > -1;
-				// When the redirect marker appears past index 0, kei is cut from the page. first
+				// When the redirect marker appears past index 0, documentPageValue is cut from the page. first
 				// is 13 past the start of another marker, last is 3 past the next character 3
 				// after first, and the cut ends 3 characters into the following
 				// MFW_REDIRECT_TO_ETS_DIRECT. For example, 200 gives first 213, a 3 at 220 gives
-				// last 223, and the redirect marker at 260 gives last2 263, so kei has 40
-				// characters. Without the redirect marker, kei keeps its earlier value.
+				// last 223, and the redirect marker at 260 gives last2 263, so documentPageValue has 40
+				// characters. Without the redirect marker, documentPageValue keeps its earlier value.
 				if (responseText.IndexOf("MFW_REDIRECT_TO_ETS_DIRECT") > 0)
 				{
 					int first = responseText.IndexOf(bv.bit(-1534269202)) + 13;
 					int last = responseText.IndexOf("3", first) + 3;
 					int last2 = responseText.IndexOf("MFW_REDIRECT_TO_ETS_DIRECT", last) + 3;
-					kei = responseText.Substring(last, last2 - last);
+					documentPageValue = responseText.Substring(last, last2 - last);
 				}
 				return sonuc;
 			}
@@ -430,9 +430,9 @@ namespace TransferLibrary
 			string aday = new DateTime(yil, ay, gun).ToString("MMM", CultureInfo.InvariantCulture);
 			string aygun = new DateTime(yil, ay, gun).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
 			link2 = System.Web.HttpUtility.UrlEncode(aygun + "+" + aday + "+" + gunb + "+" + saat + "+" + yil.ToString());
-			// npj sends this same URL as its referer, with this same link2. npk rebuilds link2
+			// npj sends this same URL as its referer, with this same link2. DownloadDocument rebuilds link2
 			// first, so its referer carries a later time.
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534140601) + kef + bv.bit(-1534269336) + kei + bv.bit(-1534269327) + link2 + bv.bit(-1534269507) + link2);
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534140601) + documentId + bv.bit(-1534269336) + documentPageValue + bv.bit(-1534269327) + link2 + bv.bit(-1534269507) + link2);
 
 			if (isProxy || Degiskenler.isProxySifreKullan)
 			{
@@ -445,7 +445,7 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -463,12 +463,12 @@ namespace TransferLibrary
 			response.Close();
 		}
 		/// <summary>
-		/// Posts the BELGE_ID form for kef to the same address noy uses, without following
+		/// Posts the BELGE_ID form for documentId to the same address PostForm uses, without following
 		/// redirects. It decodes the reply as ISO-8859-9 and keeps nothing from it.
 		/// </summary>
 		void npj()
 		{
-			string postData = "BELGE_ID=" + kef + "&PTP_FLOW=PTP_BELGE&sys_client=web";
+			string postData = "BELGE_ID=" + documentId + "&PTP_FLOW=PTP_BELGE&sys_client=web";
 			byte[] data = Encoding.UTF8.GetBytes(postData);
 
 			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147247));
@@ -483,7 +483,7 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -491,7 +491,7 @@ namespace TransferLibrary
 			request.Method = "POST";
 			request.ContentLength = data.Length;
 			request.CookieContainer = StoredCookies;
-			request.Referer = bv.bit(-1534140601) + kef + bv.bit(-1534269336) + kei + bv.bit(-1534269327) + link2 + bv.bit(-1534269507) + link2;
+			request.Referer = bv.bit(-1534140601) + documentId + bv.bit(-1534269336) + documentPageValue + bv.bit(-1534269327) + link2 + bv.bit(-1534269507) + link2;
 			request.Accept = "text/html, application/xhtml+xml, image/jxr, */*";
 			request.UserAgent = "Mozilla/5.0 (Windows NT 6.1; Trident/7.0; rv:11.0) like Gecko";
 			request.ContentType = "application/x-www-form-urlencoded";
@@ -508,12 +508,12 @@ namespace TransferLibrary
 			response.Close();
 		}
 		/// <summary>
-		/// Downloads the document for kef and kei, saves it under the temp folder, and appends an
-		/// attachment record for keb to ekler. Failures inside the try are swallowed, so that
+		/// Downloads the document for documentId and documentPageValue, saves it under the temp folder, and appends an
+		/// attachment record for currentPolicy to ekler. Failures inside the try are swallowed, so that
 		/// policy just gets no attachment and the loop goes on. An error from GetResponse, which is
 		/// outside the try, still ends pdftransfer.
 		/// </summary>
-		void npk()
+		void DownloadDocument()
 		{
 			DateTime dt = DateTime.Now;
 			int yil = dt.Year;
@@ -524,7 +524,7 @@ namespace TransferLibrary
 			string aday = new DateTime(yil, ay, gun).ToString("MMM", CultureInfo.InvariantCulture);
 			string aygun = new DateTime(yil, ay, gun).ToString("dd-MM-yyyy", CultureInfo.InvariantCulture);
 			link2 = System.Web.HttpUtility.UrlEncode(aygun + "+" + aday + "+" + gunb + "+" + saat + "+" + yil.ToString());
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534140693) + kef + bv.bit(-1534269336) + kei + bv.bit(-1534269631));
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(bv.bit(-1534140693) + documentId + bv.bit(-1534269336) + documentPageValue + bv.bit(-1534269631));
 
 			if (isProxy || Degiskenler.isProxySifreKullan)
 			{
@@ -537,7 +537,7 @@ namespace TransferLibrary
 			}
 
 			CookieContainer StoredCookies = new CookieContainer();
-			foreach (kuki cook in keg)
+			foreach (kuki cook in kukiler)
 			{
 				StoredCookies.Add(new Uri("http://203.0.113.10:7002"), new Cookie(cook.isim, cook.deger));
 			}
@@ -546,7 +546,7 @@ namespace TransferLibrary
 			request.Accept = "text/html";
 			request.UserAgent = "Mozilla/5.0 (Windows NT 6.1; Trident/7.0; rv:11.0) like Gecko";
 			request.Host = "203.0.113.10:7002";
-			request.Referer = bv.bit(-1534140601) + kef + bv.bit(-1534269336) + kei + bv.bit(-1534269327) + link2 + bv.bit(-1534269507) + link2;
+			request.Referer = bv.bit(-1534140601) + documentId + bv.bit(-1534269336) + documentPageValue + bv.bit(-1534269327) + link2 + bv.bit(-1534269507) + link2;
 			WebResponse response = request.GetResponse();
 			string headerText = response.Headers.ToString();
 
@@ -557,40 +557,40 @@ namespace TransferLibrary
 			try
 			{
 
-				// The folder segment is the part of kei from the start of a marker up to the first
+				// The folder segment is the part of documentPageValue from the start of a marker up to the first
 				// &amp;. If either is missing, or &amp; comes first, Substring throws and the
 				// empty catch skips this policy.
-				int first = kei.IndexOf(bv.bit(-1534269763));
+				int first = documentPageValue.IndexOf(bv.bit(-1534269763));
 
-				int last = kei.IndexOf("&amp;");
+				int last = documentPageValue.IndexOf("&amp;");
 				// Verbatim strings, so the doubled backslashes are literal characters in the path.
 				string klasor = Path.Combine(new string[] { Path.GetTempPath() }) + @"\Dosyalar\\DOSYALAR\\";
-				// kei now holds the full file path, such as the temp path plus
+				// documentPageValue now holds the full file path, such as the temp path plus
 				// Dosyalar\\DOSYALAR\\abc\\Bilgilendirme.pdf for a segment abc. This replaces the
-				// value npc cut from the page.
-				kei = klasor + kei.Substring(first, last - first) + @"\\Bilgilendirme.pdf";
+				// value IslemBekleniyor cut from the page.
+				documentPageValue = klasor + documentPageValue.Substring(first, last - first) + @"\\Bilgilendirme.pdf";
 				// Rejects any segment that resolves outside the folder, for example one containing
 				// ..\. The IOException lands in the empty catch, so nothing is written and no
 				// record is added.
-				if (!Path.GetFullPath(kei).StartsWith(Path.GetFullPath(klasor), StringComparison.OrdinalIgnoreCase))
+				if (!Path.GetFullPath(documentPageValue).StartsWith(Path.GetFullPath(klasor), StringComparison.OrdinalIgnoreCase))
 				{
 					throw new IOException();
 				}
 				// The response stream is passed over unread; sr wraps it but never reads from it.
-				CopyStreamFile(s, kei);
+				CopyStreamFile(s, documentPageValue);
 				response.Close();
-				keb.Dokuman = kei;
+				currentPolicy.Dokuman = documentPageValue;
 				PoliceEklerSurregate PoliceEkler = new PoliceEklerSurregate();
-				PoliceEkler.PoliceID = keb.PolId;
-				PoliceEkler.Aciklama = kei; //dosyanın tam yolu
-				PoliceEkler.PoliceNo = keb.PoliceNo;
-				PoliceEkler.ZeyilNo = keb.ZeyilNo;
-				PoliceEkler.MusID = keb.MusID;
+				PoliceEkler.PoliceID = currentPolicy.PolId;
+				PoliceEkler.Aciklama = documentPageValue; //dosyanın tam yolu
+				PoliceEkler.PoliceNo = currentPolicy.PoliceNo;
+				PoliceEkler.ZeyilNo = currentPolicy.ZeyilNo;
+				PoliceEkler.MusID = currentPolicy.MusID;
 
 
 				// Reads the saved file back in full to fill Dosya. The length is cast to Int32, so
 				// this read assumes a file smaller than 2 GB.
-				FileStream fs = new FileStream(kei, FileMode.Open, FileAccess.Read);
+				FileStream fs = new FileStream(documentPageValue, FileMode.Open, FileAccess.Read);
 				BinaryReader br = new BinaryReader(fs);
 				Byte[] bin = br.ReadBytes((Int32)fs.Length);
 				br.Close();
@@ -598,8 +598,8 @@ namespace TransferLibrary
 				PoliceEkler.Dosya = bin;
 				// DosyaAdi is always Bilgilendirme.pdf and DosyaUzanti is always .pdf, since the
 				// path ends with that fixed name.
-				PoliceEkler.DosyaAdi = Path.GetFileName(kei);
-				PoliceEkler.DosyaUzanti = Path.GetExtension(kei);
+				PoliceEkler.DosyaAdi = Path.GetFileName(documentPageValue);
+				PoliceEkler.DosyaUzanti = Path.GetExtension(documentPageValue);
 				// The record is added only after every step above has succeeded, so this method
 				// never leaves a half-filled entry in ekler.
 				ekler.Add(PoliceEkler);

@@ -1,8 +1,8 @@
 /*
  * Reads pages from one web host for Quick: each method builds one HttpWebRequest, sends it and
  * returns the whole response body as a string. Every request has the same setup: an optional proxy
- * from proxy and the Degiskenler settings, a fresh cookie container filled from keg, and fixed
- * strings from bv.bit for method, headers and address pieces, with kef spliced into each address
+ * from proxy and the Degiskenler settings, a fresh cookie container filled from kukiler, and fixed
+ * strings from bv.bit for method, headers and address pieces, with documentId spliced into each address
  * or body. Some methods send headers only; others write a UTF-8 body and decode the reply with a
  * named encoding. ket and key store their request address in link, which keu, kev, kew, kex, kez,
  * kfa, kfb, kfc and kfd send as Referer, so one of the two must run before them.
@@ -30,40 +30,40 @@ namespace TransferLibrary
         public string baslangicTarihi = string.Empty;
         public string bitisTarihi = string.Empty;
         /// <summary>
-        /// The policies whose documents pdftransfer fetches, the one being handled (keb), and the
+        /// The policies whose documents pdftransfer fetches, the one being handled (currentPolicy), and the
         /// attachment records it builds.
         /// </summary>
         public List<PoliceSurrogate> police = new List<PoliceSurrogate>();
         public List<PoliceEklerSurregate> ekler = new List<PoliceEklerSurregate>();
-        PoliceSurrogate keb;
+        PoliceSurrogate currentPolicy;
         /// <summary>
-        /// Values the steps pass on (kef the document id, kei the document page value, link the
-        /// last address, link2 the encoded date/time string) and the cookie list keg.
+        /// Values the steps pass on (documentId the document id, documentPageValue the document page value, link the
+        /// last address, link2 the encoded date/time string) and the cookie list kukiler.
         /// </summary>
-        string kef = string.Empty;
-        string kei = string.Empty;
+        string documentId = string.Empty;
+        string documentPageValue = string.Empty;
         string link = string.Empty;
         string link2 = string.Empty;
-        List<kuki> keg = new List<kuki>();
+        List<kuki> kukiler = new List<kuki>();
 
         // There is no address or body for the log-in steps of pdftransfer, so they
         // send nothing.
         void login1() { }
         void login2() { }
         void login3() { }
-        void kek() { }
+        void login4() { }
 
         /// <summary>
-        /// Requests the address made of bv.bit(-1534147075) and kef, the same one keu, kep and kfa
+        /// Requests the address made of bv.bit(-1534147075) and documentId, the same one keu, kep and kfa
         /// request, and returns the body. It differs from kep only in its Referer, which it shares
-        /// with keq and ker. No exception is caught here, so a network failure or error status
+        /// with keq and baslangicTarihiGonder. No exception is caught here, so a network failure or error status
         /// reaches the caller.
         /// </summary>
         string keo()
         {
-            // If kef turns the joined string into an invalid URI, WebRequest.Create throws
+            // If documentId turns the joined string into an invalid URI, WebRequest.Create throws
             // UriFormatException before anything is sent.
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + kef);
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + documentId);
 
             // The proxy is used when either flag is true, so turning on only the proxy-password
             // setting also sends the request through proxy even when isProxy is false.
@@ -82,12 +82,12 @@ namespace TransferLibrary
             }
 
             // The container is new on every call, so cookies the server sets in this response are
-            // dropped when the method returns, and keg is the only cookie source for every request
+            // dropped when the method returns, and kukiler is the only cookie source for every request
             // in this class.
             CookieContainer cerezler = new CookieContainer();
-            // An empty keg sends the request with no cookies; a null keg throws
+            // An empty kukiler sends the request with no cookies; a null kukiler throws
             // NullReferenceException here, before any network traffic.
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 // Each kuki becomes a Cookie named by isim with value deger, all tied to the one
                 // Uri from bv.bit(-1534146203). A later entry with the same name replaces an
@@ -101,7 +101,7 @@ namespace TransferLibrary
             // This method string is used by every request here that writes no body; the
             // body-writing methods use bv.bit(-1534225524) instead.
             istek.Method = bv.bit(-1534224965);
-            istek.Referer = bv.bit(-1534147155) + kef + bv.bit(-1534202353);
+            istek.Referer = bv.bit(-1534147155) + documentId + bv.bit(-1534202353);
             istek.Accept = bv.bit(-1534224975);
             istek.UserAgent = bv.bit(-1534225432);
             // Host is set explicitly, so the Host header does not have to match the host part of
@@ -124,11 +124,11 @@ namespace TransferLibrary
 
         /// <summary>
         /// Sends the same request as keo to the same address, except that the Referer is built from
-        /// bv.bit(-1534147061), kef and bv.bit(-1534202198), the pieces kes and ket also use.
+        /// bv.bit(-1534147061), documentId and bv.bit(-1534202198), the pieces bitisTarihiGonder and ket also use.
         /// </summary>
         string kep()
         {
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + kef);
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + documentId);
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -140,7 +140,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -149,7 +149,7 @@ namespace TransferLibrary
             istek.Method = bv.bit(-1534224965);
             // This Referer is the only difference from keo; the method, Accept, user agent, Host
             // and extra header are identical.
-            istek.Referer = bv.bit(-1534147061) + kef + bv.bit(-1534202198);
+            istek.Referer = bv.bit(-1534147061) + documentId + bv.bit(-1534202198);
             istek.Accept = bv.bit(-1534224975);
             istek.UserAgent = bv.bit(-1534225432);
             istek.Host = bv.bit(-1534146108);
@@ -164,16 +164,16 @@ namespace TransferLibrary
 
 
         /// <summary>
-        /// Sends a fixed body built around kef to the address from bv.bit(-1534147247), which ker,
-        /// kes, kev and kex also use, and returns the reply. Unlike the header-only methods it sets
+        /// Sends a fixed body built around documentId to the address from bv.bit(-1534147247), which baslangicTarihiGonder,
+        /// bitisTarihiGonder, kev and kex also use, and returns the reply. Unlike the header-only methods it sets
         /// ContentLength and ContentType, adds two extra headers and writes the body before asking
         /// for the response.
         /// </summary>
         string keq()
         {
-            // kef is placed into the body as it is; nothing here URL-encodes it.
-            string govde = bv.bit(-1534202410) + kef + bv.bit(-1534147297);
-            // ContentLength counts bytes, not characters, so a kef with non-ASCII text makes veri
+            // documentId is placed into the body as it is; nothing here URL-encodes it.
+            string govde = bv.bit(-1534202410) + documentId + bv.bit(-1534147297);
+            // ContentLength counts bytes, not characters, so a documentId with non-ASCII text makes veri
             // longer than govde.
             byte[] veri = Encoding.UTF8.GetBytes(govde);
 
@@ -190,7 +190,7 @@ namespace TransferLibrary
 
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -200,7 +200,7 @@ namespace TransferLibrary
             // request has started throws InvalidOperationException.
             istek.ContentLength = veri.Length;
             istek.CookieContainer = cerezler;
-            istek.Referer = bv.bit(-1534147155) + kef + bv.bit(-1534202353);
+            istek.Referer = bv.bit(-1534147155) + documentId + bv.bit(-1534202353);
             istek.Accept = bv.bit(-1534225535);
             istek.UserAgent = bv.bit(-1534225432);
 
@@ -231,9 +231,9 @@ namespace TransferLibrary
 
         /// <summary>
         /// Same request as keq, but the body also carries baslangicTarihi between a fixed piece
-        /// after kef and a closing piece that kes also uses.
+        /// after documentId and a closing piece that bitisTarihiGonder also uses.
         /// </summary>
-        string ker()
+        string baslangicTarihiGonder()
         {
             // The field itself is rewritten, so the change lasts after the call: a value like
             // a.b.c becomes a/b/c, and a second call finds no dots and leaves it as it is. A null
@@ -243,7 +243,7 @@ namespace TransferLibrary
 
             // The date goes into the body without URL encoding, so its slashes are sent as literal
             // characters.
-            string govde = bv.bit(-1534202410) + kef + bv.bit(-1534147333) + baslangicTarihi + bv.bit(-1534202819);
+            string govde = bv.bit(-1534202410) + documentId + bv.bit(-1534147333) + baslangicTarihi + bv.bit(-1534202819);
             byte[] veri = Encoding.UTF8.GetBytes(govde);
 
             HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147247));
@@ -259,7 +259,7 @@ namespace TransferLibrary
 
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -267,7 +267,7 @@ namespace TransferLibrary
             istek.Method = bv.bit(-1534225524);
             istek.ContentLength = veri.Length;
             istek.CookieContainer = cerezler;
-            istek.Referer = bv.bit(-1534147155) + kef + bv.bit(-1534202353);
+            istek.Referer = bv.bit(-1534147155) + documentId + bv.bit(-1534202353);
             istek.Accept = bv.bit(-1534225535);
             istek.UserAgent = bv.bit(-1534225432);
 
@@ -291,19 +291,19 @@ namespace TransferLibrary
 
 
         /// <summary>
-        /// Counterpart of ker for bitisTarihi: it uses a different fixed piece before the date and
+        /// Counterpart of baslangicTarihiGonder for bitisTarihi: it uses a different fixed piece before the date and
         /// takes kep's Referer instead of keo's.
         /// </summary>
-        string kes()
+        string bitisTarihiGonder()
         {
-            // Same lasting dot-to-slash rewrite as in ker, here on bitisTarihi; null throws before
+            // Same lasting dot-to-slash rewrite as in baslangicTarihiGonder, here on bitisTarihi; null throws before
             // any request.
             bitisTarihi = bitisTarihi.Replace('.', '/');
 
 
-            // Only the piece before the date differs from ker's body; the closing piece
+            // Only the piece before the date differs from baslangicTarihiGonder's body; the closing piece
             // bv.bit(-1534202819) is shared.
-            string govde = bv.bit(-1534202410) + kef + bv.bit(-1534163365) + bitisTarihi + bv.bit(-1534202819);
+            string govde = bv.bit(-1534202410) + documentId + bv.bit(-1534163365) + bitisTarihi + bv.bit(-1534202819);
             byte[] veri = Encoding.UTF8.GetBytes(govde);
 
             HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147247));
@@ -319,7 +319,7 @@ namespace TransferLibrary
 
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -327,9 +327,9 @@ namespace TransferLibrary
             istek.Method = bv.bit(-1534225524);
             istek.ContentLength = veri.Length;
             istek.CookieContainer = cerezler;
-            // This Referer matches kep's, while ker uses keo's, so the start and end date requests
+            // This Referer matches kep's, while baslangicTarihiGonder uses keo's, so the start and end date requests
             // claim different source pages.
-            istek.Referer = bv.bit(-1534147061) + kef + bv.bit(-1534202198);
+            istek.Referer = bv.bit(-1534147061) + documentId + bv.bit(-1534202198);
             istek.Accept = bv.bit(-1534225535);
             istek.UserAgent = bv.bit(-1534225432);
 
@@ -354,7 +354,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Builds a time-stamped value from the current clock, stores it in link2, requests
-        /// bv.bit(-1534147534) + kef + bv.bit(-1534202900) + link2, and records that address in
+        /// bv.bit(-1534147534) + documentId + bv.bit(-1534202900) + link2, and records that address in
         /// link for the later methods that send link as Referer.
         /// </summary>
         string ket()
@@ -387,9 +387,9 @@ namespace TransferLibrary
             // colons from saat are encoded too; HttpUtility.UrlEncode writes spaces as '+'.
             link2 = HttpUtility.UrlEncode(bitis + bv.bit(-1534224459) + baslangic + bv.bit(-1534224459) + gunstr + bv.bit(-1534224459) + saat + bv.bit(-1534224459) + yil.ToString());
 
-            // link2 goes last in the address, after kef and the fixed middle piece; key builds its
+            // link2 goes last in the address, after documentId and the fixed middle piece; key builds its
             // address the same way with a different middle piece.
-            var adres = bv.bit(-1534147534) + kef + bv.bit(-1534202900) + link2;
+            var adres = bv.bit(-1534147534) + documentId + bv.bit(-1534202900) + link2;
             HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(adres);
 
             if (isProxy || Degiskenler.isProxySifreKullan)
@@ -402,14 +402,14 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
             istek.CookieContainer = cerezler;
 
             istek.Method = bv.bit(-1534224965);
-            istek.Referer = bv.bit(-1534147061) + kef + bv.bit(-1534202198);
+            istek.Referer = bv.bit(-1534147061) + documentId + bv.bit(-1534202198);
             istek.Accept = bv.bit(-1534224975);
             istek.UserAgent = bv.bit(-1534225432);
             istek.Host = bv.bit(-1534146108);
@@ -449,7 +449,7 @@ namespace TransferLibrary
             var bitis = tarih.ToString(bv.bit(-1534225695), CultureInfo.InvariantCulture);
             link2 = HttpUtility.UrlEncode(bitis + bv.bit(-1534224459) + baslangic + bv.bit(-1534224459) + gunstr + bv.bit(-1534224459) + saat + bv.bit(-1534224459) + yil.ToString());
 
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + kef);
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + documentId);
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -461,7 +461,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -486,13 +486,13 @@ namespace TransferLibrary
 
 
         /// <summary>
-        /// Sends a fixed body made from kef and bv.bit(-1534147518) to the shared body address,
+        /// Sends a fixed body made from documentId and bv.bit(-1534147518) to the shared body address,
         /// with link as Referer, and returns the reply decoded with the named encoding. It needs
         /// ket or key to have set link first.
         /// </summary>
         string kev()
         {
-            string govde = (bv.bit(-1534202410) + kef + bv.bit(-1534147518));
+            string govde = (bv.bit(-1534202410) + documentId + bv.bit(-1534147518));
 
             byte[] veri = Encoding.UTF8.GetBytes(govde);
 
@@ -510,7 +510,7 @@ namespace TransferLibrary
 
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -543,7 +543,7 @@ namespace TransferLibrary
 
 
         /// <summary>
-        /// Rebuilds link2 from the clock and requests an address in which link2 comes before kef,
+        /// Rebuilds link2 from the clock and requests an address in which link2 comes before documentId,
         /// sending link as Referer. Unlike ket and key it does not change link.
         /// </summary>
         string kew()
@@ -565,10 +565,10 @@ namespace TransferLibrary
             link2 = HttpUtility.UrlEncode(bitis + bv.bit(-1534224459) + baslangic + bv.bit(-1534224459) + gunstr + bv.bit(-1534224459) + saat + bv.bit(-1534224459) + yil.ToString());
 
 
-            // The address is bv.bit(-1534147590) + link2 + bv.bit(-1534203041) + kef +
-            // bv.bit(-1534147838), so link2 appears in the path before kef, the reverse of the
+            // The address is bv.bit(-1534147590) + link2 + bv.bit(-1534203041) + documentId +
+            // bv.bit(-1534147838), so link2 appears in the path before documentId, the reverse of the
             // order in ket and key.
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147590) + link2 + bv.bit(-1534203041) + kef + bv.bit(-1534147838));
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147590) + link2 + bv.bit(-1534203041) + documentId + bv.bit(-1534147838));
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -580,7 +580,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -602,12 +602,12 @@ namespace TransferLibrary
 
 
         /// <summary>
-        /// Same as kev except for the fixed piece after kef in the body, bv.bit(-1534147713); it
+        /// Same as kev except for the fixed piece after documentId in the body, bv.bit(-1534147713); it
         /// also relies on link for its Referer.
         /// </summary>
         string kex()
         {
-            string govde = (bv.bit(-1534202410) + kef + bv.bit(-1534147713));
+            string govde = (bv.bit(-1534202410) + documentId + bv.bit(-1534147713));
 
             byte[] veri = Encoding.UTF8.GetBytes(govde);
 
@@ -625,7 +625,7 @@ namespace TransferLibrary
 
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -681,7 +681,7 @@ namespace TransferLibrary
             var bitis = tarih.ToString(bv.bit(-1534225695), CultureInfo.InvariantCulture);
             link2 = HttpUtility.UrlEncode(bitis + bv.bit(-1534224459) + baslangic + bv.bit(-1534224459) + gunstr + bv.bit(-1534224459) + saat + bv.bit(-1534224459) + yil.ToString());
 
-            var adres = bv.bit(-1534147534) + kef + bv.bit(-1534203169) + link2;
+            var adres = bv.bit(-1534147534) + documentId + bv.bit(-1534203169) + link2;
             HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(adres);
 
             if (isProxy || Degiskenler.isProxySifreKullan)
@@ -694,7 +694,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -718,7 +718,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Updates the progress state, then requests bv.bit(-1534147155) + kef +
+        /// Updates the progress state, then requests bv.bit(-1534147155) + documentId +
         /// bv.bit(-1534203333) with link as Referer and the same two extra headers as key.
         /// </summary>
         string kez()
@@ -727,7 +727,7 @@ namespace TransferLibrary
             // request, so the progress count rises even if the request then fails.
             log = Durum.Log(4);
             barDurum.Durum++;
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147155) + kef + bv.bit(-1534203333));
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147155) + documentId + bv.bit(-1534203333));
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -739,7 +739,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -769,7 +769,7 @@ namespace TransferLibrary
         /// </summary>
         string kfa()
         {
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + kef);
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147075) + documentId);
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -781,7 +781,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -801,15 +801,15 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Requests bv.bit(-1534147155) + kef + bv.bit(-1534203367) with link as Referer and one
+        /// Requests bv.bit(-1534147155) + documentId + bv.bit(-1534203367) with link as Referer and one
         /// extra header; kfc and kfd send the same request, differing only in the last address
         /// piece.
         /// </summary>
         string kfb()
         {
-            // The address starts with the same pieces that keo, keq and ker use for their Referer,
+            // The address starts with the same pieces that keo, keq and baslangicTarihiGonder use for their Referer,
             // followed by this method's own suffix.
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147155) + kef + bv.bit(-1534203367));
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147155) + documentId + bv.bit(-1534203367));
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -821,7 +821,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -848,7 +848,7 @@ namespace TransferLibrary
         /// </summary>
         string kfc()
         {
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147155) + kef + bv.bit(-1534203273));
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147155) + documentId + bv.bit(-1534203273));
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -860,7 +860,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }
@@ -886,7 +886,7 @@ namespace TransferLibrary
         /// </summary>
         string kfd()
         {
-            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147155) + kef + bv.bit(-1534203322));
+            HttpWebRequest istek = (HttpWebRequest)WebRequest.Create(bv.bit(-1534147155) + documentId + bv.bit(-1534203322));
 
             if (isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -898,7 +898,7 @@ namespace TransferLibrary
                 istek.Proxy = proxyAyari;
             }
             CookieContainer cerezler = new CookieContainer();
-            foreach (kuki cerez in keg)
+            foreach (kuki cerez in kukiler)
             {
                 cerezler.Add(new Uri(bv.bit(-1534146203)), new Cookie(cerez.isim, cerez.deger));
             }

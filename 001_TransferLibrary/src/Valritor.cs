@@ -1,10 +1,10 @@
 /*
  * Runs a scripted sign-in across two hosts, sending one HTTP request per method, and then steps
  * through each policy with a series of page requests. State passes between methods only through
- * instance fields. The first page yields the form fields in degerInput1, a token in ejw and a post
- * path in ejx. The login reply yields ejy, and later pages yield ejz, eka, ekb and ekd, each of
+ * instance fields. The first page yields the form fields in degerInput1, a token in loginToken and a post
+ * path in loginPostPath. The login reply yields redirectPath, and later pages yield ticketPath, sfsTicket, timestampQuery and documentId, each of
  * which becomes part of a following request's URL. Every request builds a fresh CookieContainer
- * from the eke list, so cookies carry between steps only through eke. pdftransfer calls the steps
+ * from the kukiler list, so cookies carry between steps only through kukiler. pdftransfer calls the steps
  * in the order they depend on and reports whether a matching policy document was found.
  */
 using System;
@@ -42,22 +42,22 @@ namespace TransferLibrary
         public DateTime bastarih;
         public DateTime bittarih;
         /// <summary>
-        /// The policies whose documents pdftransfer fetches, and the one being handled (ejv).
+        /// The policies whose documents pdftransfer fetches, and the one being handled (currentPolicy).
         /// </summary>
         public List<PoliceSurrogate> police = new List<PoliceSurrogate>();
-        PoliceSurrogate ejv;
+        PoliceSurrogate currentPolicy;
         /// <summary>
-        /// Values the portal steps pass on (see the file's head comment) and the cookie list eke.
+        /// Values the portal steps pass on (see the file's head comment) and the cookie list kukiler.
         /// </summary>
-        string ejw = string.Empty;
-        string ejx = string.Empty;
-        string ejy = string.Empty;
-        string ejz = string.Empty;
-        string eka = string.Empty;
-        string ekb = string.Empty;
-        string ekd = string.Empty;
+        string loginToken = string.Empty;
+        string loginPostPath = string.Empty;
+        string redirectPath = string.Empty;
+        string ticketPath = string.Empty;
+        string sfsTicket = string.Empty;
+        string timestampQuery = string.Empty;
+        string documentId = string.Empty;
         string ekf = string.Empty;
-        List<kuki> eke = new List<kuki>();
+        List<kuki> kukiler = new List<kuki>();
         List<degerler> degerInput1 = new List<degerler>();
 
         public class kuki
@@ -162,35 +162,35 @@ namespace TransferLibrary
 
         /// <summary>
         /// Keeps the cookie of a response header ("name=value", attributes after ';' dropped) in
-        /// eke, so that the next steps send it: a cookie of the same name takes the new value.
+        /// kukiler, so that the next steps send it: a cookie of the same name takes the new value.
         /// </summary>
-        private void ekh(string a)
+        private void kukiAl(string cookieText)
         {
-            if (a.IndexOf(';') > -1)
-                a = a.Substring(0, a.IndexOf(';'));
-            int esittir = a.IndexOf('=');
-            string isim = a.Substring(0, esittir);
-            string deger = a.Substring(esittir + 1);
-            kuki mevcut = this.eke.Find(k => k.isim == isim);
+            if (cookieText.IndexOf(';') > -1)
+                cookieText = cookieText.Substring(0, cookieText.IndexOf(';'));
+            int esittir = cookieText.IndexOf('=');
+            string isim = cookieText.Substring(0, esittir);
+            string deger = cookieText.Substring(esittir + 1);
+            kuki mevcut = this.kukiler.Find(k => k.isim == isim);
             if (mevcut != null)
                 mevcut.deger = deger;
             else
-                this.eke.Add(new kuki { isim = isim, deger = deger });
+                this.kukiler.Add(new kuki { isim = isim, deger = deger });
         }
 
         // There is no address or body for the document pages that pdftransfer runs
-        // after OpenSfsFrame (ekn, the nhl posts, the nhp poll, eko, ekp, ekq): they send nothing,
-        // and nhp reports no pending page so that the poll ends.
+        // after OpenSfsFrame (ekn, the PostForm posts, the IslemBekleniyor poll, eko, ekp, ekq): they send nothing,
+        // and IslemBekleniyor reports no pending page so that the poll ends.
         private void ekn() { }
-        private void nhl(string a) { }
-        private bool nhp() { return false; }
+        private void PostForm(string formBody) { }
+        private bool IslemBekleniyor() { return false; }
         private void eko() { }
         private void ekp() { }
         private void ekq() { }
 
         /// <summary>
-        /// Fetches the first page without following redirects and scrapes fields from it. ejw gets
-        /// the URL-encoded value of one attribute of a selected node, and ejx gets the text between
+        /// Fetches the first page without following redirects and scrapes fields from it. loginToken gets
+        /// the URL-encoded value of one attribute of a selected node, and loginPostPath gets the text between
         /// two markers. Each selected node with a non-empty attribute adds one degerler entry to
         /// degerInput1. The method always returns string.Empty, so callers use only the fields. All
         /// failures are swallowed, including the NullReferenceException when HtmlAgilityPack's
@@ -232,26 +232,26 @@ namespace TransferLibrary
                 response.Close();
                 // The headers are flattened into one text block so a single regex can scan all of
                 // them. Only the first match is used. Substring(12) drops its first 12 characters,
-                // so a 40-character match passes its last 28 characters to ekh.
+                // so a 40-character match passes its last 28 characters to kukiAl.
                 string input = headers.ToString() + Environment.NewLine + Environment.NewLine;
                 var regex = new System.Text.RegularExpressions.Regex(bv.bit(-1534225237), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 System.Text.RegularExpressions.Match match = regex.Match(input);
-                // With no match Value is empty, so ekh is skipped instead of Substring throwing on
+                // With no match Value is empty, so kukiAl is skipped instead of Substring throwing on
                 // an empty string.
                 if (match.Value != string.Empty)
                 {
                     string str = match.Value.Substring(12);
-                    this.ekh(str);
+                    this.kukiAl(str);
                 }
                 HtmlAgilityPack.HtmlDocument htmlDocument = new HtmlAgilityPack.HtmlDocument();
                 htmlDocument.LoadHtml(result);
-                this.ejw = System.Web.HttpUtility.UrlEncode(htmlDocument.DocumentNode.SelectSingleNode(bv.bit(-1534291017)).GetAttributeValue(bv.bit(-1534203097), string.Empty));
+                this.loginToken = System.Web.HttpUtility.UrlEncode(htmlDocument.DocumentNode.SelectSingleNode(bv.bit(-1534291017)).GetAttributeValue(bv.bit(-1534203097), string.Empty));
                 // IndexOf gives the marker's start, and +8 moves 8 characters past it. The value
                 // ends at the next closing marker searched from there. For example, a marker at
-                // 200 and a closing marker at 230 give characters 208 to 229, a 22-character ejx.
+                // 200 and a closing marker at 230 give characters 208 to 229, a 22-character loginPostPath.
                 int num = result.IndexOf(bv.bit(-1534290967)) + 8;
                 int num2 = result.IndexOf(bv.bit(-1534205396), num);
-                this.ejx = result.Substring(num, num2 - num);
+                this.loginPostPath = result.Substring(num, num2 - num);
                 // Only nodes whose attribute value is non-empty become form fields. Their order
                 // here is the order in which PostLogin writes them into the body.
                 foreach (HtmlNode htmlNode in htmlDocument.DocumentNode.SelectNodes(bv.bit(-1534290950)))
@@ -295,8 +295,8 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Sends the form scraped by GetLoginPage to the path in ejx and keeps the next path in
-        /// ejy. It needs degerInput1, ejw, ejx and the cookies in eke, so it must follow
+        /// Sends the form scraped by GetLoginPage to the path in loginPostPath and keeps the next path in
+        /// redirectPath. It needs degerInput1, loginToken, loginPostPath and the cookies in kukiler, so it must follow
         /// GetLoginPage. Failures while writing the body propagate to the caller. Failures while
         /// reading the response are swallowed and return string.Empty.
         /// </summary>
@@ -320,19 +320,19 @@ namespace TransferLibrary
                     text += bv.bit(-1534291152);
                 }
             }
-            // The token in ejw, already URL-encoded by GetLoginPage, closes the body.
-            text = text + bv.bit(-1534291169) + this.ejw;
+            // The token in loginToken, already URL-encoded by GetLoginPage, closes the body.
+            text = text + bv.bit(-1534291169) + this.loginToken;
             // ContentLength comes from the UTF-8 byte count, not the string length, so non-ASCII
             // characters in kullanici still give a matching length.
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
-            // Every cookie from eke is bound to the same URI as the first page. Cookies the server
-            // sets on this reply stay in this local container unless ekh records them.
+            // Every cookie from kukiler is bound to the same URI as the first page. Cookies the server
+            // sets on this reply stay in this local container unless kukiAl records them.
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534290721)), new Cookie(kuki.isim, kuki.deger));
             }
-            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291075) + this.ejx);
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291075) + this.loginPostPath);
             if (this.isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy proxy = new WebProxy(this.proxy, true);
@@ -370,15 +370,15 @@ namespace TransferLibrary
                 if (match.Value != string.Empty)
                 {
                     string str = match.Value.Substring(12);
-                    this.ekh(str);
+                    this.kukiAl(str);
                 }
                 // A second header regex supplies the next path. Substring(10) drops its first 10
-                // characters and Replace removes one string, leaving the path kept in ejy. With no
-                // match, Substring throws on the empty Value, the catch swallows it, and ejy keeps
+                // characters and Replace removes one string, leaving the path kept in redirectPath. With no
+                // match, Substring throws on the empty Value, the catch swallows it, and redirectPath keeps
                 // its earlier value.
                 var regex2 = new System.Text.RegularExpressions.Regex(bv.bit(-1534198560), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                 match = regex2.Match(input);
-                this.ejy = match.Value.Substring(10).Replace(bv.bit(-1534198582), string.Empty);
+                this.redirectPath = match.Value.Substring(10).Replace(bv.bit(-1534198582), string.Empty);
             }
             catch
             {
@@ -387,14 +387,14 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Requests the path PostLogin saved in ejy with the current eke cookies. It scrapes two
-        /// values from the body: ejz, which RequestSfsTicket needs, and ekb. Nothing here is
+        /// Requests the path PostLogin saved in redirectPath with the current kukiler cookies. It scrapes two
+        /// values from the body: ticketPath, which RequestSfsTicket needs, and timestampQuery. Nothing here is
         /// caught, so any network or parsing failure ends pdftransfer's sequence. Returns the full
         /// body.
         /// </summary>
         private string FollowLoginRedirect()
         {
-            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291075) + this.ejy);
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291075) + this.redirectPath);
             if (this.isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy proxy = new WebProxy(this.proxy, true);
@@ -405,7 +405,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534290721)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -429,32 +429,32 @@ namespace TransferLibrary
             if (match.Value != string.Empty)
             {
                 string str = match.Value.Substring(12);
-                this.ekh(str);
+                this.kukiAl(str);
             }
-            // ejz starts 16 characters past the marker's start and ends at the same closing marker
-            // that GetLoginPage uses for ejx.
+            // ticketPath starts 16 characters past the marker's start and ends at the same closing marker
+            // that GetLoginPage uses for loginPostPath.
             int num = result.IndexOf(bv.bit(-1534291275)) + 16;
             int num2 = result.IndexOf(bv.bit(-1534205396), num);
-            this.ejz = result.Substring(num, num2 - num);
-            // ekb is found in two stages. A first marker narrows the search, and the second marker
+            this.ticketPath = result.Substring(num, num2 - num);
+            // timestampQuery is found in two stages. A first marker narrows the search, and the second marker
             // is found after it, with +11 skipping past it. The end is one character before a
             // third marker, so a second marker at 500 and a third at 540 give characters 511 to
-            // 538. A missing marker throws. SFSGiris3 and OpenSfsMenu later overwrite ekb.
+            // 538. A missing marker throws. SFSGiris3 and OpenSfsMenu later overwrite timestampQuery.
             num = result.IndexOf(bv.bit(-1534291297));
             num = result.IndexOf(bv.bit(-1534291223), num) + 11;
             num2 = result.IndexOf(bv.bit(-1534210147), num) - 1;
-            this.ekb = result.Substring(num, num2 - num);
+            this.timestampQuery = result.Substring(num, num2 - num);
             return result;
         }
 
         /// <summary>
-        /// Sends the same request as FollowLoginRedirect to the ejy path. Instead of ejz and ekb,
+        /// Sends the same request as FollowLoginRedirect to redirectPath. Instead of ticketPath and timestampQuery,
         /// it extracts ekf when a marker is present and leaves ekf unchanged otherwise. Returns the
         /// body.
         /// </summary>
         private string ReadLoginRedirect()
         {
-            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291075) + this.ejy);
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291075) + this.redirectPath);
             if (this.isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy proxy = new WebProxy(this.proxy, true);
@@ -465,7 +465,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534290721)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -489,7 +489,7 @@ namespace TransferLibrary
             if (match.Value != string.Empty)
             {
                 string str = match.Value.Substring(12);
-                this.ekh(str);
+                this.kukiAl(str);
             }
             // ekf is cut in stages. The text is taken from one marker up to a terminator, then
             // from a second marker, then from the first '/'. Substring(1, i) keeps the characters
@@ -509,16 +509,16 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Sends a fixed body to the ejz path from FollowLoginRedirect. It stores in eka a value
-        /// from the reply, with one substring replaced by another. Returns whether eka differs from
-        /// string.Empty. Every error, including a failed write, is swallowed; eka then keeps its
+        /// Sends a fixed body to ticketPath from FollowLoginRedirect. It stores in sfsTicket a value
+        /// from the reply, with one substring replaced by another. Returns whether sfsTicket differs from
+        /// string.Empty. Every error, including a failed write, is swallowed; sfsTicket then keeps its
         /// earlier value, and the result reflects that old value.
         /// </summary>
         private bool RequestSfsTicket()
         {
             string s = bv.bit(-1534291435);
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes(s);
-            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291075) + this.ejz);
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291075) + this.ticketPath);
             if (this.isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy proxy = new WebProxy(this.proxy, true);
@@ -529,7 +529,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534290721)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -552,29 +552,29 @@ namespace TransferLibrary
                 WebHeaderCollection headers = response.Headers;
                 StreamReader streamReader = new StreamReader(response.GetResponseStream(), System.Text.Encoding.GetEncoding(bv.bit(-1534225661)));
                 string result = streamReader.ReadToEnd();
-                // eka starts 10 characters past the marker's start and ends at the same closing
-                // marker used for ejx and ejz.
+                // sfsTicket starts 10 characters past the marker's start and ends at the same closing
+                // marker used for loginPostPath and ticketPath.
                 int num = result.IndexOf(bv.bit(-1534291584)) + 10;
                 int num2 = result.IndexOf(bv.bit(-1534205396), num);
-                this.eka = result.Substring(num, num2 - num).Replace(bv.bit(-1534203876), bv.bit(-1534291473));
+                this.sfsTicket = result.Substring(num, num2 - num).Replace(bv.bit(-1534203876), bv.bit(-1534291473));
                 response.Close();
             }
             catch { }
-            return this.eka != string.Empty;
+            return this.sfsTicket != string.Empty;
         }
 
         /// <summary>
-        /// Gets eka through RequestSfsTicket and requests a second host with eka appended. eke is
+        /// Gets sfsTicket through RequestSfsTicket and requests a second host with sfsTicket appended. kukiler is
         /// emptied first and no cookie container is attached, so this request sends no cookies. The
-        /// reply's header match is then passed to ekh. From this point on, the other SFSGiris steps
-        /// send whatever eke holds.
+        /// reply's header match is then passed to kukiAl. From this point on, the other SFSGiris steps
+        /// send whatever kukiler holds.
         /// </summary>
         public void SFSGiris()
         {
-            // The bool result is ignored. With an empty eka the URL is just the prefix, and the
+            // The bool result is ignored. With an empty sfsTicket the URL is just the prefix, and the
             // request still goes out.
             this.RequestSfsTicket();
-            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291483) + this.eka);
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534291483) + this.sfsTicket);
             if (this.isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy proxy = new WebProxy(this.proxy, true);
@@ -584,7 +584,7 @@ namespace TransferLibrary
                 }
                 httpWebRequest.Proxy = proxy;
             }
-            this.eke.Clear();
+            this.kukiler.Clear();
             httpWebRequest.AllowAutoRedirect = false;
             httpWebRequest.Method = bv.bit(-1534224965);
             httpWebRequest.Accept = bv.bit(-1534224975);
@@ -598,16 +598,16 @@ namespace TransferLibrary
             // Substring(12) on an empty string throws ArgumentOutOfRangeException, which reaches
             // pdftransfer.
             var result = regex.Match(input).Value.Substring(12);
-            this.ekh(result);
+            this.kukiAl(result);
             new StreamReader(response.GetResponseStream()).ReadToEnd();
             response.Close();
         }
 
         /// <summary>
         /// Fetches a fixed page on the second host and discards its headers and body, so only the
-        /// request itself matters. The eke cookies are now bound to a different URI than in the
-        /// first-host steps. It belongs after SFSGiris, which emptied eke and passed the new
-        /// reply's headers to ekh.
+        /// request itself matters. The kukiler cookies are now bound to a different URI than in the
+        /// first-host steps. It belongs after SFSGiris, which emptied kukiler and passed the new
+        /// reply's headers to kukiAl.
         /// </summary>
         public void SFSGiris1()
         {
@@ -622,7 +622,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534291796)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -658,7 +658,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534291796)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -678,8 +678,8 @@ namespace TransferLibrary
 
         /// <summary>
         /// Builds a timestamped query from a single reading of DateTime.Now, so every part of it
-        /// comes from the same moment. It stores the query URL-encoded in ekb and the full URL in
-        /// ejy, then requests that URL. Returns true when a marker is absent from the body;
+        /// comes from the same moment. It stores the query URL-encoded in timestampQuery and the full URL in
+        /// redirectPath, then requests that URL. Returns true when a marker is absent from the body;
         /// pdftransfer ignores the result.
         /// </summary>
         public bool SFSGiris3()
@@ -704,9 +704,9 @@ namespace TransferLibrary
             dateTime = new DateTime(year, month, day);
             string str2 = dateTime.ToString(bv.bit(-1534225695), System.Globalization.CultureInfo.InvariantCulture);
             // The five parts are joined with one separator in this order: second format, first
-            // format, day, time, year. The whole string is URL-encoded once. ejy is then
+            // format, day, time, year. The whole string is URL-encoded once. redirectPath is then
             // overwritten with the URL, replacing the path PostLogin saved.
-            this.ekb = HttpUtility.UrlEncode(string.Concat(new string[]
+            this.timestampQuery = HttpUtility.UrlEncode(string.Concat(new string[]
             {
                 str2,
                 bv.bit(-1534224459),
@@ -718,8 +718,8 @@ namespace TransferLibrary
                 bv.bit(-1534224459),
                 year.ToString()
             }));
-            string str3 = bv.bit(-1534291909) + this.ekb;
-            this.ejy = str3;
+            string str3 = bv.bit(-1534291909) + this.timestampQuery;
+            this.redirectPath = str3;
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(str3);
             if (this.isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -731,7 +731,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534291796)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -769,7 +769,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534291796)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -824,24 +824,24 @@ namespace TransferLibrary
                 this.OpenSfsMenu();
                 this.OpenSfsFrame();
                 this.ekn();
-                // Each policy is stored in ejv before its requests, so the methods called in this
-                // loop can read the current policy from that field. Seven nhl calls run in a fixed
+                // Each policy is stored in currentPolicy before its requests, so the methods called in this
+                // loop can read the current policy from that field. Seven PostForm calls run in a fixed
                 // order. Two of them carry PoliceNo and YenilemeNo between a shared prefix and
                 // suffix.
                 foreach (PoliceSurrogate policeSurrogate in this.police)
                 {
-                    this.ejv = policeSurrogate;
-                    this.nhl(bv.bit(-1534267539));
-                    this.nhl(bv.bit(-1534267723) + policeSurrogate.PoliceNo + bv.bit(-1534202819));
-                    this.nhl(bv.bit(-1534267709) + policeSurrogate.YenilemeNo + bv.bit(-1534202819));
-                    this.nhl(bv.bit(-1534267888));
-                    this.nhl(bv.bit(-1534267979));
-                    this.nhl(bv.bit(-1534268055));
-                    this.nhl(bv.bit(-1534268274));
-                    // nhp is called repeatedly until it returns false. The empty body means all
-                    // the work happens inside nhp, and the loop would never end while it keeps
+                    this.currentPolicy = policeSurrogate;
+                    this.PostForm(bv.bit(-1534267539));
+                    this.PostForm(bv.bit(-1534267723) + policeSurrogate.PoliceNo + bv.bit(-1534202819));
+                    this.PostForm(bv.bit(-1534267709) + policeSurrogate.YenilemeNo + bv.bit(-1534202819));
+                    this.PostForm(bv.bit(-1534267888));
+                    this.PostForm(bv.bit(-1534267979));
+                    this.PostForm(bv.bit(-1534268055));
+                    this.PostForm(bv.bit(-1534268274));
+                    // IslemBekleniyor is called repeatedly until it returns false. The empty body means all
+                    // the work happens inside IslemBekleniyor, and the loop would never end while it keeps
                     // returning true.
-                    while (this.nhp())
+                    while (this.IslemBekleniyor())
                     {
                     }
                     this.eko();
@@ -867,10 +867,10 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Fetches a fixed page with the eke cookies and discards it. Here and in the next three
+        /// Fetches a fixed page with the kukiler cookies and discards it. Here and in the next three
         /// methods, AllowAutoRedirect is left at its default of true, so redirects are followed.
-        /// Cookies set by these replies land only in the local container, and ekh is not called, so
-        /// these steps leave eke unchanged.
+        /// Cookies set by these replies land only in the local container, and kukiAl is not called, so
+        /// these steps leave kukiler unchanged.
         /// </summary>
         private void OpenSfsStart()
         {
@@ -885,7 +885,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534291796)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -918,7 +918,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534291796)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -935,8 +935,8 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Rebuilds ekb from the current time exactly as SFSGiris3 does, so its value usually
-        /// differs from SFSGiris3's. It requests a fixed prefix plus ekb, then pulls ekd from the
+        /// Rebuilds timestampQuery from the current time exactly as SFSGiris3 does, so its value usually
+        /// differs from SFSGiris3's. It requests a fixed prefix plus timestampQuery, then pulls documentId from the
         /// body for OpenSfsFrame.
         /// </summary>
         private void OpenSfsMenu()
@@ -953,7 +953,7 @@ namespace TransferLibrary
             string str = dateTime.ToString(bv.bit(-1534225685), System.Globalization.CultureInfo.InvariantCulture);
             dateTime = new DateTime(year, month, day);
             string str2 = dateTime.ToString(bv.bit(-1534225695), System.Globalization.CultureInfo.InvariantCulture);
-            this.ekb = HttpUtility.UrlEncode(string.Concat(new string[]
+            this.timestampQuery = HttpUtility.UrlEncode(string.Concat(new string[]
             {
                 str2,
                 bv.bit(-1534224459),
@@ -965,7 +965,7 @@ namespace TransferLibrary
                 bv.bit(-1534224459),
                 year.ToString()
             }));
-            string requestUrl = bv.bit(-1534268649) + this.ekb;
+            string requestUrl = bv.bit(-1534268649) + this.timestampQuery;
             HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(requestUrl);
             if (this.isProxy || Degiskenler.isProxySifreKullan)
             {
@@ -977,7 +977,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534291796)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -992,7 +992,7 @@ namespace TransferLibrary
             response.Close();
 
             // The test is > 1, not >= 0, so a marker found at index 0 or 1 is treated as absent.
-            // When it is absent, ekd keeps its previous value. Otherwise ekd starts 13 characters
+            // When it is absent, documentId keeps its previous value. Otherwise documentId starts 13 characters
             // past the marker and ends at the next occurrence of the terminator PostLogin puts
             // after each field. A marker at 300 and a terminator at 320 give characters 313 to
             // 319.
@@ -1000,19 +1000,19 @@ namespace TransferLibrary
             {
                 int n = response_text.IndexOf(bv.bit(-1534202071)) + 13;
                 int n2 = response_text.IndexOf(bv.bit(-1534202059), n);
-                this.ekd = response_text.Substring(n, n2 - n);
+                this.documentId = response_text.Substring(n, n2 - n);
             }
         }
 
         /// <summary>
-        /// Requests a prefix, ekd and a suffix, with the Referer rebuilt as the exact URL
-        /// OpenSfsMenu requested. That works only while ekb still holds the value OpenSfsMenu
-        /// stored. No call that rewrites ekb may therefore run between the two, and a missing ekd
+        /// Requests a prefix, documentId and a suffix, with the Referer rebuilt as the exact URL
+        /// OpenSfsMenu requested. That works only while timestampQuery still holds the value OpenSfsMenu
+        /// stored. No call that rewrites timestampQuery may therefore run between the two, and a missing documentId
         /// leaves only the prefix and suffix.
         /// </summary>
         private void OpenSfsFrame()
         {
-            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534268867) + this.ekd + bv.bit(-1534202198));
+            HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(bv.bit(-1534268867) + this.documentId + bv.bit(-1534202198));
             if (this.isProxy || Degiskenler.isProxySifreKullan)
             {
                 WebProxy proxy = new WebProxy(this.proxy, true);
@@ -1023,7 +1023,7 @@ namespace TransferLibrary
                 httpWebRequest.Proxy = proxy;
             }
             CookieContainer cookieContainer = new CookieContainer();
-            foreach (Valritor.kuki kuki in this.eke)
+            foreach (Valritor.kuki kuki in this.kukiler)
             {
                 cookieContainer.Add(new Uri(bv.bit(-1534291796)), new Cookie(kuki.isim, kuki.deger));
             }
@@ -1032,7 +1032,7 @@ namespace TransferLibrary
             httpWebRequest.Accept = bv.bit(-1534224975);
             httpWebRequest.UserAgent = bv.bit(-1534225432);
             httpWebRequest.Host = bv.bit(-1534291659);
-            httpWebRequest.Referer = bv.bit(-1534268649) + this.ekb;
+            httpWebRequest.Referer = bv.bit(-1534268649) + this.timestampQuery;
             WebResponse response = httpWebRequest.GetResponse();
             _ = response.Headers.ToString() + Environment.NewLine + Environment.NewLine;
             new StreamReader(response.GetResponseStream()).ReadToEnd();
