@@ -3,10 +3,10 @@
  * with HtmlAgilityPack into ServicePolice.HasarSurregate records, which it appends to
  * hasarListesi. HasarListesiGetir sends the date-range search and reads the first result table. It
  * then reads a page count from the reply and calls SayfaGetir for each further page, and each row
- * found this way is passed through dpa. DetayliListeGetir instead targets one claim by a
+ * found this way is passed through HasarTamamla. DetayliListeGetir instead targets one claim by a
  * space-separated key and sends every row it finds through HasarDetayGetir, which posts again to
  * read reserve amount, cause and plate. All requests reuse the cookies in dnz and the value in
- * dod, while DetayliListeGetir and HasarDetayGetir both overwrite doe, dof and dog, so those
+ * sayfaDurumu, while DetayliListeGetir and HasarDetayGetir both overwrite dosyaNoParca1, dosyaNoParca2 and dosyaNoParca3, so those
  * fields hold whatever the last call set.
  */
 using System;
@@ -23,8 +23,8 @@ namespace TransferLibrary
     public partial class Allianz
     {
         /// <summary>
-        /// Posts a body built around dod with the cookies from dnz plus five fixed cookies, one
-        /// carrying dow. The reply is read and decoded but discarded, and the method always returns
+        /// Posts a body built around sayfaDurumu with the cookies from dnz plus five fixed cookies, one
+        /// carrying oturumBilgisi. The reply is read and decoded but discarded, and the method always returns
         /// an empty string.
         /// </summary>
         private String OturumIstegiGonder()
@@ -35,7 +35,7 @@ namespace TransferLibrary
 
             HttpWebRequest request;
 
-            String data2 = de.cj + dod + de.ck;
+            String data2 = de.cj + sayfaDurumu + de.ck;
 
             Byte[] b = System.Text.Encoding.UTF8.GetBytes(data2);
 
@@ -61,13 +61,13 @@ namespace TransferLibrary
             // The cookies are registered for de.am while the request goes to de.al, and
             // CookieContainer sends them only when the request address falls within each cookie's
             // domain and path.
-            foreach (kuki lw in dnz)
+            foreach (kuki cookie in dnz)
             {
-                container.Add(new Uri(de.am), new Cookie(lw.isim, lw.deger));
+                container.Add(new Uri(de.am), new Cookie(cookie.isim, cookie.deger));
             }
 
-            // Two of these five fixed cookies carry empty values, and one carries dow.
-            container.Add(new Uri(de.am), new Cookie(de.cl, dow));
+            // Two of these five fixed cookies carry empty values, and one carries oturumBilgisi.
+            container.Add(new Uri(de.am), new Cookie(de.cl, oturumBilgisi));
             container.Add(new Uri(de.am), new Cookie(de.cm, String.Empty));
             container.Add(new Uri(de.am), new Cookie(de.cn, de.co));
             container.Add(new Uri(de.am), new Cookie(de.cp, de.cq));
@@ -75,7 +75,7 @@ namespace TransferLibrary
 
             request.Method = de.an;
             // ContentLength is the UTF-8 byte count of the body, not its character count, and must
-            // equal the bytes written below; non-ASCII characters in dod take more than one byte
+            // equal the bytes written below; non-ASCII characters in sayfaDurumu take more than one byte
             // each.
             request.ContentLength = b.Length;
             request.CookieContainer = container;
@@ -132,19 +132,19 @@ namespace TransferLibrary
 
             String data, data2 = String.Empty;
 
-            Int32 a28, a30, a16, a2;
+            Int32 start, marker, end, page;
 
             if (parametre == String.Empty)
             {
                 // The start and end dates go into the body with every de.ae in them replaced by
                 // de.af.
-                data2 = de.ad + baslamatarihi.Replace(de.ae, de.af) + de.ag + bitistarihi.Replace(de.ae, de.af) + de.ah + dod + de.ai;
+                data2 = de.ad + baslamatarihi.Replace(de.ae, de.af) + de.ag + bitistarihi.Replace(de.ae, de.af) + de.ah + sayfaDurumu + de.ai;
             }
             else
             {
                 // With a non-empty parametre a different body is posted, and the reply is decoded
                 // but never parsed.
-                data2 = de.aj + dod + de.ak;
+                data2 = de.aj + sayfaDurumu + de.ak;
             }
 
             Byte[] b = System.Text.Encoding.UTF8.GetBytes(data2);
@@ -165,9 +165,9 @@ namespace TransferLibrary
 
             CookieContainer container = new CookieContainer();
 
-            foreach (kuki lw in dnz)
+            foreach (kuki cookie in dnz)
             {
-                container.Add(new Uri(de.am), new Cookie(lw.isim, lw.deger));
+                container.Add(new Uri(de.am), new Cookie(cookie.isim, cookie.deger));
             }
 
             request.Method = de.an;
@@ -256,10 +256,10 @@ namespace TransferLibrary
                                 hasarX.SirketKodu = de.az;
                                 hasarX.SirketAdi = de.ba;
                                 hasarX.SirketID = SirketSifre;
-                                // The record is replaced by what dpa returns before it is added,
-                                // so the list holds dpa's result rather than the object built
+                                // The record is replaced by what HasarTamamla returns before it is added,
+                                // so the list holds HasarTamamla's result rather than the object built
                                 // here.
-                                hasarX = dpa(hasarX);
+                                hasarX = HasarTamamla(hasarX);
                                 hasarListesi.Add(hasarX);
                             }
 
@@ -273,21 +273,21 @@ namespace TransferLibrary
                     { 
                         if (data.IndexOf(de.bb) > -1)
                         {
-                            a30 = data.IndexOf(de.bb);
-                            // a28 starts two characters past the first de.bc after de.bb, and a16
+                            marker = data.IndexOf(de.bb);
+                            // start lies two characters past the first de.bc after de.bb, and end
                             // is the next de.bd after that. Paging ends quietly if the trimmed
                             // text between them is not an integer or the positions fall outside
                             // the string.
-                            a28 = data.IndexOf(de.bc, a30) + 2;
-                            a16 = data.IndexOf(de.bd, a28);
-                            Int32 x = Int32.Parse(data.Substring(a28, a16 - a28).Trim());
+                            start = data.IndexOf(de.bc, marker) + 2;
+                            end = data.IndexOf(de.bd, start);
+                            Int32 pageCount = Int32.Parse(data.Substring(start, end - start).Trim());
 
                             // The first page is the reply already parsed above, so the loop
-                            // requests pages 1 to x−1. A count of 3 calls SayfaGetir(1) and
+                            // requests pages 1 to pageCount−1. A count of 3 calls SayfaGetir(1) and
                             // SayfaGetir(2), and a count of 1 or less requests nothing.
-                            for (a2 = 1; a2 < x; a2++)
+                            for (page = 1; page < pageCount; page++)
                             {
-                                SayfaGetir(a2);
+                                SayfaGetir(page);
                             }
                         }
                     }
@@ -301,7 +301,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Posts the date search again with paging values derived from sayfa and parses the reply
-        /// the same way as HasarListesiGetir, appending records through dpa; it always returns
+        /// the same way as HasarListesiGetir, appending records through HasarTamamla; it always returns
         /// null. Its only caller passes sayfa from 1 upward, after the first page has already been
         /// parsed.
         /// </summary>
@@ -352,8 +352,8 @@ namespace TransferLibrary
             String line5 = p.ToString();
 
             // The dates get the same replacement as in the first search, but de.bi and de.bj
-            // surround the end date, and the five paging values follow dod in order.
-            String data2 = de.ad + baslamatarihi.Replace(de.ae, de.af) + de.bi + bitistarihi.Replace(de.ae, de.af) + de.bj + dod + de.bk + line + de.bl + line2 + de.bm + line3 + de.bn + line4 + de.bo + line5 + de.bp;
+            // surround the end date, and the five paging values follow sayfaDurumu in order.
+            String data2 = de.ad + baslamatarihi.Replace(de.ae, de.af) + de.bi + bitistarihi.Replace(de.ae, de.af) + de.bj + sayfaDurumu + de.bk + line + de.bl + line2 + de.bm + line3 + de.bn + line4 + de.bo + line5 + de.bp;
 
             b = System.Text.Encoding.UTF8.GetBytes(data2);
 
@@ -373,9 +373,9 @@ namespace TransferLibrary
 
             CookieContainer container = new CookieContainer();
 
-            foreach (kuki lw in dnz)
+            foreach (kuki cookie in dnz)
             {
-                container.Add(new Uri(de.am), new Cookie(lw.isim, lw.deger));
+                container.Add(new Uri(de.am), new Cookie(cookie.isim, cookie.deger));
             }
             request.Method = de.an;
             request.ContentLength = b.Length;
@@ -446,7 +446,7 @@ namespace TransferLibrary
                             hasarX.SirketKodu = de.az;
                             hasarX.SirketAdi = de.ba;
                             hasarX.SirketID = SirketSifre;
-                            hasarX = dpa(hasarX);
+                            hasarX = HasarTamamla(hasarX);
                             hasarListesi.Add(hasarX);
                         }
                         // Only the first matching row is read, as in HasarListesiGetir.
@@ -459,7 +459,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Looks up one claim from a key and parses the reply's result row like the list methods
-        /// do. It enriches each record with HasarDetayGetir instead of dpa and always returns null.
+        /// do. It enriches each record with HasarDetayGetir instead of HasarTamamla and always returns null.
         /// </summary>
         private String DetayliListeGetir(String deger)
         {
@@ -473,12 +473,12 @@ namespace TransferLibrary
             // throws IndexOutOfRangeException. Extra parts are ignored, and consecutive spaces
             // yield empty parts.
             String[] parameters = deger.Split(' ');
-            doe = parameters[0].ToString();
-            dof = parameters[1].ToString();
-            dog = parameters[2].ToString();
+            dosyaNoParca1 = parameters[0].ToString();
+            dosyaNoParca2 = parameters[1].ToString();
+            dosyaNoParca3 = parameters[2].ToString();
 
             // Only the third part is URL-encoded; the first two go into the body as they are.
-            String data2 = de.bq + doe + de.br + dof + de.bs + HttpUtility.UrlEncode(dog) + de.bj + dod + de.ak;
+            String data2 = de.bq + dosyaNoParca1 + de.br + dosyaNoParca2 + de.bs + HttpUtility.UrlEncode(dosyaNoParca3) + de.bj + sayfaDurumu + de.ak;
 
             Byte[] b = System.Text.Encoding.UTF8.GetBytes(data2);
 
@@ -498,9 +498,9 @@ namespace TransferLibrary
 
             CookieContainer container = new CookieContainer();
 
-            foreach (kuki lw in dnz)
+            foreach (kuki cookie in dnz)
             {
-                container.Add(new Uri(de.am), new Cookie(lw.isim, lw.deger));
+                container.Add(new Uri(de.am), new Cookie(cookie.isim, cookie.deger));
             }
 
             request.Method = de.an;
@@ -571,7 +571,7 @@ namespace TransferLibrary
                             hasarX.SirketAdi = de.ba;
                             hasarX.SirketID = SirketSifre;
                             // HasarDetayGetir posts another request for this row and overwrites
-                            // doe, dof and dog with the parts of its file number, so after the
+                            // dosyaNoParca1, dosyaNoParca2 and dosyaNoParca3 with the parts of its file number, so after the
                             // loop those fields describe the last row rather than deger. It runs
                             // before Add, so the list count it reads leaves this record out.
                             hasarX = HasarDetayGetir(hasarX);
@@ -600,16 +600,16 @@ namespace TransferLibrary
             // IndexOutOfRangeException is thrown before any request is made; this step is outside
             // the try below.
             String[] parameters = hasar.DosyaNo.Split(' ');
-            doe = parameters[0].ToString();
-            dof = parameters[1].ToString();
-            dog = parameters[2].ToString();
+            dosyaNoParca1 = parameters[0].ToString();
+            dosyaNoParca2 = parameters[1].ToString();
+            dosyaNoParca3 = parameters[2].ToString();
 
             // p is the number of records already in hasarListesi, so it is 0 for the first row
             // handled by DetayliListeGetir and 1 for the second. It is written twice into the
             // body.
             Int32 p = hasarListesi.Count;
 
-            String data2 = de.bq + doe + de.br + dof + de.bs + HttpUtility.UrlEncode(dog) + de.bj + dod + de.bv + p.ToString() + de.bw + p.ToString() + de.bx;
+            String data2 = de.bq + dosyaNoParca1 + de.br + dosyaNoParca2 + de.bs + HttpUtility.UrlEncode(dosyaNoParca3) + de.bj + sayfaDurumu + de.bv + p.ToString() + de.bw + p.ToString() + de.bx;
 
             Byte[] b = System.Text.Encoding.UTF8.GetBytes(data2);
 
@@ -629,9 +629,9 @@ namespace TransferLibrary
 
             CookieContainer container = new CookieContainer();
 
-            foreach (kuki lw in dnz)
+            foreach (kuki cookie in dnz)
             {
-                container.Add(new Uri(de.am), new Cookie(lw.isim, lw.deger));
+                container.Add(new Uri(de.am), new Cookie(cookie.isim, cookie.deger));
             }
 
             request.Method = de.an;
@@ -702,8 +702,8 @@ namespace TransferLibrary
                         Int32 index7 = data.IndexOf(de.ca, index6) + 1;
                         Int32 index8 = data.IndexOf(de.cb, index7);
                         // The cause is located the same way, starting from de.cc, and is passed
-                        // through ngj before it is stored.
-                        hasar.HasarNedeni = ngj(data.Substring(index7, index8 - index7));
+                        // through HasarNedeniNo before it is stored.
+                        hasar.HasarNedeni = HasarNedeniNo(data.Substring(index7, index8 - index7));
                     }
                     if (data.IndexOf(de.cd) > -1)
                     {
@@ -733,7 +733,7 @@ namespace TransferLibrary
         /// The step each row of the list pages passes through: it completes the record with the
         /// detail request of HasarDetayGetir and returns it.
         /// </summary>
-        private ServicePolice.HasarSurregate dpa(ServicePolice.HasarSurregate hasar)
+        private ServicePolice.HasarSurregate HasarTamamla(ServicePolice.HasarSurregate hasar)
         {
             return HasarDetayGetir(hasar);
         }
@@ -743,7 +743,7 @@ namespace TransferLibrary
         /// word, read as an integer ("12 xyz" gives 12). Text that is no number throws, and the
         /// caller's catch leaves HasarNedeni unset.
         /// </summary>
-        private Int32 ngj(String neden)
+        private Int32 HasarNedeniNo(String neden)
         {
             return Int32.Parse(neden.Trim().Split(' ')[0]);
         }

@@ -2,11 +2,11 @@
  * Runs a chain of HTTP steps, each a private method that builds one HttpWebRequest, optionally
  * routes it through a WebProxy, and fills a new CookieContainer from one of two shared cookie
  * lists. After each response, the response headers are searched with a regex, and any cookie text
- * found is merged back into the same list through doz, so later steps send what earlier steps
+ * found is merged back into the same list through kukiBirlestir, so later steps send what earlier steps
  * received. dnv is tied to one host and is used only by dpx and drm, while dnz is tied to the
  * other host and is used by every other step. drl, drm and drn hand a redirect target to each
- * other through the link field, so they must run in that order. The body-sending steps embed dod,
- * so dod must be set before they run.
+ * other through the link field, so they must run in that order. The body-sending steps embed sayfaDurumu,
+ * so sayfaDurumu must be set before they run.
  */
 using System;
 using System.IO;
@@ -51,10 +51,10 @@ namespace TransferLibrary
       // cookies live only in dnv or dnz; each cookie is added under one fixed Uri, which decides
       // the domain it is sent to, with isim as the name and deger as the value.
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnv)
+      foreach (var cookie in dnv)
       {
         sendCookieContainer.Add(new Uri(bv.bit(-1534253120)),
-            new Cookie(cc.isim, cc.deger));
+            new Cookie(cookie.isim, cookie.deger));
       }
 
       request.CookieContainer = sendCookieContainer;
@@ -97,10 +97,10 @@ namespace TransferLibrary
       Match cekmem = cekme.Match(head);
       if (cekmem.Success)
       {
-        // Everything after the first 12 characters of the match is passed to doz together with the
-        // current list, and doz's return value replaces dnv.
+        // Everything after the first 12 characters of the match is passed to kukiBirlestir together with the
+        // current list, and kukiBirlestir's return value replaces dnv.
         var cooklist = cekmem.Value.Substring(12);
-        dnv = doz(dnv, cooklist);
+        dnv = kukiBirlestir(dnv, cooklist);
       }
 
 
@@ -144,10 +144,10 @@ namespace TransferLibrary
       }
 
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer.Add(new Uri(bv.bit(-1534253306)),
-            new Cookie(cc.isim, cc.deger));
+            new Cookie(cookie.isim, cookie.deger));
       }
 
       request.CookieContainer = sendCookieContainer;
@@ -183,7 +183,7 @@ namespace TransferLibrary
       if (cekmem.Success)
       {
         var cooklist = cekmem.Value.Substring(12);
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
       return string.Empty;
     }
@@ -195,9 +195,9 @@ namespace TransferLibrary
     private string dre()
     {
       log = bv.bit(-1534237752);
-      // The body is a fixed prefix, the text in dod and a fixed suffix, joined as they are with no
-      // encoding step on dod.
-      var postData = bv.bit(-1534234147) + dod +
+      // The body is a fixed prefix, the text in sayfaDurumu and a fixed suffix, joined as they are with no
+      // encoding step on sayfaDurumu.
+      var postData = bv.bit(-1534234147) + sayfaDurumu +
                      bv.bit(-1534234540);
       // ContentLength below is the UTF-8 byte count, not the character count; for example, a body
       // "a=ç" has 3 characters but 4 bytes.
@@ -220,11 +220,11 @@ namespace TransferLibrary
       }
 
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer
             .Add(new Uri(bv.bit(-1534253306)),
-                new Cookie(cc.isim, cc.deger));
+                new Cookie(cookie.isim, cookie.deger));
       }
 
       // The request method string here is shared by all body-sending steps. AllowAutoRedirect is
@@ -263,7 +263,7 @@ namespace TransferLibrary
       //KUKILERI KAYDETMEK ICIN
       var head = headerCollection.ToString();
       // Cookie extraction works as in dpx: the first match, minus its first 12 characters, is
-      // merged into dnz by doz.
+      // merged into dnz by kukiBirlestir.
       head += Environment.NewLine + Environment.NewLine;
       Regex cekme = new Regex(bv.bit(-1534225237),
           RegexOptions.IgnoreCase);
@@ -271,7 +271,7 @@ namespace TransferLibrary
       if (cekmem.Success)
       {
         var cooklist = cekmem.Value.Substring(12);
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
 
       return string.Empty;
@@ -279,14 +279,14 @@ namespace TransferLibrary
 
     /// <summary>
     /// Works exactly like dre, to the same url with the same headers and cookies; only the fixed
-    /// text around dod differs.
+    /// text around sayfaDurumu differs.
     /// </summary>
     private string drf()
     {
       log = bv.bit(-1534237752);
-      // A different fixed prefix and suffix surround dod; the result is encoded as UTF-8 just like
+      // A different fixed prefix and suffix surround sayfaDurumu; the result is encoded as UTF-8 just like
       // dre's body.
-      var postData = bv.bit(-1534243265) + dod +
+      var postData = bv.bit(-1534243265) + sayfaDurumu +
                      bv.bit(-1534235479);
       var data = Encoding.UTF8.GetBytes(postData);
 
@@ -307,11 +307,11 @@ namespace TransferLibrary
       }
 
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer
             .Add(new Uri(bv.bit(-1534253306)),
-                new Cookie(cc.isim, cc.deger));
+                new Cookie(cookie.isim, cookie.deger));
       }
 
       request.Method = bv.bit(-1534225524);
@@ -349,7 +349,7 @@ namespace TransferLibrary
       {
         var cooklist = cekmem.Value.Substring(12);
         // The merged list replaces dnz, so drg and later steps send the cookies returned here.
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
 
       return string.Empty;
@@ -357,15 +357,15 @@ namespace TransferLibrary
 
     /// <summary>
     /// Posts to a different url from dre, drf, drh and dri, with its own content type and accept
-    /// value and only one extra header, and embeds an altered copy of dod.
+    /// value and only one extra header, and embeds an altered copy of sayfaDurumu.
     /// </summary>
     private string drg()
     {
       log = bv.bit(-1534237752);
-      // Every occurrence of one fixed string in dod is replaced by another before insertion; dod
+      // Every occurrence of one fixed string in sayfaDurumu is replaced by another before insertion; sayfaDurumu
       // itself stays unchanged because string.Replace returns a new string, so later steps still
       // see the original.
-      var postData = bv.bit(-1534243687) + dod.Replace(bv.bit(-1534237111), bv.bit(-1534237119)) + bv.bit(-1534237946);
+      var postData = bv.bit(-1534243687) + sayfaDurumu.Replace(bv.bit(-1534237111), bv.bit(-1534237119)) + bv.bit(-1534237946);
       var data = Encoding.UTF8.GetBytes(postData);
 
       var request =
@@ -385,11 +385,11 @@ namespace TransferLibrary
       }
 
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer
             .Add(new Uri(bv.bit(-1534253306)),
-                new Cookie(cc.isim, cc.deger));
+                new Cookie(cookie.isim, cookie.deger));
       }
 
       request.Method = bv.bit(-1534225524);
@@ -427,7 +427,7 @@ namespace TransferLibrary
       {
         var cooklist = cekmem.Value.Substring(12);
         // Cookies set by this answer are merged into dnz before drh runs.
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
 
       return string.Empty;
@@ -440,9 +440,9 @@ namespace TransferLibrary
     private string drh()
     {
       log = bv.bit(-1534237752);
-      // Its own fixed prefix and suffix surround the unchanged dod.
+      // Its own fixed prefix and suffix surround the unchanged sayfaDurumu.
       var postData = bv.bit(-1534244029) +
-                     dod +
+                     sayfaDurumu +
                      bv.bit(-1534244581);
 
       var data = Encoding.UTF8.GetBytes(postData);
@@ -464,11 +464,11 @@ namespace TransferLibrary
       }
 
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer
             .Add(new Uri(bv.bit(-1534253306)),
-                new Cookie(cc.isim, cc.deger));
+                new Cookie(cookie.isim, cookie.deger));
       }
 
       request.Method = bv.bit(-1534225524);
@@ -504,7 +504,7 @@ namespace TransferLibrary
       if (cekmem.Success)
       {
         var cooklist = cekmem.Value.Substring(12);
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
 
       response.Close();
@@ -513,13 +513,13 @@ namespace TransferLibrary
 
     /// <summary>
     /// Identical to drh in url, referer, headers and cookie handling; only the fixed text around
-    /// dod differs.
+    /// sayfaDurumu differs.
     /// </summary>
     private string dri()
     {
       log = bv.bit(-1534237752);
-      // Another prefix and suffix pair surrounds dod, which is inserted without changes.
-      var postData = bv.bit(-1534244781) + dod +
+      // Another prefix and suffix pair surrounds sayfaDurumu, which is inserted without changes.
+      var postData = bv.bit(-1534244781) + sayfaDurumu +
                      bv.bit(-1534231052);
 
       var data = Encoding.UTF8.GetBytes(postData);
@@ -541,11 +541,11 @@ namespace TransferLibrary
       }
 
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer
             .Add(new Uri(bv.bit(-1534253306)),
-                new Cookie(cc.isim, cc.deger));
+                new Cookie(cookie.isim, cookie.deger));
       }
 
       request.Method = bv.bit(-1534225524);
@@ -581,7 +581,7 @@ namespace TransferLibrary
       {
         var cooklist = cekmem.Value.Substring(12);
         // The merged list replaces dnz, so drj sends these cookies.
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
       response.Close();
 
@@ -589,15 +589,15 @@ namespace TransferLibrary
     }
 
     /// <summary>
-    /// Repeats drg's shape, with the same url, content type and altered copy of dod, but with its
+    /// Repeats drg's shape, with the same url, content type and altered copy of sayfaDurumu, but with its
     /// own fixed text and drg's url as the referer. It does not read cookies from the answer, so
     /// dnz stays as dri left it.
     /// </summary>
     private string drj()
     {
       log = bv.bit(-1534237752);
-      // The same replacement as in drg is applied to a copy of dod before insertion.
-      var postData = bv.bit(-1534245250) + dod.Replace(bv.bit(-1534237111), bv.bit(-1534237119)) + bv.bit(-1534233075);
+      // The same replacement as in drg is applied to a copy of sayfaDurumu before insertion.
+      var postData = bv.bit(-1534245250) + sayfaDurumu.Replace(bv.bit(-1534237111), bv.bit(-1534237119)) + bv.bit(-1534233075);
       var data = Encoding.UTF8.GetBytes(postData);
 
       var request =
@@ -617,11 +617,11 @@ namespace TransferLibrary
       }
 
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer
             .Add(new Uri(bv.bit(-1534253306)),
-                new Cookie(cc.isim, cc.deger));
+                new Cookie(cookie.isim, cookie.deger));
       }
 
       request.Method = bv.bit(-1534225524);
@@ -654,7 +654,7 @@ namespace TransferLibrary
     }
 
     /// <summary>
-    /// Opens the page chosen by dns.BransNo on the dnz host with redirects off, merges any returned
+    /// Opens the page chosen by zeyilDurum.BransNo on the dnz host with redirects off, merges any returned
     /// cookies into dnz, and returns an empty string.
     /// </summary>
     private string drk()
@@ -663,9 +663,9 @@ namespace TransferLibrary
       string url = string.Empty;
       // Only 0 and 1 choose a url; any other value leaves url empty, and WebRequest.Create then
       // throws UriFormatException. For example, BransNo 1 selects the second fixed url.
-      if (dns.BransNo == 0)
+      if (zeyilDurum.BransNo == 0)
         url = bv.bit(-1534258352);
-      else if (dns.BransNo == 1)
+      else if (zeyilDurum.BransNo == 1)
       url = bv.bit(-1534245780);
 
       var request = (HttpWebRequest)WebRequest.Create(url);
@@ -680,10 +680,10 @@ namespace TransferLibrary
       }
       
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer.Add(new Uri(bv.bit(-1534253306)),
-            new Cookie(cc.isim, cc.deger));
+            new Cookie(cookie.isim, cookie.deger));
       }
 
       request.CookieContainer = sendCookieContainer;
@@ -717,7 +717,7 @@ namespace TransferLibrary
       {
         var cooklist = cekmem.Value.Substring(12);
         // The merged cookies are sent by drl, which runs on the same host.
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
       response.Close();
 
@@ -734,9 +734,9 @@ namespace TransferLibrary
       var url = string.Empty;
       // As in drk, a BransNo other than 0 or 1 leaves url empty, and creating the request then
       // throws.
-      if (dns.BransNo == 0)
+      if (zeyilDurum.BransNo == 0)
         url = bv.bit(-1534258464);
-      else if (dns.BransNo == 1)
+      else if (zeyilDurum.BransNo == 1)
       url = bv.bit(-1534245966);
       var request = (HttpWebRequest)WebRequest.Create(url);
 
@@ -750,9 +750,9 @@ namespace TransferLibrary
       }
       
       var sendCookieContainer = new CookieContainer();
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
-        sendCookieContainer.Add(new Uri(bv.bit(-1534253306)), new Cookie(cc.isim, cc.deger));
+        sendCookieContainer.Add(new Uri(bv.bit(-1534253306)), new Cookie(cookie.isim, cookie.deger));
       }
 
       request.CookieContainer = sendCookieContainer;
@@ -784,7 +784,7 @@ namespace TransferLibrary
       {
 
         var cooklist = cekmem.Value.Substring(12);
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
 
       response.Close();
@@ -826,10 +826,10 @@ namespace TransferLibrary
       var sendCookieContainer = new CookieContainer();
       // This step uses dnv rather than dnz, matching the Host header set below, which is the same
       // one dpx uses.
-      foreach (var cc in dnv)
+      foreach (var cookie in dnv)
       {
         sendCookieContainer.Add(new Uri(bv.bit(-1534253120)),
-            new Cookie(cc.isim, cc.deger));
+            new Cookie(cookie.isim, cookie.deger));
       }
 
       request.CookieContainer = sendCookieContainer;
@@ -861,7 +861,7 @@ namespace TransferLibrary
       {
         var cooklist = cekmem.Value.Substring(12);
         // Cookies from this answer go into dnv, not dnz, because they belong to the dnv host.
-        dnv = doz(dnv, cooklist);
+        dnv = kukiBirlestir(dnv, cooklist);
       }
       response.Close();
 
@@ -896,10 +896,10 @@ namespace TransferLibrary
 
       var sendCookieContainer = new CookieContainer();
       // The cookie list switches back to dnz, even though drm used dnv for the previous hop.
-      foreach (var cc in dnz)
+      foreach (var cookie in dnz)
       {
         sendCookieContainer.Add(new Uri(bv.bit(-1534253306)),
-            new Cookie(cc.isim, cc.deger));
+            new Cookie(cookie.isim, cookie.deger));
       }
 
       request.CookieContainer = sendCookieContainer;
@@ -930,7 +930,7 @@ namespace TransferLibrary
       if (cekmem.Success)
       {
         var cooklist = cekmem.Value.Substring(12);
-        dnz = doz(dnz, cooklist);
+        dnz = kukiBirlestir(dnz, cooklist);
       }
 
       cekme = new Regex(bv.bit(-1534198560),

@@ -3,9 +3,9 @@
  * folds the cookie text from its response back into a shared list. Four cookie lists are kept
  * apart. dnx serves nfj and nfl, dnw serves nfn, nfp, nfr and nft, dnv serves dpb, and dnz serves
  * nfw, dpc, ngl, nfv, nfx and nfy. Every method builds a fresh CookieContainer from its list,
- * sends without following redirects, then passes the captured header text to doz and stores the
- * list doz returns. Calls must follow an order: ngl runs before nfv, which uses dok as its
- * Referer, and nfv runs before nfj, nfx and nfy, which post the dod value it fills.
+ * sends without following redirects, then passes the captured header text to kukiBirlestir and stores the
+ * list kukiBirlestir returns. Calls must follow an order: ngl runs before nfv, which uses refererAdresi as its
+ * Referer, and nfv runs before nfj, nfx and nfy, which post the sayfaDurumu value it fills.
  */
 using System.Linq;
 using System.Net;
@@ -31,13 +31,13 @@ namespace TransferLibrary
 	{
 		#region anasayfa
 		/// <summary>
-		/// nfj posts dod between two fixed strings with the dnx cookies and merges any cookie text
-		/// from the response into dnx. dod is URL-encoded by nfv, so it can be pasted into the form
+		/// nfj posts sayfaDurumu between two fixed strings with the dnx cookies and merges any cookie text
+		/// from the response into dnx. sayfaDurumu is URL-encoded by nfv, so it can be pasted into the form
 		/// body as it is.
 		/// </summary>
 		private void nfj()
 		{
-			string postText = bv.bit(-1534251656) + dod + bv.bit(-1534251904);
+			string postText = bv.bit(-1534251656) + sayfaDurumu + bv.bit(-1534251904);
 			byte[] postData = Encoding.UTF8.GetBytes(postText);
 			HttpWebRequest request;
 			request     = (HttpWebRequest)WebRequest.Create(bv.bit(-1534252123)); 
@@ -113,13 +113,13 @@ namespace TransferLibrary
 			response.Close();
 			Regex res = new Regex(bv.bit(-1534225237), RegexOptions.IgnoreCase);
 			Match myMatch = res.Match(headers);
-			// Only on a match are the first 12 characters dropped and the rest handed to doz. A
+			// Only on a match are the first 12 characters dropped and the rest handed to kukiBirlestir. A
 			// 40-character match passes the 28 characters from index 12 on. Without a match, dnx
 			// is left unchanged.
 			if (myMatch.Success)
 			{	
 				string cookieText = myMatch.Value.Substring(12);
-				dnx = doz(dnx, cookieText);
+				dnx = kukiBirlestir(dnx, cookieText);
 				return;
 			}
 			
@@ -202,7 +202,7 @@ namespace TransferLibrary
 			if (myMatch.Success)
 			{	
 				string cookieText = myMatch.Value.Substring(12);
-				dnx = doz(dnx, cookieText);
+				dnx = kukiBirlestir(dnx, cookieText);
 			}
 			
 		}
@@ -268,7 +268,7 @@ namespace TransferLibrary
 			// matched header line.
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnw = doz(dnw, cookieText);
+			dnw = kukiBirlestir(dnw, cookieText);
 
 
 
@@ -332,7 +332,7 @@ namespace TransferLibrary
 			// Throws ArgumentOutOfRangeException when the cookie line is missing, as in nfn.
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnw = doz(dnw, cookieText);
+			dnw = kukiBirlestir(dnw, cookieText);
 
 
 
@@ -395,7 +395,7 @@ namespace TransferLibrary
 			// Throws when the cookie line is absent, as in nfn.
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnw = doz(dnw, cookieText);
+			dnw = kukiBirlestir(dnw, cookieText);
 
 
 
@@ -456,7 +456,7 @@ namespace TransferLibrary
 			// Throws when the cookie line is absent, as in nfn.
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnw = doz(dnw, cookieText);
+			dnw = kukiBirlestir(dnw, cookieText);
 
 
 
@@ -510,7 +510,7 @@ namespace TransferLibrary
 			// Throws when the cookie line is missing, as in nfn.
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnz = doz(dnz, cookieText);
+			dnz = kukiBirlestir(dnz, cookieText);
 
 
 			var bekle = new StreamReader(response.GetResponseStream()).ReadToEnd();
@@ -536,15 +536,15 @@ namespace TransferLibrary
 		/// merges the returned cookie text into dnv and returns text cut from a header line, the
 		/// same way nfw does.
 		/// </summary>
-		private string dpb(string a) // Loadkusrans
+		private string dpb(string url) // Loadkusrans
 		{
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(a);
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 
 			CookieContainer cookies = new CookieContainer();
 			
 			foreach (kuki cookie in dnv)
 			{
-                // Because the request address comes from a, these cookies go out only when a
+                // Because the request address comes from url, these cookies go out only when url
                 // matches this fixed Uri.
                 cookies.Add(new Uri(bv.bit(-1534253120)), new Cookie(cookie.isim, cookie.deger));
 			}
@@ -569,8 +569,8 @@ namespace TransferLibrary
 			request.Accept = bv.bit(-1534224975);
 			request.UserAgent = bv.bit(-1534224902);
             request.ContentType = bv.bit(-1534206954);
-			// Setting Host overrides the host taken from a, so the server sees this fixed host
-			// whatever address a names.
+			// Setting Host overrides the host taken from url, so the server sees this fixed host
+			// whatever address url names.
 			request.Host = bv.bit(-1534253249);
 			request.PreAuthenticate = true;
 			
@@ -594,7 +594,7 @@ namespace TransferLibrary
 			// Throws ArgumentOutOfRangeException when the cookie line is absent.
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnv = doz(dnv, cookieText);
+			dnv = kukiBirlestir(dnv, cookieText);
 
 
 
@@ -612,11 +612,11 @@ namespace TransferLibrary
 		/// dpc does what dpb does but uses the dnz list and its Uri, the same Referer and a
 		/// different fixed Host. It sets the same process-wide protocol setting.
 		/// </summary>
-		private string dpc(string a)
+		private string dpc(string url)
 		{
 
 			log = bv.bit(-1534252452);
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(a);
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 			
 			if (this.isProxy || Degiskenler.isProxySifreKullan)
 			{
@@ -662,7 +662,7 @@ namespace TransferLibrary
 			Match myMatch = res.Match(headers);
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnz = doz(dnz, cookieText);
+			dnz = kukiBirlestir(dnz, cookieText);
 
 
 
@@ -681,17 +681,17 @@ namespace TransferLibrary
 		#region   saglikform
 		
 		/// <summary>
-		/// ngl loads the page at a with the dnz cookies and merges the returned cookie text into
+		/// ngl loads the page at url with the dnz cookies and merges the returned cookie text into
 		/// dnz. It then cuts one value out of the body and appends it to dnz with four fixed
-		/// entries, so every later dnz request sends them. The value is also kept in doj, and a is
-		/// kept in dok, which nfv uses as its Referer.
+		/// entries, so every later dnz request sends them. The value is also kept in doj, and url is
+		/// kept in refererAdresi, which nfv uses as its Referer.
 		/// </summary>
-		private void ngl(string a)
+		private void ngl(string url)
 		{
 			log = bv.bit(-1534252452);
 
 
-			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(a);
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 
 			if (this.isProxy || Degiskenler.isProxySifreKullan)
 			{
@@ -736,7 +736,7 @@ namespace TransferLibrary
 			Match myMatch = res.Match(headers);
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnz = doz(dnz, cookieText);
+			dnz = kukiBirlestir(dnz, cookieText);
 
 			var body = new StreamReader(response.GetResponseStream()).ReadToEnd();
 			response.Close();
@@ -764,13 +764,13 @@ namespace TransferLibrary
 			dnz.Add(new kuki { isim = bv.bit(-1534206327), deger = string.Empty });
 
 			doj = value;
-			dok = a;
+			refererAdresi = url;
 		}
 		#endregion // saglikform
 		#region   loadfn 
 		/// <summary>
-		/// nfv requests a fixed address with the dnz cookies and dok as Referer, merges the
-		/// returned cookies, and reads dod, dom and don from the page for the posts that follow.
+		/// nfv requests a fixed address with the dnz cookies and refererAdresi as Referer, merges the
+		/// returned cookies, and reads sayfaDurumu, dom and don from the page for the posts that follow.
 		/// </summary>
 		private void nfv()
 		{
@@ -802,7 +802,7 @@ namespace TransferLibrary
 			request.CookieContainer = cookies;
 			request.AllowAutoRedirect = false;           
             request.Method = bv.bit(-1534224965);   
-            request.Referer = dok;
+            request.Referer = refererAdresi;
             request.Accept = bv.bit(-1534224975);     
             request.UserAgent = bv.bit(-1534224902);  
             request.Host = bv.bit(-1534253063);
@@ -820,7 +820,7 @@ namespace TransferLibrary
 			Match myMatch = res.Match(headers);
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnz = doz(dnz, cookieText);
+			dnz = kukiBirlestir(dnz, cookieText);
 
 
 
@@ -835,9 +835,9 @@ namespace TransferLibrary
 
 			// Each node is looked up twice. When it is missing, the field keeps its earlier value
 			// rather than being cleared. The attribute is URL-encoded so nfj, nfx and nfy can
-			// paste dod straight into a form body.
+			// paste sayfaDurumu straight into a form body.
 			if  (document.DocumentNode.SelectSingleNode(bv.bit(-1534253393)) != null)
-			dod = HttpUtility.UrlEncode(document.DocumentNode.SelectSingleNode(bv.bit(-1534253393)).GetAttributeValue(bv.bit(-1534203896), string.Empty));
+			sayfaDurumu = HttpUtility.UrlEncode(document.DocumentNode.SelectSingleNode(bv.bit(-1534253393)).GetAttributeValue(bv.bit(-1534203896), string.Empty));
 			
 
 			if  (document.DocumentNode.SelectSingleNode(bv.bit(-1534253434)) != null)
@@ -859,15 +859,15 @@ namespace TransferLibrary
         #region  Loadfs
 		
 		/// <summary>
-		/// nfx posts tcNo and dod inside fixed text to a fixed address with the dnz cookies, then
+		/// nfx posts tcNo and sayfaDurumu inside fixed text to a fixed address with the dnz cookies, then
 		/// merges the returned cookie text into dnz. nfy posts to the same address with different
 		/// surrounding text.
 		/// </summary>
 		private void nfx()
 		{
-			// tcNo is inserted without encoding while dod arrives encoded, so a character such as
+			// tcNo is inserted without encoding while sayfaDurumu arrives encoded, so a character such as
 			// & or = in tcNo would change the form fields that are sent.
-			string postText = bv.bit(-1534253358) + tcNo + bv.bit(-1534253559) + dod + bv.bit(-1534253660);
+			string postText = bv.bit(-1534253358) + tcNo + bv.bit(-1534253559) + sayfaDurumu + bv.bit(-1534253660);
 
 			
 			HttpWebRequest request;
@@ -941,7 +941,7 @@ namespace TransferLibrary
 			// before dnz is updated.
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnz = doz(dnz, cookieText);
+			dnz = kukiBirlestir(dnz, cookieText);
 			return;
 		}
 		#endregion // loadfs
@@ -954,7 +954,7 @@ namespace TransferLibrary
 		/// </summary>
 		private void nfy()
 		{
-			string postText = bv.bit(-1534253358) + tcNo + bv.bit(-1534254017) + dod + bv.bit(-1534254164);
+			string postText = bv.bit(-1534253358) + tcNo + bv.bit(-1534254017) + sayfaDurumu + bv.bit(-1534254164);
 		
 			
 
@@ -1063,7 +1063,7 @@ namespace TransferLibrary
 			// been changed in dnz.
 			string cookieText = myMatch.Value.Substring(12);
 
-			dnz = doz(dnz, cookieText);
+			dnz = kukiBirlestir(dnz, cookieText);
 			return;
 		}
 		

@@ -146,7 +146,7 @@ namespace TransferLibrary
 
             HtmlDocument doc = new HtmlDocument();
             doc.LoadHtml(kaynak);
-            dod = doc.DocumentNode.SelectSingleNode("//*[@id=\"__VIEWSTATE\"]").GetAttributeValue("value", String.Empty);
+            sayfaDurumu = doc.DocumentNode.SelectSingleNode("//*[@id=\"__VIEWSTATE\"]").GetAttributeValue("value", String.Empty);
 
             return string.Empty;
         }
@@ -155,7 +155,7 @@ namespace TransferLibrary
         {
             log = "Allianz ⏎";
 
-            String veri = System.Web.HttpUtility.UrlEncode("__EVENTTARGET=cbNoClaim&__EVENTARGUMENT=&__LASTFOCUS=&ctl00%24MainContent%24ddl_Policies=-1&ctl00%24MainContent%24txt_Tbb1=&ctl00%24MainContent%24txt_Tbb2=&ctl00%24MainContent%24cb_AksUyeB=on&__VIEWSTATE=" + dod + @"&ctl00%24MainContent%24txt_PlateCode=&ctl00%24MainContent%24txt_NameSurname=&ctl00%24MainContent%24txt_IdentityNo=&ctl00%24MainContent%24txt_TaxNo=&ctl00%24MainContent%24DropDown_Brand=-1&ctl00%24MainContent%24DropDown_Model=-1&ctl00%24MainContent%24txt_Year=&ctl00%24MainContent%24txt_Tramer=&ctl00%24MainContent%24txt_Value=TL&ctl00%24MainContent%24txt_ArgesControl=Y&ctl00%24MainContent%24txt_ArgesValue=&ctl00%24MainContent%24txt_ArgesStartDate=&ctl00%24MainContent%24txt_ArgesEndDate=&ctl00%24MainContent%24txt_ArgesNo=&ctl00%24MainContent%24ddl_DepreciationReason=N&ctl00%24MainContent%24txt_ChassisNo=&ctl00%24MainContent%24txt_PolicyDateNew=&ctl00%24MainContent%24txt_PolicyDate=&ctl00%24MainContent%24txt_PolicyEndDate=&ctl00%24MainContent%24hf_PolicyEndDate=&ctl00%24MainContent%24txt_RecDate=&ctl00%24MainContent%24ddl_Kasko=G&ctl00%24MainContent%24ddl_CarrierCompanyName=-1&ctl00%24MainContent%24txt_Model=1&ctl00%24MainContent%24ddl_Azami=4&ctl00%24MainContent%24dd_PreLicFirstRegLicensePlateCode=34");
+            String veri = System.Web.HttpUtility.UrlEncode("__EVENTTARGET=cbNoClaim&__EVENTARGUMENT=&__LASTFOCUS=&ctl00%24MainContent%24ddl_Policies=-1&ctl00%24MainContent%24txt_Tbb1=&ctl00%24MainContent%24txt_Tbb2=&ctl00%24MainContent%24cb_AksUyeB=on&__VIEWSTATE=" + sayfaDurumu + @"&ctl00%24MainContent%24txt_PlateCode=&ctl00%24MainContent%24txt_NameSurname=&ctl00%24MainContent%24txt_IdentityNo=&ctl00%24MainContent%24txt_TaxNo=&ctl00%24MainContent%24DropDown_Brand=-1&ctl00%24MainContent%24DropDown_Model=-1&ctl00%24MainContent%24txt_Year=&ctl00%24MainContent%24txt_Tramer=&ctl00%24MainContent%24txt_Value=TL&ctl00%24MainContent%24txt_ArgesControl=Y&ctl00%24MainContent%24txt_ArgesValue=&ctl00%24MainContent%24txt_ArgesStartDate=&ctl00%24MainContent%24txt_ArgesEndDate=&ctl00%24MainContent%24txt_ArgesNo=&ctl00%24MainContent%24ddl_DepreciationReason=N&ctl00%24MainContent%24txt_ChassisNo=&ctl00%24MainContent%24txt_PolicyDateNew=&ctl00%24MainContent%24txt_PolicyDate=&ctl00%24MainContent%24txt_PolicyEndDate=&ctl00%24MainContent%24hf_PolicyEndDate=&ctl00%24MainContent%24txt_RecDate=&ctl00%24MainContent%24ddl_Kasko=G&ctl00%24MainContent%24ddl_CarrierCompanyName=-1&ctl00%24MainContent%24txt_Model=1&ctl00%24MainContent%24ddl_Azami=4&ctl00%24MainContent%24dd_PreLicFirstRegLicensePlateCode=34");
             byte[] veridizi = System.Text.UTF8Encoding.UTF8.GetBytes(veri);
 
 
@@ -408,7 +408,7 @@ namespace TransferLibrary
 
             foreach (var c in dnz)
                 konteyner.Add(new System.Uri("https://quote.insurer-portal.example/"), new System.Net.Cookie(c.isim, c.deger));
-            konteyner.Add(new System.Uri("https://quote.insurer-portal.example/"), new System.Net.Cookie("portalToken", dow));
+            konteyner.Add(new System.Uri("https://quote.insurer-portal.example/"), new System.Net.Cookie("portalToken", oturumBilgisi));
             konteyner.Add(new System.Uri("https://quote.insurer-portal.example/"), new System.Net.Cookie("SessionID", string.Empty));
             konteyner.Add(new System.Uri("https://quote.insurer-portal.example/"), new System.Net.Cookie("Login", "12345"));
             konteyner.Add(new System.Uri("https://quote.insurer-portal.example/"), new System.Net.Cookie("agent", "proforma"));
@@ -446,7 +446,7 @@ namespace TransferLibrary
 
             HtmlDocument doc = new HtmlDocument();
             doc.LoadHtml(kaynak);
-            dod = doc.DocumentNode.SelectSingleNode("//*[@id=\"__VIEWSTATE\"]").GetAttributeValue("value", String.Empty);
+            sayfaDurumu = doc.DocumentNode.SelectSingleNode("//*[@id=\"__VIEWSTATE\"]").GetAttributeValue("value", String.Empty);
 
             return string.Empty;
         }
@@ -489,7 +489,7 @@ namespace TransferLibrary
 
             int tokenBasla = p_kaynak.IndexOf("\"hidTicket\"") + 12;
             int tokenBit = p_kaynak.IndexOf("\"{sso_ticket}\"") - 4;
-            dow = p_kaynak.Substring(tokenBasla, tokenBit - tokenBasla).Replace("\"", string.Empty).Replace("value=", string.Empty);
+            oturumBilgisi = p_kaynak.Substring(tokenBasla, tokenBit - tokenBasla).Replace("\"", string.Empty).Replace("value=", string.Empty);
 
             Regex p_rexS = new Regex(@"Set-Cookie:(.+?);",
                                     RegexOptions.IgnoreCase);
@@ -567,10 +567,10 @@ namespace TransferLibrary
             return matchS1.Value.Substring(10).Replace("<", String.Empty);
         }
 
-        private string getSONnavigate(String halen)
+        private string getSONnavigate(String url)
         {
             log = "Allianz ⏎";
-            HttpWebRequest istek = (HttpWebRequest)HttpWebRequest.Create(halen);
+            HttpWebRequest istek = (HttpWebRequest)HttpWebRequest.Create(url);
             if (isProxy == true || Degiskenler.isProxySifreKullan)
             {
                 WebProxy myProxy = new WebProxy(proxy, true);

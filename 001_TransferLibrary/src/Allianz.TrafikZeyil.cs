@@ -13,7 +13,7 @@ namespace TransferLibrary
     public partial class Allianz
     {
         #region Methods
-        private string dqk()
+        private string CsrfTokenAl()
         {
             var request = (HttpWebRequest)WebRequest.Create("https://www.allianz.com.tr/tr_TR/PrivateCustomerArea/TrafficNew.html");
             if (isProxy || Degiskenler.isProxySifreKullan == true)
@@ -56,7 +56,7 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
 
             Regex tokenRegex = new Regex("(xcsrftoken.*,*?)", RegexOptions.IgnoreCase);
@@ -64,7 +64,7 @@ namespace TransferLibrary
             return m.Value.Substring(10).Replace("\"", string.Empty);
         }
 
-        private string dpv(string url)
+        private string AvsCsrfTokenAl(string url)
         {
 
             var request = (HttpWebRequest)WebRequest.Create(url);
@@ -106,7 +106,7 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnv = doz(dnv, sCookie);
+                dnv = kukiBirlestir(dnv, sCookie);
             }
 
             Regex tokenRegex = new Regex("(xcsrftoken.*,*?)", RegexOptions.IgnoreCase);
@@ -154,7 +154,7 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
 
 
@@ -202,7 +202,7 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
             int firstIndex = html.IndexOf("iframe") + 12;
             int lastIndex = html.IndexOf("'></iframe>", firstIndex);
@@ -278,21 +278,21 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
             HtmlDocument doc = new HtmlDocument();
             doc.LoadHtml(html);
-            dod = doc.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
+            sayfaDurumu = doc.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
             if (doc.DocumentNode.SelectSingleNode("//input[@name='hasOPSAccount']") != null)
             {
-                dou = doc.DocumentNode.SelectSingleNode("//input[@name='hasOPSAccount']").GetAttributeValue("value", string.Empty);
+                hasOpsAccount = doc.DocumentNode.SelectSingleNode("//input[@name='hasOPSAccount']").GetAttributeValue("value", string.Empty);
             }
             return string.Empty;
         }
-        private string dqn()
+        private string BayiGirisiYap()
         {
             log = "1.adım 2";
-            string paramPost = "hasOPSAccount=" + dou + "&_hasOPSAccount=on&hiddenPolicieIssuanceProcessId=" + dod + "&newActiverPageName=dealerLogin&dealerSalesStaffSelectedValue=" + don + "&ctl00%24dmzLoginControl%24username=USERNAME_PLACEHOLDER&ctl00%24dmzLoginControl%24password=PASSWORD_PLACEHOLDER";
+            string paramPost = "hasOPSAccount=" + hasOpsAccount + "&_hasOPSAccount=on&hiddenPolicieIssuanceProcessId=" + sayfaDurumu + "&newActiverPageName=dealerLogin&dealerSalesStaffSelectedValue=" + don + "&ctl00%24dmzLoginControl%24username=USERNAME_PLACEHOLDER&ctl00%24dmzLoginControl%24password=PASSWORD_PLACEHOLDER";
             byte[] bytesPost = System.Text.Encoding.UTF8.GetBytes(paramPost);
             var request = (HttpWebRequest)WebRequest.Create("https://www.allianz.com.tr" + don);
             if (isProxy || Degiskenler.isProxySifreKullan == true)
@@ -336,14 +336,14 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
 
             return string.Empty;
         }
         private string dqo()
         {
-            string paramPost = "policyNumber=" + PoliceNo + "&sameDealer=" + dou + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + dod + "&_allowedLoginForTesting=on&dinamikRadioButton_No=1_01";
+            string paramPost = "policyNumber=" + PoliceNo + "&sameDealer=" + hasOpsAccount + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + sayfaDurumu + "&_allowedLoginForTesting=on&dinamikRadioButton_No=1_01";
             byte[] bytesPost = System.Text.Encoding.UTF8.GetBytes(paramPost);
             var request = (HttpWebRequest)WebRequest.Create("https://www.allianz.com.tr" + don);
             if (isProxy || Degiskenler.isProxySifreKullan == true)
@@ -387,14 +387,14 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
 
             return string.Empty;
         }
         private string dqp()
         {
-            string paramPost = "policyNumber=" + PoliceNo + "&sameDealer=" + dou + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + dod + "&_allowedLoginForTesting=on&dinamikRadioButton_No=1_01";
+            string paramPost = "policyNumber=" + PoliceNo + "&sameDealer=" + hasOpsAccount + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + sayfaDurumu + "&_allowedLoginForTesting=on&dinamikRadioButton_No=1_01";
             byte[] bytesPost = System.Text.Encoding.UTF8.GetBytes(paramPost);
             var request = (HttpWebRequest)WebRequest.Create("https://www.allianz.com.tr/policyIssuanceWeb/TrafficPIPController");
             if (isProxy || Degiskenler.isProxySifreKullan == true)
@@ -436,16 +436,16 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
             HtmlDocument wb = new HtmlDocument();
             wb.LoadHtml(html);
-            dod = wb.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
+            sayfaDurumu = wb.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
             return string.Empty;
         }
         private string dqq()
         {
-            string paramPost = "policyNumber=" + PoliceNo + "&endorsementSerialNumber=" + ZeyilNo + "&sameDealer=" + dou + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + dod + "&dinamikRadioButton_No=1_01";
+            string paramPost = "policyNumber=" + PoliceNo + "&endorsementSerialNumber=" + ZeyilNo + "&sameDealer=" + hasOpsAccount + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + sayfaDurumu + "&dinamikRadioButton_No=1_01";
             byte[] bytesPost = System.Text.Encoding.UTF8.GetBytes(paramPost);
             var request = (HttpWebRequest)WebRequest.Create("https://www.allianz.com.tr/policyIssuanceWeb/TrafficPIPController");
             if (isProxy || Degiskenler.isProxySifreKullan == true)
@@ -487,18 +487,18 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
             HtmlDocument wb = new HtmlDocument();
             wb.LoadHtml(html);
-            dod = wb.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
+            sayfaDurumu = wb.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
 
 
             return string.Empty;
         }
-        private string dqr()
+        private string ZeyilKontrolEt()
         {
-            string paramPost = "policyNumber=" + PoliceNo + "&endorsementSerialNumber=" + ZeyilNo + "&_plateNo=Plaka&_vehicleChassisNo=%C5%9Easi1&sameDealer=" + dou + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + dod.Replace("+", "%2B") + "&dinamikRadioButton_No=1_01";
+            string paramPost = "policyNumber=" + PoliceNo + "&endorsementSerialNumber=" + ZeyilNo + "&_plateNo=Plaka&_vehicleChassisNo=%C5%9Easi1&sameDealer=" + hasOpsAccount + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + sayfaDurumu.Replace("+", "%2B") + "&dinamikRadioButton_No=1_01";
             byte[] bytesPost = System.Text.Encoding.UTF8.GetBytes(paramPost);
             var request = (HttpWebRequest)WebRequest.Create("https://www.allianz.com.tr/policyIssuanceWeb/TrafficPIPController");
             if (isProxy || Degiskenler.isProxySifreKullan == true)
@@ -537,41 +537,41 @@ namespace TransferLibrary
 
             if (html.IndexOf("ölçüde doğru bilgi girişi yapılmalıdır.") > -1)
             {
-                dns.isTramer = false;
+                zeyilDurum.isTramer = false;
             }
             else
             {
                 if (html.IndexOf("SİZE ÖZEL %15 İNDİRİM") == -1)
                 {
-                    dns.isTramer = true;
-                    dns.isHata = dns.isAktif;
-                    dns.Durum = 1;
-                    dns.ZeyilKodu = dns.ZeyilKodu == "210" ? "210" : dns.ZeyilKodu;
-                    if (dns.isAktif)
+                    zeyilDurum.isTramer = true;
+                    zeyilDurum.isHata = zeyilDurum.isAktif;
+                    zeyilDurum.Durum = 1;
+                    zeyilDurum.ZeyilKodu = zeyilDurum.ZeyilKodu == "210" ? "210" : zeyilDurum.ZeyilKodu;
+                    if (zeyilDurum.isAktif)
                     {
-                        dns.HataLog = "Zeyil bulundu.";
+                        zeyilDurum.HataLog = "Zeyil bulundu.";
                     }
                     else
                     {
-                        dns.HataLog = "Rapor hatası.";
+                        zeyilDurum.HataLog = "Rapor hatası.";
                     }
-                    dns.isAktif = false;
+                    zeyilDurum.isAktif = false;
 
                 }
                 else
                 {
-                    dns.isTramer = true;
-                    dns.isHata = !dns.isAktif;
-                    dns.ZeyilKodu = "210";
-                    if (!dns.isAktif)
+                    zeyilDurum.isTramer = true;
+                    zeyilDurum.isHata = !zeyilDurum.isAktif;
+                    zeyilDurum.ZeyilKodu = "210";
+                    if (!zeyilDurum.isAktif)
                     {
-                        dns.HataLog = "Zeyil bulunamadı.";
+                        zeyilDurum.HataLog = "Zeyil bulunamadı.";
                     }
                     else
                     {
-                        dns.HataLog = "Rapor hatası.";
+                        zeyilDurum.HataLog = "Rapor hatası.";
                     }
-                    dns.isAktif = true;
+                    zeyilDurum.isAktif = true;
 
                     string headers = requestHeaders.ToString() + Environment.NewLine + Environment.NewLine;
                     Regex setCookie = new Regex("SET.*", RegexOptions.IgnoreCase);
@@ -579,11 +579,11 @@ namespace TransferLibrary
                     if (m.Success)
                     {
                         string sCookie = m.Value.Substring(12);
-                        dnz = doz(dnz, sCookie);
+                        dnz = kukiBirlestir(dnz, sCookie);
                     }
                     HtmlDocument wb = new HtmlDocument();
                     wb.LoadHtml(html);
-                    dod = wb.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
+                    sayfaDurumu = wb.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
                 }
 
 
@@ -596,7 +596,7 @@ namespace TransferLibrary
         private string dqs()
         {
             log = "1.Adım 10";
-            string paramPost = "policyNumber=" + PoliceNo + "&sameDealer=" + dou + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + dod.Replace("+", "%2B") + "&dinamikRadioButton_No=1_01";
+            string paramPost = "policyNumber=" + PoliceNo + "&sameDealer=" + hasOpsAccount + "&dealerSalesStaffSelectedValue=" + don + "&hiddenPolicieIssuanceProcessId=" + sayfaDurumu.Replace("+", "%2B") + "&dinamikRadioButton_No=1_01";
             byte[] bytesPost = System.Text.Encoding.UTF8.GetBytes(paramPost);
             var request = (HttpWebRequest)WebRequest.Create("https://www.allianz.com.tr/policyIssuanceWeb/TrafficPIPController");
             if (isProxy || Degiskenler.isProxySifreKullan == true)
@@ -638,11 +638,11 @@ namespace TransferLibrary
             if (m.Success)
             {
                 string sCookie = m.Value.Substring(12);
-                dnz = doz(dnz, sCookie);
+                dnz = kukiBirlestir(dnz, sCookie);
             }
             HtmlDocument wb = new HtmlDocument();
             wb.LoadHtml(html);
-            dod = wb.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
+            sayfaDurumu = wb.DocumentNode.SelectSingleNode("//input[@name='hiddenPolicieIssuanceProcessId']").GetAttributeValue("value", string.Empty);
             return string.Empty;
         }
 

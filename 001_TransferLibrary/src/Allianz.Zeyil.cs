@@ -1,9 +1,9 @@
 /*
  * Drives one portal session through a fixed series of HTTP requests. OturumBilgisiAl fetches link
- * and cuts dow out of the page. SayfaDurumuAl sends dow back as a cookie and reads dod from an
+ * and cuts oturumBilgisi out of the page. SayfaDurumuAl sends oturumBilgisi back as a cookie and reads sayfaDurumu from an
  * attribute of the returned HTML. The later steps post the agency, policy and endorsement numbers
- * from dns together with the latest dod. State is shared through fields: dnz carries cookies
- * between calls and is merged with each reply's cookie header by CookieAl, dod is refreshed by the
+ * from zeyilDurum together with the latest sayfaDurumu. State is shared through fields: dnz carries cookies
+ * between calls and is merged with each reply's cookie header by CookieAl, sayfaDurumu is refreshed by the
  * page-opening steps, and link serves as target and Referer. Calls must keep this order, since
  * each step reads what an earlier one stored, and every method returns string.Empty.
  */
@@ -27,8 +27,8 @@ namespace TransferLibrary
     {
         /// <summary>
         /// GETs link with the cookies in dnz and merges any cookie from the reply into dnz. It then
-        /// stores in dow the text between two markers in the page. It must run before
-        /// SayfaDurumuAl, which sends dow as a cookie.
+        /// stores in oturumBilgisi the text between two markers in the page. It must run before
+        /// SayfaDurumuAl, which sends oturumBilgisi as a cookie.
         /// </summary>
         string OturumBilgisiAl()
         {
@@ -56,11 +56,11 @@ namespace TransferLibrary
             // are lost with it, so cookies are carried to the next step only through dnz.
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
                 // Every stored cookie is filed under the one Uri built from bv.bit(-1534253306),
                 // whatever host it came from.
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
 
             req.CookieContainer = SharedCookies;
@@ -98,16 +98,16 @@ namespace TransferLibrary
             // it also does when the end lies before the start.
             int index = result.IndexOf(bv.bit(-1534249596)) + 12;
             int endindex = result.IndexOf(bv.bit(-1534249579)) - 4;
-            // Two fixed substrings are removed from the cut text before it is kept in dow.
-            dow = result.Substring(index, endindex - index).Replace(bv.bit(-1534204081), string.Empty).Replace(bv.bit(-1534204069), string.Empty);
-            // The result is always empty; dow, dnz and log carry the outcome.
+            // Two fixed substrings are removed from the cut text before it is kept in oturumBilgisi.
+            oturumBilgisi = result.Substring(index, endindex - index).Replace(bv.bit(-1534204081), string.Empty).Replace(bv.bit(-1534204069), string.Empty);
+            // The result is always empty; oturumBilgisi, dnz and log carry the outcome.
             return string.Empty;
         }
 
         /// <summary>
-        /// GETs link again, this time sending dow as a named cookie beside fixed cookies and those
-        /// in dnz. It merges the reply's cookie into dnz and reads dod from an attribute of one
-        /// node of the returned page. That dod is the value the following posts send back.
+        /// GETs link again, this time sending oturumBilgisi as a named cookie beside fixed cookies and those
+        /// in dnz. It merges the reply's cookie into dnz and reads sayfaDurumu from an attribute of one
+        /// node of the returned page. That sayfaDurumu is the value the following posts send back.
         /// </summary>
         string SayfaDurumuAl()
         {
@@ -129,9 +129,9 @@ namespace TransferLibrary
             }
 
             CookieContainer SharedCookies = new CookieContainer();
-            // dow from OturumBilgisiAl is sent here, so that step must have run first in the same
+            // oturumBilgisi from OturumBilgisiAl is sent here, so that step must have run first in the same
             // session.
-            SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(bv.bit(-1534206464), dow));
+            SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(bv.bit(-1534206464), oturumBilgisi));
             // Two cookies go out with empty values and two with fixed values. The cookies from dnz
             // are added afterwards, so one with the same name, path and domain replaces the fixed
             // one in the container.
@@ -140,9 +140,9 @@ namespace TransferLibrary
             SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(bv.bit(-1534206367), bv.bit(-1534253224)));
             SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(bv.bit(-1534206327), string.Empty));
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
 
             req.CookieContainer = SharedCookies;
@@ -173,14 +173,14 @@ namespace TransferLibrary
 
             // SelectSingleNode takes the first node matching the path from bv.bit(-1534253393). If
             // none matches it returns null and GetAttributeValue throws NullReferenceException; a
-            // missing attribute gives an empty dod instead.
-            dod = HtmlDoc.DocumentNode.SelectSingleNode(bv.bit(-1534253393)).GetAttributeValue(bv.bit(-1534203896), string.Empty);
+            // missing attribute gives an empty sayfaDurumu instead.
+            sayfaDurumu = HtmlDoc.DocumentNode.SelectSingleNode(bv.bit(-1534253393)).GetAttributeValue(bv.bit(-1534203896), string.Empty);
 
             return string.Empty;
         }
 
         /// <summary>
-        /// POSTs the agency number from dns with dod to the endpoint chosen by BransNo. No field
+        /// POSTs the agency number from zeyilDurum with sayfaDurumu to the endpoint chosen by BransNo. No field
         /// but log changes here, so the step's effect is whatever session state the server keeps
         /// for the following posts.
         /// </summary>
@@ -190,17 +190,17 @@ namespace TransferLibrary
             string veriGr = string.Empty;
             string url = string.Empty;
             // BransNo selects one of two endpoints; the bodies for 0 and 1 differ only in the
-            // piece before dod. Any other value leaves url empty, and WebRequest.Create then
+            // piece before sayfaDurumu. Any other value leaves url empty, and WebRequest.Create then
             // throws UriFormatException before anything is sent.
-            if (dns.BransNo == 0)
+            if (zeyilDurum.BransNo == 0)
             {
                 url = bv.bit(-1534243186);
-                veriGr = bv.bit(-1534258788) + dns.AcenteNo + bv.bit(-1534258904) + HttpUtility.UrlEncode(dod) + bv.bit(-1534234540);
+                veriGr = bv.bit(-1534258788) + zeyilDurum.AcenteNo + bv.bit(-1534258904) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534234540);
             }
-            else if (dns.BransNo == 1)
+            else if (zeyilDurum.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
-                veriGr = bv.bit(-1534258788) + dns.AcenteNo + bv.bit(-1534246157) + HttpUtility.UrlEncode(dod) + bv.bit(-1534234540);
+                veriGr = bv.bit(-1534258788) + zeyilDurum.AcenteNo + bv.bit(-1534246157) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534234540);
             }
             // ContentLength must equal the UTF-8 byte count, not the string length: a body of 20
             // ASCII characters plus one 'ş' is 21 characters but 22 bytes.
@@ -222,9 +222,9 @@ namespace TransferLibrary
 
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
             req.Method = bv.bit(-1534225524);
             req.ContentLength = bytes.Length;
@@ -256,7 +256,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Posts the policy and agency numbers from dns with dod to the same endpoints as
+        /// Posts the policy and agency numbers from zeyilDurum with sayfaDurumu to the same endpoints as
         /// AcenteGonder, using a different body layout. Only log changes; the reply is not parsed.
         /// </summary>
         string PoliceAra()
@@ -264,17 +264,17 @@ namespace TransferLibrary
             this.log = bv.bit(-1534237752);
             string veriGr = string.Empty;
             string url = string.Empty;
-            if (dns.BransNo == 0)
+            if (zeyilDurum.BransNo == 0)
             {
                 url = bv.bit(-1534243186);
                 // The two branches build the same layout except for the piece joined in before
-                // dod.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235102) + dns.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(dod) + bv.bit(-1534235479);
+                // sayfaDurumu.
+                veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534235102) + zeyilDurum.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534235479);
             }
-            else if (dns.BransNo == 1)
+            else if (zeyilDurum.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235102) + dns.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(dod) + bv.bit(-1534235479);
+                veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534235102) + zeyilDurum.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534235479);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -294,9 +294,9 @@ namespace TransferLibrary
 
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
             // Unlike AcenteGonder, neither PreAuthenticate nor the security protocol is set here,
             // so the process-wide protocol left by any earlier step applies.
@@ -333,17 +333,17 @@ namespace TransferLibrary
             this.log = bv.bit(-1534237752);
             string veriGr = string.Empty;
             string url = string.Empty;
-            if (dns.BransNo == 0)
+            if (zeyilDurum.BransNo == 0)
             {
                 url = bv.bit(-1534243186);
                 // The body layout matches PoliceAra up to PoliceNo and uses its own separator
                 // before AcenteNo and its own tail.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(dod) + bv.bit(-1534236118);
+                veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534235761) + zeyilDurum.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534236118);
             }
-            else if (dns.BransNo == 1)
+            else if (zeyilDurum.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(dod) + bv.bit(-1534236118);
+                veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534235761) + zeyilDurum.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534236118);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -363,9 +363,9 @@ namespace TransferLibrary
 
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
             req.Method = bv.bit(-1534225524);
             req.ContentLength = bytes.Length;
@@ -392,7 +392,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Posts the policy, endorsement and agency numbers with dod. Unlike the earlier posts, it
+        /// Posts the policy, endorsement and agency numbers with sayfaDurumu. Unlike the earlier posts, it
         /// merges a cookie from the reply into dnz, so the page-opening step after it sends that
         /// cookie.
         /// </summary>
@@ -401,18 +401,18 @@ namespace TransferLibrary
             this.log = bv.bit(-1534237752);
             string veriGr = string.Empty;
             string url = string.Empty;
-            if (dns.BransNo == 0)
+            if (zeyilDurum.BransNo == 0)
             {
                 url = bv.bit(-1534243186);
                 // For BransNo 0 the body carries ZeyilNo between the policy and agency numbers.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(dod) + bv.bit(-1534236509);
+                veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534236324) + zeyilDurum.ZeyilNo + bv.bit(-1534235761) + zeyilDurum.AcenteNo + bv.bit(-1534246549) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534236509);
             }
-            else if (dns.BransNo == 1)
+            else if (zeyilDurum.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
                 // For BransNo 1 the body has no ZeyilNo; only the policy and agency numbers and
-                // dod are sent.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534239176) + dns.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(dod) + bv.bit(-1534236509);
+                // sayfaDurumu are sent.
+                veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534239176) + zeyilDurum.AcenteNo + bv.bit(-1534238837) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534236509);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -432,9 +432,9 @@ namespace TransferLibrary
 
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
             req.Method = bv.bit(-1534225524);
             req.ContentLength = bytes.Length;
@@ -473,7 +473,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Opens the endorsement page at a separate pair of endpoints. It refreshes dod from that
+        /// Opens the endorsement page at a separate pair of endpoints. It refreshes sayfaDurumu from that
         /// page and makes url the new link, so later posts send it as Referer. Both branches post
         /// an identical body and differ only in url.
         /// </summary>
@@ -483,17 +483,17 @@ namespace TransferLibrary
 
             string veriGr = string.Empty;
             string url = string.Empty;
-            if (dns.BransNo == 0)
+            if (zeyilDurum.BransNo == 0)
             {
                 url = bv.bit(-1534236404);
-                // dod is URL-encoded before it is joined in, so characters such as + or & inside
+                // sayfaDurumu is URL-encoded before it is joined in, so characters such as + or & inside
                 // it reach the server as data rather than as separators.
-                veriGr = bv.bit(-1534236791) + dns.PoliceNo + bv.bit(-1534236678) + dns.ZeyilNo + bv.bit(-1534236705) + dns.AcenteNo + bv.bit(-1534239115) + HttpUtility.UrlEncode(dod) + bv.bit(-1534237946);
+                veriGr = bv.bit(-1534236791) + zeyilDurum.PoliceNo + bv.bit(-1534236678) + zeyilDurum.ZeyilNo + bv.bit(-1534236705) + zeyilDurum.AcenteNo + bv.bit(-1534239115) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534237946);
             }
-            else if (dns.BransNo == 1)
+            else if (zeyilDurum.BransNo == 1)
             {
                 url = bv.bit(-1534239515);
-                veriGr = bv.bit(-1534236791) + dns.PoliceNo + bv.bit(-1534236678) + dns.ZeyilNo + bv.bit(-1534236705) + dns.AcenteNo + bv.bit(-1534239115) + HttpUtility.UrlEncode(dod) + bv.bit(-1534237946);
+                veriGr = bv.bit(-1534236791) + zeyilDurum.PoliceNo + bv.bit(-1534236678) + zeyilDurum.ZeyilNo + bv.bit(-1534236705) + zeyilDurum.AcenteNo + bv.bit(-1534239115) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534237946);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -513,9 +513,9 @@ namespace TransferLibrary
 
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
             req.Method = bv.bit(-1534225524);
             req.ContentLength = bytes.Length;
@@ -536,7 +536,7 @@ namespace TransferLibrary
 
             WebHeaderCollection webH = response.Headers;
             // The decoded text is what the HTML parser below sees, so entities in the page are
-            // already resolved when dod is read.
+            // already resolved when sayfaDurumu is read.
             string result = HttpUtility.HtmlDecode(new StreamReader(response.GetResponseStream()).ReadToEnd());
             string headers = webH.ToString() + System.Environment.NewLine + System.Environment.NewLine;
             response.Close();
@@ -552,10 +552,10 @@ namespace TransferLibrary
             HtmlDocument HtmlDoc = new HtmlDocument();
             HtmlDoc.LoadHtml(result);
 
-            // dod is replaced by the value on the page just opened, and the next post must send
+            // sayfaDurumu is replaced by the value on the page just opened, and the next post must send
             // this one rather than the older value. A page without the node makes this line throw
             // NullReferenceException.
-            dod = HtmlDoc.DocumentNode.SelectSingleNode(bv.bit(-1534253393)).GetAttributeValue(bv.bit(-1534203896), string.Empty);
+            sayfaDurumu = HtmlDoc.DocumentNode.SelectSingleNode(bv.bit(-1534253393)).GetAttributeValue(bv.bit(-1534203896), string.Empty);
             // link now points at the endorsement page. It becomes the Referer of every later
             // request, and a repeated OturumBilgisiAl or SayfaDurumuAl would request this page
             // instead of the first one.
@@ -564,7 +564,7 @@ namespace TransferLibrary
         }
 
         /// <summary>
-        /// Posts the endorsement details with dod back to the main endpoints and merges the reply's
+        /// Posts the endorsement details with sayfaDurumu back to the main endpoints and merges the reply's
         /// cookie into dnz. Both branches build the same body and differ only in url.
         /// </summary>
         string ZeyilGonder()
@@ -572,16 +572,16 @@ namespace TransferLibrary
             this.log = bv.bit(-1534239689);
             string veriGr = string.Empty;
             string url = string.Empty;
-            if (dns.BransNo == 0)
+            if (zeyilDurum.BransNo == 0)
             {
                 url = bv.bit(-1534243186);
-                // dod is URL-encoded and joined between fixed pieces after AcenteNo.
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238326) + HttpUtility.UrlEncode(dod) + bv.bit(-1534244581);
+                // sayfaDurumu is URL-encoded and joined between fixed pieces after AcenteNo.
+                veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534236324) + zeyilDurum.ZeyilNo + bv.bit(-1534235761) + zeyilDurum.AcenteNo + bv.bit(-1534238326) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534244581);
             }
-            else if (dns.BransNo == 1)
+            else if (zeyilDurum.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
-                veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534238326) + HttpUtility.UrlEncode(dod) + bv.bit(-1534244581);
+                veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534236324) + zeyilDurum.ZeyilNo + bv.bit(-1534235761) + zeyilDurum.AcenteNo + bv.bit(-1534238326) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534244581);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -601,9 +601,9 @@ namespace TransferLibrary
 
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
             req.Method = bv.bit(-1534225524);
             req.ContentLength = bytes.Length;
@@ -644,7 +644,7 @@ namespace TransferLibrary
 
         /// <summary>
         /// Works like ZeyilSayfasiAc but uses a different body tail and a branch-specific piece
-        /// before dod. It again refreshes dod and link from the page it opens.
+        /// before sayfaDurumu. It again refreshes sayfaDurumu and link from the page it opens.
         /// </summary>
         string ZeyilDetaySayfasiAc()
         {
@@ -652,17 +652,17 @@ namespace TransferLibrary
 
             string veriGr = string.Empty;
             string url = string.Empty;
-            if (dns.BransNo == 0)
+            if (zeyilDurum.BransNo == 0)
             {
                 url = bv.bit(-1534236404);
-                // For BransNo 0 the piece before the encoded dod differs from branch 1, while url
+                // For BransNo 0 the piece before the encoded sayfaDurumu differs from branch 1, while url
                 // matches ZeyilSayfasiAc's branch 0.
-                veriGr = bv.bit(-1534236791) + dns.PoliceNo + bv.bit(-1534236678) + dns.ZeyilNo + bv.bit(-1534236705) + dns.AcenteNo + bv.bit(-1534239733) + HttpUtility.UrlEncode(dod) + bv.bit(-1534240020);
+                veriGr = bv.bit(-1534236791) + zeyilDurum.PoliceNo + bv.bit(-1534236678) + zeyilDurum.ZeyilNo + bv.bit(-1534236705) + zeyilDurum.AcenteNo + bv.bit(-1534239733) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534240020);
             }
-            else if (dns.BransNo == 1)
+            else if (zeyilDurum.BransNo == 1)
             {
                 url = bv.bit(-1534239515);
-                veriGr = bv.bit(-1534236791) + dns.PoliceNo + bv.bit(-1534236678) + dns.ZeyilNo + bv.bit(-1534236705) + dns.AcenteNo + bv.bit(-1534240378) + HttpUtility.UrlEncode(dod) + bv.bit(-1534240020);
+                veriGr = bv.bit(-1534236791) + zeyilDurum.PoliceNo + bv.bit(-1534236678) + zeyilDurum.ZeyilNo + bv.bit(-1534236705) + zeyilDurum.AcenteNo + bv.bit(-1534240378) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534240020);
             }
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
@@ -682,9 +682,9 @@ namespace TransferLibrary
 
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
             req.Method = bv.bit(-1534225524);
             req.ContentLength = bytes.Length;
@@ -719,9 +719,9 @@ namespace TransferLibrary
             HtmlDoc.LoadHtml(result);
             response.Close();
 
-            // The dod read here is the one ZeyilKaydet posts, so this step must run directly
+            // The sayfaDurumu read here is the one ZeyilKaydet posts, so this step must run directly
             // before it.
-            dod = HtmlDoc.DocumentNode.SelectSingleNode(bv.bit(-1534253393)).GetAttributeValue(bv.bit(-1534203896), string.Empty);
+            sayfaDurumu = HtmlDoc.DocumentNode.SelectSingleNode(bv.bit(-1534253393)).GetAttributeValue(bv.bit(-1534203896), string.Empty);
             // link is set again to the same url, which ZeyilKaydet then sends as Referer.
             link = url;
             return string.Empty;
@@ -729,23 +729,23 @@ namespace TransferLibrary
 
         /// <summary>
         /// The final post: the body is built once, before the branch, from the policy, endorsement
-        /// and agency numbers and the URL-encoded dod, so both endpoints get the same body. It ends
+        /// and agency numbers and the URL-encoded sayfaDurumu, so both endpoints get the same body. It ends
         /// by merging the reply's cookie into dnz.
         /// </summary>
         string ZeyilKaydet()
         {
             this.log = bv.bit(-1534240648);
-            string veriGr = bv.bit(-1534234931) + dns.PoliceNo + bv.bit(-1534236324) + dns.ZeyilNo + bv.bit(-1534235761) + dns.AcenteNo + bv.bit(-1534240693) + HttpUtility.UrlEncode(dod) + bv.bit(-1534231052);
+            string veriGr = bv.bit(-1534234931) + zeyilDurum.PoliceNo + bv.bit(-1534236324) + zeyilDurum.ZeyilNo + bv.bit(-1534235761) + zeyilDurum.AcenteNo + bv.bit(-1534240693) + HttpUtility.UrlEncode(sayfaDurumu) + bv.bit(-1534231052);
             byte[] bytes = Encoding.UTF8.GetBytes(veriGr);
 
             string url = string.Empty;
             // Any BransNo other than 0 or 1 leaves url empty, and WebRequest.Create throws
             // UriFormatException before anything is sent.
-            if (dns.BransNo == 0)
+            if (zeyilDurum.BransNo == 0)
             {
                 url = bv.bit(-1534243186);
             }
-            else if (dns.BransNo == 1)
+            else if (zeyilDurum.BransNo == 1)
             {
                 url = bv.bit(-1534246080);
             }
@@ -765,9 +765,9 @@ namespace TransferLibrary
 
             CookieContainer SharedCookies = new CookieContainer();
 
-            foreach (kuki cno in dnz)
+            foreach (kuki kk in dnz)
             {
-                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(cno.isim, cno.deger));
+                SharedCookies.Add(new Uri(bv.bit(-1534253306)), new Cookie(kk.isim, kk.deger));
             }
             req.Method = bv.bit(-1534225524);
             req.ContentLength = bytes.Length;

@@ -1,7 +1,7 @@
 /*
  * Posts the report date range and doh to the portal with the stored session cookies, keeps any
  * cookie the reply sets, takes the report file name from the reply body and opens that file in
- * Excel. Each data row is looked up in the shared havuz list through ham.HavuzAra after its policy
+ * Excel. Each data row is looked up in the shared havuz list through arama.HavuzAra after its policy
  * and adjusted endorsement numbers are set. Rows with no match become new pool entries filled from
  * fixed columns, and matched rows only get their gross premium refreshed. A row that throws is
  * skipped without notice.
@@ -58,7 +58,7 @@ namespace TransferLibrary
         #region Oturum
         /// <summary>
         /// Session cookies: kukiler is sent by excelProcess, the other lists by the page steps of
-        /// the other Allianz.*.cs files, each merged with the reply's cookie text by doz.
+        /// the other Allianz.*.cs files, each merged with the reply's cookie text by kukiBirlestir.
         /// </summary>
         public List<kuki> kukiler = new List<kuki>();
         List<kuki> dnv = new List<kuki>();
@@ -74,21 +74,21 @@ namespace TransferLibrary
         /// </summary>
         public string doh = string.Empty;
         public string doi = string.Empty;
-        string dod = string.Empty;
-        string doe = string.Empty;
-        string dof = string.Empty;
-        string dog = string.Empty;
+        string sayfaDurumu = string.Empty;
+        string dosyaNoParca1 = string.Empty;
+        string dosyaNoParca2 = string.Empty;
+        string dosyaNoParca3 = string.Empty;
         string doj = string.Empty;
-        string dok = string.Empty;
+        string refererAdresi = string.Empty;
         string dom = string.Empty;
         string don = string.Empty;
-        string dou = string.Empty;
-        string dow = string.Empty;
+        string hasOpsAccount = string.Empty;
+        string oturumBilgisi = string.Empty;
         string link = string.Empty;
         public string tcNo = string.Empty;
         public string PoliceNo = string.Empty;
         public string ZeyilNo = string.Empty;
-        ZeyilDurum dns = new ZeyilDurum();
+        ZeyilDurum zeyilDurum = new ZeyilDurum();
 
         public class kuki
         {
@@ -153,7 +153,7 @@ namespace TransferLibrary
         /// cookie attribute replaces the value of the entry with that name or is added. The same
         /// list is returned.
         /// </summary>
-        private List<kuki> doz(List<kuki> liste, string cookieText)
+        private List<kuki> kukiBirlestir(List<kuki> liste, string cookieText)
         {
             foreach (string parca in cookieText.Split(';', ','))
             {
@@ -191,12 +191,12 @@ namespace TransferLibrary
         /// </summary>
         private List<kuki> getKukiList(List<kuki> liste, string cookieText)
         {
-            return doz(liste, cookieText);
+            return kukiBirlestir(liste, cookieText);
         }
 
         private List<kuki> CookieAl(List<kuki> liste, string cookieText)
         {
-            return doz(liste, cookieText);
+            return kukiBirlestir(liste, cookieText);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace TransferLibrary
         /// </summary>
         private void kukiAl(string cookieText)
         {
-            kukiler = doz(kukiler, cookieText);
+            kukiler = kukiBirlestir(kukiler, cookieText);
         }
         #endregion
 
@@ -215,7 +215,7 @@ namespace TransferLibrary
         /// </summary>
         private string excelProcess()
         {
-            string kzm;
+            string zeyilNoMetni;
             int zeyilNo;
             Branslar.Brans br;
 
@@ -286,112 +286,112 @@ namespace TransferLibrary
                     // Rows with an empty column 5 (policy number) are skipped.
                     if (excRange.Cells[i, 5].Value != null)
                     {
-                        HavuzArama ham = new HavuzArama();
-                        ham.PoliceNo = String.Empty;
-                        ham.ZeyilNo = String.Empty;
+                        HavuzArama arama = new HavuzArama();
+                        arama.PoliceNo = String.Empty;
+                        arama.ZeyilNo = String.Empty;
 
                         if (excRange.Cells[i, 5].Value != null)
                         {
-                            ham.PoliceNo = excRange.Cells[i, 5].Value.ToString();
+                            arama.PoliceNo = excRange.Cells[i, 5].Value.ToString();
                         }
 
                         if (excRange.Cells[i, 6].Value != null)
                         {
-                            ham.ZeyilNo = excRange.Cells[i, 6].Value.ToString();
+                            arama.ZeyilNo = excRange.Cells[i, 6].Value.ToString();
                         }
 
                         // The endorsement number is lowered by one, so "3" becomes "2", and an
                         // empty cell becomes "0". A non-numeric value throws, and the outer catch
                         // drops the row.
-                        if (ham.ZeyilNo != String.Empty)
+                        if (arama.ZeyilNo != String.Empty)
                         {
-                            zeyilNo = Int32.Parse(ham.ZeyilNo);
+                            zeyilNo = Int32.Parse(arama.ZeyilNo);
                             zeyilNo = zeyilNo - 1;
-                            ham.ZeyilNo = zeyilNo.ToString();
+                            arama.ZeyilNo = zeyilNo.ToString();
                         }
                         else
                         {
-                            ham.ZeyilNo = "0";
+                            arama.ZeyilNo = "0";
                         }
 
-                        // PoliceNo and ZeyilNo are set on ham before this lookup, so HavuzAra and
+                        // PoliceNo and ZeyilNo are set on arama before this lookup, so HavuzAra and
                         // BransAra can read them.
-                        ham.hs = havuz.Find(new Predicate<HavuzSurregate>(ham.HavuzAra));
-                        if (ham.hs == null)
+                        arama.hs = havuz.Find(new Predicate<HavuzSurregate>(arama.HavuzAra));
+                        if (arama.hs == null)
                         {
-                            ham.hs = new HavuzSurregate();
-                            ham.hs.PoliceNo = ham.PoliceNo;
-                            ham.hs.ZeyilNo = ham.ZeyilNo;
+                            arama.hs = new HavuzSurregate();
+                            arama.hs.PoliceNo = arama.PoliceNo;
+                            arama.hs.ZeyilNo = arama.ZeyilNo;
 
                             if (excRange.Cells[i, 13].Value != null)
                             {
                                 // An eight-digit yyyyMMdd value is reordered to dd.MM.yyyy text
                                 // and parsed under the current culture.
-                                ham.hs.TanzimTarihi = Convert.ToDateTime(excRange.Cells[i, 13].Value.ToString().Substring(6, 2) + "." + excRange.Cells[i, 13].Value.ToString().Substring(4, 2) + "." + excRange.Cells[i, 13].Value.ToString().Substring(0, 4));
+                                arama.hs.TanzimTarihi = Convert.ToDateTime(excRange.Cells[i, 13].Value.ToString().Substring(6, 2) + "." + excRange.Cells[i, 13].Value.ToString().Substring(4, 2) + "." + excRange.Cells[i, 13].Value.ToString().Substring(0, 4));
                             }
 
                             if (excRange.Cells[i, 4].Value != null)
                             {
-                                ham.hs.UrunKodu = Convert.ToString(excRange.Cells[i, 4].Value);
+                                arama.hs.UrunKodu = Convert.ToString(excRange.Cells[i, 4].Value);
                             }
 
                             if (excRange.Cells[i, 8].Value != null)
                             {
-                                ham.hs.SigortaliUnvan = Convert.ToString(excRange.Cells[i, 8].Value);
+                                arama.hs.SigortaliUnvan = Convert.ToString(excRange.Cells[i, 8].Value);
                             }
 
                             if (excRange.Cells[i, 15].Value != null)
                             {
-                                ham.hs.DovizTipi = Convert.ToString(excRange.Cells[i, 15].Value);
+                                arama.hs.DovizTipi = Convert.ToString(excRange.Cells[i, 15].Value);
                             }
 
                             if (excRange.Cells[i, 18].Value != null)
                             {
                                 // A comma decimal such as "1250,50" becomes "1250.50" before
                                 // Convert.ToDecimal parses it with the invariant culture.
-                                ham.hs.BrutPrimTL = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+                                arama.hs.BrutPrimTL = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                             }
 
                             // For product 862 the first four characters of column 6 are dropped
                             // first. After that the same minus-one rule applies, and "0" or an
                             // empty cell stays "0".
-                            kzm = Convert.ToString(excRange.Cells[i, 6].Value);
-                            if (ham.hs.UrunKodu == "862")
+                            zeyilNoMetni = Convert.ToString(excRange.Cells[i, 6].Value);
+                            if (arama.hs.UrunKodu == "862")
                             {
-                                kzm = Convert.ToString(excRange.Cells[i, 6].Value).Substring(4);
+                                zeyilNoMetni = Convert.ToString(excRange.Cells[i, 6].Value).Substring(4);
                             }
 
-                            if (kzm != "0" && !String.IsNullOrEmpty(kzm))
+                            if (zeyilNoMetni != "0" && !String.IsNullOrEmpty(zeyilNoMetni))
                             {
-                                zeyilNo = Int32.Parse(kzm);
+                                zeyilNo = Int32.Parse(zeyilNoMetni);
                                 zeyilNo = zeyilNo - 1;
-                                kzm = zeyilNo.ToString();
+                                zeyilNoMetni = zeyilNo.ToString();
                             }
                             else
                             {
-                                kzm = "0";
+                                zeyilNoMetni = "0";
                             }
 
 
                             // Every new entry gets this fixed company code and name.
-                            ham.hs.SirketKodu = "16";
-                            ham.hs.SirketID = SirketSifre;
-                            ham.hs.SirketAdi = "ALLIANZ";
+                            arama.hs.SirketKodu = "16";
+                            arama.hs.SirketID = SirketSifre;
+                            arama.hs.SirketAdi = "ALLIANZ";
 
                             try
                             {
                                 // A branch that is not found gives BransNo 99. If the lookup
                                 // throws, both branch fields stay unset, but the entry is still
                                 // added.
-                                br = Branslar.branslar.Find(new Predicate<Branslar.Brans>(ham.BransAra));
+                                br = Branslar.branslar.Find(new Predicate<Branslar.Brans>(arama.BransAra));
                                 if (br != null)
                                 {
-                                    ham.hs.Brans = br.BransAdi;
-                                    ham.hs.BransNo = br.BransNo;
+                                    arama.hs.Brans = br.BransAdi;
+                                    arama.hs.BransNo = br.BransNo;
                                 }
                                 else
                                 {
-                                    ham.hs.BransNo = 99;
+                                    arama.hs.BransNo = 99;
                                 }
                             }
                             catch
@@ -401,7 +401,7 @@ namespace TransferLibrary
 
                             // Only new entries are added, so a later row with the same numbers
                             // takes the update branch below.
-                            havuz.Add(ham.hs);
+                            havuz.Add(arama.hs);
 
                         }
                         else
@@ -410,7 +410,7 @@ namespace TransferLibrary
                             // column 18, and all its other fields are left as they were.
                             if (excRange.Cells[i, 18].Value != null)
                             {
-                                ham.hs.BrutPrim = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
+                                arama.hs.BrutPrim = Convert.ToDecimal(Convert.ToString(excRange.Cells[i, 18].Value).Replace(",", "."), System.Globalization.CultureInfo.InvariantCulture);
                             }
                         }
                     }
