@@ -283,13 +283,13 @@ namespace TransferLibrary
                                 }
                                 else
                                 {
-                                    k.NetPrimTL = Math.Round(Convert.ToDecimal(k.NetPrim * (decimal)k.Kur), 2);
-                                    k.BrutPrimTL = Math.Round(Convert.ToDecimal(k.BrutPrim * (decimal)k.Kur), 2);
-                                    k.KomisyonTL = Math.Round(Convert.ToDecimal(k.Komisyon * (decimal)k.Kur), 2);
-                                    k.GiderVergisiTL = Math.Round(Convert.ToDecimal(k.GiderVergisi * (decimal)k.Kur), 2);
-                                    k.YSVTL = Math.Round(Convert.ToDecimal(k.YSV * (decimal)k.Kur), 2);
-                                    k.TrafikGelistirmeFonuTL = Math.Round(Convert.ToDecimal(k.TrafikGelistirmeFonu * (decimal)k.Kur), 2);
-                                    k.GuvenceHesapPayiTL = Math.Round(Convert.ToDecimal(k.GuvenceHesapPayi * (decimal)k.Kur), 2);
+                                    k.NetPrimTL = Math.Round(k.NetPrim * Convert.ToDecimal(k.Kur), 2);
+                                    k.BrutPrimTL = Math.Round(k.BrutPrim * Convert.ToDecimal(k.Kur), 2);
+                                    k.KomisyonTL = Math.Round(k.Komisyon * Convert.ToDecimal(k.Kur), 2);
+                                    k.GiderVergisiTL = Math.Round(k.GiderVergisi * Convert.ToDecimal(k.Kur), 2);
+                                    k.YSVTL = Math.Round(k.YSV * Convert.ToDecimal(k.Kur), 2);
+                                    k.TrafikGelistirmeFonuTL = Math.Round(k.TrafikGelistirmeFonu * Convert.ToDecimal(k.Kur), 2);
+                                    k.GuvenceHesapPayiTL = Math.Round(k.GuvenceHesapPayi * Convert.ToDecimal(k.Kur), 2);
                                 }
                             }
                             catch { }

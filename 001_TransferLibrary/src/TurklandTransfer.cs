@@ -160,7 +160,7 @@ namespace TransferLibrary
                 // Error status codes such as 4xx or 5xx raise a WebException here, so no text is
                 // returned in those cases.
                 string sonuc;
-                using (WebResponse response = (WebResponse)request.GetResponse())
+                using (WebResponse response = request.GetResponse())
                 using (StreamReader okuyucu = new StreamReader(response.GetResponseStream()))
                 {
                     var newCookies = response.Headers;
