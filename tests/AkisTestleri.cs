@@ -90,14 +90,21 @@ public class AkisTestleri
     [Fact]
     public void Gecis_saat_gun_aralik_aktiflik_ve_calisan_ise_gore_secer()
     {
-        Ortak.Sunucu(Ortak.Ayarlar());
+        var sunucu = Ortak.Sunucu(Ortak.Ayarlar(Ortak.Sirket("HDI", 1), Ortak.Sirket("RAY", 6)));
+        sunucu.Havuz.Add(new HavuzSurregate { PoliceNo = "H1", ZeyilNo = "0", SirketID = 1, TanzimTarihi = DateTime.Today });
+        sunucu.Havuz.Add(new HavuzSurregate { PoliceNo = "R1", ZeyilNo = "0", SirketID = 6, TanzimTarihi = DateTime.Today });
         int saat = DateTime.Now.Hour;
         string[] gunler = { "Pazar", "Pazartesi", "Sali", "Carsamba", "Persembe", "Cuma", "Cumartesi" };
         string bugun = gunler[(int)DateTime.Now.DayOfWeek];
 
         using (PoliceTransferForm form = Ortak.Form())
         {
+            // The window of a pass four days ago.
+            Ortak.Ver(form, "b", DateTime.Now.AddDays(-7));
+            Ortak.Ver(form, "t", DateTime.Now.AddDays(-4));
             Ortak.Ver(form, "aktifhavuzray", true);
+            PoliceSirketlerSurragate unico = Ayar("GNC", 7);
+            unico.IP = "127.0.0.1";
             Ortak.Ver(form, "policeSirketlerResult", new List<PoliceSirketlerSurragate>
             {
                 Ayar("HDI", 1),
@@ -106,6 +113,7 @@ public class AkisTestleri
                 Ayar("AXA", 4, a => a.ZamanAraligi = 1),
                 Ayar("MAN", 5, a => a.Aktif = false),
                 Ayar("RAY", 6),
+                unico,
             });
 
             Ortak.Cagir(form, "Transfereyol", 0);
@@ -117,6 +125,16 @@ public class AkisTestleri
             Assert.Equal(0, Ortak.Al(form, "selectedmapfre"));
             Assert.Equal(0, Ortak.Al(form, "selectedray"));
             Assert.True(((Thread)Ortak.Al(form, "_hdi")).Join(20000));
+
+            // Unico's worker fails on a proxy address without a port: the program goes on and the
+            // insurer no longer holds the upload back.
+            Assert.True(((Thread)Ortak.Al(form, "_unico")).Join(20000));
+            Assert.Equal(true, Ortak.Al(form, "aktifunico"));
+            Assert.Equal(false, Ortak.Al(form, "aktifhavuzunico"));
+
+            // Each insurer's pool check, in the window of this pass, stays beside the others.
+            Assert.True(Ortak.Bekle(() => ((List<HavuzKontrol>)Ortak.Al(form, "havuzKontrol")).Count == 2));
+            Assert.Equal(new[] { "H1", "R1" }, ((List<HavuzKontrol>)Ortak.Al(form, "havuzKontrol")).Select(h => h.PoliceNo).OrderBy(p => p));
         }
     }
 
@@ -135,8 +153,17 @@ public class AkisTestleri
             Assert.Empty(sunucu.Havuz);
 
             Ortak.Ver(form, "aktifallianz", (bool?)true);
-            Ortak.Cagir(form, "SonKontrol");
-            Assert.True(Ortak.Bekle(() => sunucu.Havuz.Count == 1 && havuz.Count == 0));
+            // While the stand-in holds the upload back, a worker adds a record: it waits for the
+            // next upload.
+            lock (sunucu)
+            {
+                Ortak.Cagir(form, "SonKontrol");
+                havuz.Add(new HavuzSurregate { PoliceNo = "P2", ZeyilNo = "0", SirketID = 11, TanzimTarihi = DateTime.Today });
+            }
+            Assert.True(Ortak.Bekle(() => sunucu.Havuz.Count == 1));
+            Thread.Sleep(1500);
+            Assert.Equal("P1", sunucu.Havuz[0].PoliceNo);
+            Assert.Equal("P2", Assert.Single(havuz).PoliceNo);
         }
     }
 }

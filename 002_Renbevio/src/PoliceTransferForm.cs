@@ -203,8 +203,8 @@ public sealed partial class PoliceTransferForm : RadForm
 
     private void OnLoad(object sender, EventArgs e)
     {
-        // The collection window is the last three days up to now. Both ends are fixed once at
-        // load, so every later timer tick reuses the same window; it does not slide.
+        // The collection window is the last three days up to now. Each pass moves both ends to
+        // its own start, so the window slides with the timers.
         b = DateTime.Now.AddDays(-3);
         t = DateTime.Now;
         // The company settings arrive asynchronously. The first transfer pass starts from their
@@ -363,16 +363,16 @@ public sealed partial class PoliceTransferForm : RadForm
         TransferLibrary.ServicePolice.PoliceServiceClient service = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AnaIslemler.PoliceUrl);
         service.HavuzKontrolCompleted += new EventHandler<TransferLibrary.ServicePolice.HavuzKontrolCompletedEventArgs>(service_HavuzKontrolTamamlandi);
         // The call is asynchronous, so a worker thread started later in the same pass gets
-        // whatever havuzKontrol holds when the worker reads it. That may be the answer for a
-        // different insurer or an earlier one.
+        // whatever havuzKontrol holds when the worker reads it: the answers that have arrived so
+        // far, its own insurer's from this pass or an earlier one.
         service.HavuzKontrolAsync(AnaIslemler.KullaniciAdi, AnaIslemler.Sifre, b, t, SirketSifre, ucuncuSirket);
     }
 
     void service_HavuzKontrolTamamlandi(object sender, TransferLibrary.ServicePolice.HavuzKontrolCompletedEventArgs e)
     {
-        // Each completion overwrites the single shared list. With several insurers checked in one
-        // pass, the last reply to arrive wins.
-        havuzKontrol = e.Result;
+        // Each reply replaces only the entries of the companies it carries, so with several
+        // insurers checked in one pass every answer stays beside the others.
+        havuzKontrol = havuzKontrol.Where(h => !e.Result.Exists(r => r.SirketID == h.SirketID)).Concat(e.Result).ToList();
     }
 
     /// <summary>
@@ -382,6 +382,8 @@ public sealed partial class PoliceTransferForm : RadForm
     /// </summary>
     private void Transfereyol(int zaman)
     {
+        b = DateTime.Now.AddDays(-3);
+        t = DateTime.Now;
         // DayOfWeek numbers Sunday as 0 and Saturday as 6. The chain below maps them to the
         // Turkish day flags (Pazar = Sunday, Pazartesi = Monday, and so on).
         int bugun = (int)DateTime.Now.DayOfWeek;
@@ -453,7 +455,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                     // that reassigns it before the worker reads it would change
                                     // that input.
                                     selectedallianz = item.SirketSifre;
-                                    _allianz = new Thread(AllianzBasla);
+                                    _allianz = new Thread(() => IsciCalistir(AllianzBasla, ref aktifhavuzallianz, ref aktifallianz));
                                     _allianz.Start();
                                     // Setting the nullable flag to false marks this insurer as
                                     // pending. SonKontrol holds back the upload while any flag is
@@ -470,7 +472,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectedankara = item.SirketSifre;
                                     // The Valritor worker method is BasvuranyolAl.
-                                    _valritor = new Thread(BasvuranyolAl);
+                                    _valritor = new Thread(() => IsciCalistir(BasvuranyolAl, ref aktifhavuzankara, ref aktifankara));
                                     _valritor.Start();
                                     aktifankara = false;
                                     aktifhavuzankara = true;
@@ -482,7 +484,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzaxa)
                                 {
                                     selectedaxa = item.SirketSifre;
-                                    _axa = new Thread(AxayolAl);
+                                    _axa = new Thread(() => IsciCalistir(AxayolAl, ref aktifhavuzaxa, ref aktifaxa));
                                     _axa.Start();
                                     aktifaxa = false;
                                     aktifhavuzaxa = true;
@@ -496,7 +498,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                     selectedbereket = item.SirketSifre;
                                     // The Bereket worker method is basvuralıyolal; its name
                                     // contains a dotless ı.
-                                    _bereket = new Thread(basvuralıyolal);
+                                    _bereket = new Thread(() => IsciCalistir(basvuralıyolal, ref aktifhavuzbereket, ref aktifbereket));
                                     _bereket.Start();
                                     aktifbereket = false;
                                     aktifhavuzbereket = true;
@@ -509,7 +511,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectedaig = item.SirketSifre;
                                     // Code DEA starts the Aig worker.
-                                    _aig = new Thread(aigbasla);
+                                    _aig = new Thread(() => IsciCalistir(aigbasla, ref aktifhavuzaig, ref aktifaig));
                                     _aig.Start();
                                     aktifaig = false;
                                     aktifhavuzaig = true;
@@ -522,7 +524,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectedak = item.SirketSifre;
                                     // Code DAK starts the Ak worker.
-                                    _ak = new Thread(akyolAl);
+                                    _ak = new Thread(() => IsciCalistir(akyolAl, ref aktifhavuzak, ref aktifak));
                                     _ak.Start();
                                     aktifak = false;
                                     aktifhavuzak = true;
@@ -534,7 +536,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzdoga)
                                 {
                                     selecteddoga = item.SirketSifre;
-                                    _doga = new Thread(DogayolAl);
+                                    _doga = new Thread(() => IsciCalistir(DogayolAl, ref aktifhavuzdoga, ref aktifdoga));
                                     _doga.Start();
                                     aktifdoga = false;
                                     aktifhavuzdoga = true;
@@ -548,7 +550,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                     selectedethica = item.SirketSifre;
                                     // Code ETC starts the Ethica worker. Ethica's pending flag is
                                     // not part of SonKontrol's check.
-                                    _ethica = new Thread(basvuraliyol);
+                                    _ethica = new Thread(() => IsciCalistir(basvuraliyol, ref aktifhavuzethica, ref aktifethica));
                                     _ethica.Start();
                                     aktifethica = false;
                                     aktifhavuzethica = true;
@@ -560,7 +562,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzeureko)
                                 {
                                     selectedeureko = item.SirketSifre;
-                                    _eureko = new Thread(eurekoisteklialyol);
+                                    _eureko = new Thread(() => IsciCalistir(eurekoisteklialyol, ref aktifhavuzeureko, ref aktifeureko));
                                     _eureko.Start();
                                     aktifeureko = false;
                                     aktifhavuzeureko = true;
@@ -572,7 +574,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzgroupama)
                                 {
                                     selectedgroupama = item.SirketSifre;
-                                    _groupama = new Thread(GroupamayolAl);
+                                    _groupama = new Thread(() => IsciCalistir(GroupamayolAl, ref aktifhavuzgroupama, ref aktifgroupama));
                                     _groupama.Start();
                                     aktifgroupama = false;
                                     aktifhavuzgroupama = true;
@@ -584,7 +586,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzgunes)
                                 {
                                     selectedgunes = item.SirketSifre;
-                                    _gunes = new Thread(GunesBsla);
+                                    _gunes = new Thread(() => IsciCalistir(GunesBsla, ref aktifhavuzgunes, ref aktifgunes));
                                     _gunes.Start();
                                     aktifgunes = false;
                                     aktifhavuzgunes = true;
@@ -596,7 +598,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzgenerali)
                                 {
                                     selectedgenerali = item.SirketSifre;
-                                    _generali = new Thread(g_servisyolu);
+                                    _generali = new Thread(() => IsciCalistir(g_servisyolu, ref aktifhavuzgenerali, ref aktifgenerali));
                                     _generali.Start();
                                     aktifgenerali = false;
                                     aktifhavuzgenerali = true;
@@ -608,7 +610,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzanadolu)
                                 {
                                     selectedanadolu = item.SirketSifre;
-                                    _anadolu = new Thread(AnadoluyolAl);
+                                    _anadolu = new Thread(() => IsciCalistir(AnadoluyolAl, ref aktifhavuzanadolu, ref aktifanadolu));
                                     _anadolu.Start();
                                     aktifanadolu = false;
                                     aktifhavuzanadolu = true;
@@ -620,7 +622,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzhalk)
                                 {
                                     selectedhalk = item.SirketSifre;
-                                    _halk = new Thread(h_servisyolu);
+                                    _halk = new Thread(() => IsciCalistir(h_servisyolu, ref aktifhavuzhalk, ref aktifhalk));
                                     _halk.Start();
                                     aktifhalk = false;
                                     aktifhavuzhalk = true;
@@ -632,7 +634,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzhdi)
                                 {
                                     selectedhdi = item.SirketSifre;
-                                    _hdi = new Thread(hdiyolAl);
+                                    _hdi = new Thread(() => IsciCalistir(hdiyolAl, ref aktifhavuzhdi, ref aktifhdi));
                                     _hdi.Start();
                                     aktifhdi = false;
                                     aktifhavuzhdi = true;
@@ -644,7 +646,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzkoru)
                                 {
                                     selectedkoru = item.SirketSifre;
-                                    _koru = new Thread(korubasla);
+                                    _koru = new Thread(() => IsciCalistir(korubasla, ref aktifhavuzkoru, ref aktifkoru));
                                     _koru.Start();
                                     aktifkoru = false;
                                     aktifhavuzkoru = true;
@@ -656,7 +658,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzliberty)
                                 {
                                     selectedliberty = item.SirketSifre;
-                                    _liberty = new Thread(libertyisteklial);
+                                    _liberty = new Thread(() => IsciCalistir(libertyisteklial, ref aktifhavuzliberty, ref aktifliberty));
                                     _liberty.Start();
                                     aktifliberty = false;
                                     aktifhavuzliberty = true;
@@ -669,7 +671,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectedmapfre = item.SirketSifre;
                                     // Code MAN starts the Mapfre worker, MasterPolicy.
-                                    _mapfre = new Thread(MasterPolicy);
+                                    _mapfre = new Thread(() => IsciCalistir(MasterPolicy, ref aktifhavuzmapfre, ref aktifmapfre));
                                     _mapfre.Start();
                                     aktifmapfre = false;
                                     aktifhavuzmapfre = true;
@@ -682,7 +684,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectednippon = item.SirketSifre;
                                     // Code NPN starts the Nippon worker, basvuralanal.
-                                    _nippon = new Thread(basvuralanal);
+                                    _nippon = new Thread(() => IsciCalistir(basvuralanal, ref aktifhavuznippon, ref aktifnippon));
                                     _nippon.Start();
                                     aktifnippon = false;
                                     aktifhavuznippon = true;
@@ -694,7 +696,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzneova)
                                 {
                                     selectedneova = item.SirketSifre;
-                                    _neova = new Thread(NeovayolAl);
+                                    _neova = new Thread(() => IsciCalistir(NeovayolAl, ref aktifhavuzneova, ref aktifneova));
                                     _neova.Start();
                                     aktifneova = false;
                                     aktifhavuzneova = true;
@@ -706,7 +708,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzorient)
                                 {
                                     selectedorient = item.SirketSifre;
-                                    _orient = new Thread(OrientyolAl);
+                                    _orient = new Thread(() => IsciCalistir(OrientyolAl, ref aktifhavuzorient, ref aktiforient));
                                     _orient.Start();
                                     aktiforient = false;
                                     aktifhavuzorient = true;
@@ -719,7 +721,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectedturkland = item.SirketSifre;
                                     // Code QNB starts the Turkland worker.
-                                    _turkland = new Thread(turklandyolAl);
+                                    _turkland = new Thread(() => IsciCalistir(turklandyolAl, ref aktifhavuzturkland, ref aktifturkland));
                                     _turkland.Start();
                                     aktifturkland = false;
                                     aktifhavuzturkland = true;
@@ -731,7 +733,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzray)
                                 {
                                     selectedray = item.SirketSifre;
-                                    _ray = new Thread(rayyolAl);
+                                    _ray = new Thread(() => IsciCalistir(rayyolAl, ref aktifhavuzray, ref aktifray));
                                     _ray.Start();
                                     aktifray = false;
                                     aktifhavuzray = true;
@@ -743,7 +745,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzsbn)
                                 {
                                     selectedsbn = item.SirketSifre;
-                                    _sbn = new Thread(sbnyolAl);
+                                    _sbn = new Thread(() => IsciCalistir(sbnyolAl, ref aktifhavuzsbn, ref aktifsbn));
                                     _sbn.Start();
                                     aktifsbn = false;
                                     aktifhavuzsbn = true;
@@ -756,7 +758,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectedergo = item.SirketSifre;
                                     // Code INA starts the Ergo worker.
-                                    _ergo = new Thread(ErgoyolAl);
+                                    _ergo = new Thread(() => IsciCalistir(ErgoyolAl, ref aktifhavuzergo, ref aktifergo));
                                     _ergo.Start();
                                     aktifergo = false;
                                     aktifhavuzergo = true;
@@ -768,7 +770,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 if (ayar != null && ayar.Aktif && gunAktif && zmnblm && !aktifhavuzzurich)
                                 {
                                     selectedzurich = item.SirketSifre;
-                                    _zurich = new Thread(zurichyolAl);
+                                    _zurich = new Thread(() => IsciCalistir(zurichyolAl, ref aktifhavuzzurich, ref aktifzurich));
                                     _zurich.Start();
                                     aktifzurich = false;
                                     aktifhavuzzurich = true;
@@ -781,7 +783,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectedunico = item.SirketSifre;
                                     // Code GNC starts the Unico worker.
-                                    _unico = new Thread(UnicoyolAl);
+                                    _unico = new Thread(() => IsciCalistir(UnicoyolAl, ref aktifhavuzunico, ref aktifunico));
                                     _unico.Start();
                                     aktifunico = false;
                                     aktifhavuzunico = true;
@@ -794,7 +796,7 @@ public sealed partial class PoliceTransferForm : RadForm
                                 {
                                     selectedsompo = item.SirketSifre;
                                     // Code SWP starts the SompoJapan worker.
-                                    _sompoJapan = new Thread(SompohttpyolAl);
+                                    _sompoJapan = new Thread(() => IsciCalistir(SompohttpyolAl, ref aktifhavuzsompo, ref aktifsompo));
                                     _sompoJapan.Start();
                                     aktifsompo = false;
                                     aktifhavuzsompo = true;
@@ -810,6 +812,25 @@ public sealed partial class PoliceTransferForm : RadForm
         // last worker finishes.
         SonKontrol();
     }
+    /// <summary>
+    /// Runs one insurer's worker on its thread. A worker that throws (for example on a proxy address
+    /// without a port, a missing settings row or a missing folder) would end the program and leave its
+    /// insurer pending; its insurer is then released as the worker's own end releases it.
+    /// </summary>
+    private void IsciCalistir(ThreadStart isci, ref bool calisiyor, ref bool? bitti)
+    {
+        try
+        {
+            isci();
+        }
+        catch
+        {
+            calisiyor = false;
+            bitti = true;
+            SonKontrol();
+        }
+    }
+
     #region Sonkontrol ve Havuza Gonder
     /// <summary>
     /// SonKontrol is the upload gate. It sends the collected records only when no listed insurer is
@@ -829,10 +850,14 @@ public sealed partial class PoliceTransferForm : RadForm
             {
                 ac = true;
             }
-            // If the list is empty, no service call is made.
-            if (ac == false && havuzresult.Count > 0)
+            // If the list is empty, no service call is made. The lock keeps a second worker's check
+            // from sending the same records again.
+            lock (havuzresult)
             {
-                HavuzEkle();
+                if (ac == false && havuzresult.Count > 0)
+                {
+                    HavuzEkle();
+                }
             }
         }
         catch
@@ -850,27 +875,31 @@ public sealed partial class PoliceTransferForm : RadForm
         {
             TransferLibrary.ServicePolice.PoliceServiceClient service = new TransferLibrary.ServicePolice.PoliceServiceClient("BasicHttpBinding_IPoliceService", AnaIslemler.PoliceUrl);
             service.HavuzEkleSPCompleted += new EventHandler<TransferLibrary.ServicePolice.HavuzEkleSPCompletedEventArgs>(service_HavuzEkleTamamlandi);
-            // The list object itself is passed, not a snapshot, so records appended before
-            // serialisation may be included.
-            service.HavuzEkleSPAsync(AnaIslemler.KullaniciAdi, AnaIslemler.Sifre, havuzresult);
+            // The records sent leave the list at once; those a worker appends later wait for the
+            // next upload.
+            List<TransferLibrary.ServicePolice.HavuzSurregate> gonderilen;
+            lock (havuzresult)
+            {
+                gonderilen = new List<TransferLibrary.ServicePolice.HavuzSurregate>(havuzresult);
+                havuzresult.Clear();
+            }
+            service.HavuzEkleSPAsync(AnaIslemler.KullaniciAdi, AnaIslemler.Sifre, gonderilen, gonderilen);
         }
     }
 
     /// <summary>
-    /// The list is cleared only when the call completes. Reading e.Result throws if the call
-    /// failed, the catch skips the Clear, and the records stay for the next upload attempt.
+    /// Reading e.Result throws if the call failed; the catch then puts the records sent back into
+    /// the list for the next upload attempt.
     /// </summary>
     private void service_HavuzEkleTamamlandi(object sender, TransferLibrary.ServicePolice.HavuzEkleSPCompletedEventArgs e)
     {
         try
         {
             var kayitBasarili = e.Result;
-            // Clear removes everything in the list at this moment, including records a worker
-            // appended after the upload was sent.
-            havuzresult.Clear();
         }
         catch
         {
+            lock (havuzresult) havuzresult.AddRange((List<TransferLibrary.ServicePolice.HavuzSurregate>)e.UserState);
         }
     }
 
@@ -948,7 +977,7 @@ public sealed partial class PoliceTransferForm : RadForm
         list = mapfre.transfer(policelistesi.Kullanici, policelistesi.Sifre, policelistesi.SirketSifre, DateTime.Parse(b.ToShortDateString()), DateTime.Parse(t.ToShortDateString()), havuzKontrol);
         if (list != null)
         {
-            havuzresult.AddRange(list);
+            lock (havuzresult) havuzresult.AddRange(list);
         }
 
         list = null;
@@ -1030,14 +1059,14 @@ public sealed partial class PoliceTransferForm : RadForm
             list = unico.Transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
         else
         {
             // A missing folder makes GetFiles throw on this thread. The completion flags below are
-            // then never set, so this insurer stays pending.
+            // then skipped, and IsciCalistir releases this insurer instead.
             DirectoryInfo d = new DirectoryInfo(folder);
             foreach (var item in d.GetFiles())
             {
@@ -1051,7 +1080,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = unico.Transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -1123,7 +1152,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = generali.transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -1139,7 +1168,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = generali.transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -1212,7 +1241,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = halk.transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -1227,7 +1256,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = halk.transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -1299,7 +1328,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = ergo.Transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -1315,7 +1344,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = ergo.Transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -1350,7 +1379,7 @@ public sealed partial class PoliceTransferForm : RadForm
         list = hdi.transfer(HDIlist.Kullanici, HDIlist.Sifre, HDIlist.SirketSifre, DateTime.Parse(b.ToShortDateString()), DateTime.Parse(t.ToShortDateString()), havuzKontrol);
         if (list != null)
         {
-            havuzresult.AddRange(list);
+            lock (havuzresult) havuzresult.AddRange(list);
         }
         list = null;
         aktifhavuzhdi = false;
@@ -1418,7 +1447,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = neova.transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -1433,7 +1462,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = neova.transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -1542,7 +1571,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = allianz.transferBaslat();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -1557,7 +1586,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = allianz.transferBaslat();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -1628,7 +1657,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = valritor.transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -1695,7 +1724,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = ray.Transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -1710,7 +1739,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = ray.Transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -1752,7 +1781,7 @@ public sealed partial class PoliceTransferForm : RadForm
         list = sbn.transferAl();
         if (list != null)
         {
-            havuzresult.AddRange(list);
+            lock (havuzresult) havuzresult.AddRange(list);
         }
         list = null;
         aktifhavuzsbn = false;
@@ -1817,8 +1846,8 @@ public sealed partial class PoliceTransferForm : RadForm
         if (!isFolder)
         {
             Renbevio.ServiceTeklif.TeklifServiceClient sompoteklif = new Renbevio.ServiceTeklif.TeklifServiceClient("BasicHttpBinding_ITeklifService", AnaIslemler.TeklifUrl);
-            // This is a synchronous service call on this worker thread. A failure throws, and the
-            // completion flags are not set.
+            // This is a synchronous service call on this worker thread. A failure throws, and
+            // IsciCalistir sets the completion flags instead.
             var cookie = sompoteklif.CookieAl(AnaIslemler.KullaniciAdi, AnaIslemler.Sifre, sompolist.SirketSifre);
                 
             if (cookie != null)
@@ -1835,7 +1864,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = sompojapan.Transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -1852,7 +1881,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = sompojapan.Transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2010,7 +2039,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = anadolu.anadoluXmlAl();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
         }
         else
@@ -2023,7 +2052,7 @@ public sealed partial class PoliceTransferForm : RadForm
                 {
                     anadolu.Dosya = item.FullName;
                     anadolu.transfer(string.Empty);
-                    havuzresult.AddRange(anadolu.havuz);
+                    lock (havuzresult) havuzresult.AddRange(anadolu.havuz);
                 }
             }
         }
@@ -2135,7 +2164,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = doga.xmlOku(item.FullName);
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2149,7 +2178,7 @@ public sealed partial class PoliceTransferForm : RadForm
                 {
                     if (doga.transfer())
                     {
-                        havuzresult.AddRange(doga.gwj);
+                        lock (havuzresult) havuzresult.AddRange(doga.gwj);
                         // mail.aktif lets only one Doga e-mail transfer run at a time; a second
                         // request only gets a message.
                         if (!mail.aktif)
@@ -2273,7 +2302,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = koru.xmlOku(item.FullName, string.Empty);
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2287,7 +2316,7 @@ public sealed partial class PoliceTransferForm : RadForm
                 {
                     if (koru.transfer())
                     {
-                        havuzresult.AddRange(koru.gwj);
+                        lock (havuzresult) havuzresult.AddRange(koru.gwj);
                         if (!mail.aktifKoru)
                         {
                             mail.TransferAyarlar.Add(korulist.TransferAyar.Find(c => c.isEPosta == true));
@@ -2382,7 +2411,7 @@ public sealed partial class PoliceTransferForm : RadForm
                 {
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2447,7 +2476,8 @@ public sealed partial class PoliceTransferForm : RadForm
             if (cookie == null)
             {
                 groupama.groupamaResimAlyeni();
-                havuzresult.AddRange(groupama.transfer());
+                list = groupama.transfer();
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             else
             {
@@ -2467,12 +2497,14 @@ public sealed partial class PoliceTransferForm : RadForm
 
                     if (groupama.cookieYasiyormu())
                     {
-                        havuzresult.AddRange(groupama.transfer());
+                        list = groupama.transfer();
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     else
                     {
                         groupama.groupamaResimAlyeni();
-                        havuzresult.AddRange(groupama.transfer());
+                        list = groupama.transfer();
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                 }
             }            
@@ -2487,7 +2519,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = groupama.xmlOku(item.FullName, string.Empty);
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2565,7 +2597,7 @@ public sealed partial class PoliceTransferForm : RadForm
         list = axa.transfer();
         if (list != null)
         {
-            havuzresult.AddRange(list);
+            lock (havuzresult) havuzresult.AddRange(list);
         }
 
         list = null;  
@@ -2626,7 +2658,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = eureko.transferAl();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2712,7 +2744,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = orient.Transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -2727,7 +2759,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = orient.Transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2799,7 +2831,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = nippon.transferAl();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -2814,7 +2846,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = nippon.transferAl();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2872,7 +2904,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = zurich.transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -2945,7 +2977,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     turkland.excelOku(item.FullName);
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -3039,7 +3071,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = liberty.Transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -3054,7 +3086,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = liberty.Transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -3143,7 +3175,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = bereket.xmlOku(item.FullName);
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -3218,7 +3250,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = aig.transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -3229,7 +3261,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = aig.transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -3299,7 +3331,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = ak.transferAl();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -3310,7 +3342,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = ak.transferAl();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -3366,7 +3398,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = dubai.transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }
@@ -3426,7 +3458,7 @@ public sealed partial class PoliceTransferForm : RadForm
             list = ethica.transfer();
             if (list != null)
             {
-                havuzresult.AddRange(list);
+                lock (havuzresult) havuzresult.AddRange(list);
             }
             list = null;
         }
@@ -3441,7 +3473,7 @@ public sealed partial class PoliceTransferForm : RadForm
                     list = ethica.transfer();
                     if (list != null)
                     {
-                        havuzresult.AddRange(list);
+                        lock (havuzresult) havuzresult.AddRange(list);
                     }
                     list = null;
                 }

@@ -113,13 +113,17 @@ namespace TransferServer
                 return new List<HavuzSurregate>();
             }
             // A record already in the pool (same company, policy, endorsement and renewal) is not
-            // added again.
-            foreach (HavuzSurregate police in policeler.Where(p => !Havuz.Any(h => h.SirketID == p.SirketID && h.PoliceNo == p.PoliceNo && h.ZeyilNo == p.ZeyilNo && h.YenilemeNo == p.YenilemeNo)))
+            // added again. The pool changes under the server's lock, which a test also takes to
+            // reset it or to hold an upload back.
+            lock (this)
             {
-                Havuz.Add(police);
-                Console.WriteLine("HAVUZ {0} {1} {2}/{3} {4:dd.MM.yyyy} {5:dd.MM.yyyy}-{6:dd.MM.yyyy} {7} {8}",
-                    police.SirketID, police.SirketKodu, police.PoliceNo, police.ZeyilNo, police.TanzimTarihi,
-                    police.BaslangicTarihi, police.BitisTarihi, police.NetPrim, police.BrutPrim);
+                foreach (HavuzSurregate police in policeler.Where(p => !Havuz.Any(h => h.SirketID == p.SirketID && h.PoliceNo == p.PoliceNo && h.ZeyilNo == p.ZeyilNo && h.YenilemeNo == p.YenilemeNo)))
+                {
+                    Havuz.Add(police);
+                    Console.WriteLine("HAVUZ {0} {1} {2}/{3} {4:dd.MM.yyyy} {5:dd.MM.yyyy}-{6:dd.MM.yyyy} {7} {8}",
+                        police.SirketID, police.SirketKodu, police.PoliceNo, police.ZeyilNo, police.TanzimTarihi,
+                        police.BaslangicTarihi, police.BitisTarihi, police.NetPrim, police.BrutPrim);
+                }
             }
             return policeler;
         }
