@@ -111,29 +111,40 @@ public class KlasorExcelTestleri
         OrientDosyasi(dosya, OrientSatiri("5550001", 0), OrientSatiri("5550002", 0));
         Ortak.Klasor("Orient", klasor);
         var sunucu = Ortak.Sunucu(Ortak.Ayarlar());
+        // The branch of product K1 at company 40, found as the online reader finds it.
+        var kasko = new TransferLibrary.Branslar.Brans { SirketKodu = 40, Kod = "K1", BransAdi = "OTOMOBİL", BransNo = 3 };
+        TransferLibrary.Branslar.branslar.Add(kasko);
 
-        using (PoliceTransferForm form = Ortak.Form())
+        try
         {
-            Ortak.Ver(form, "policeSirketlerResult", new List<PoliceSirketlerSurragate> { Sirket(40) });
-            Ortak.Ver(form, "selectedorient", 40);
-            Ortak.Ver(form, "havuzKontrol", new List<HavuzKontrol> { new HavuzKontrol { PoliceNo = "5550001", ZeyilNo = "0", YenilemeNo = "0", SirketID = 40 } });
+            using (PoliceTransferForm form = Ortak.Form())
+            {
+                Ortak.Ver(form, "policeSirketlerResult", new List<PoliceSirketlerSurragate> { Sirket(40) });
+                Ortak.Ver(form, "selectedorient", 40);
+                Ortak.Ver(form, "havuzKontrol", new List<HavuzKontrol> { new HavuzKontrol { PoliceNo = "5550001", ZeyilNo = "0", YenilemeNo = "0", SirketID = 40 } });
 
-            Ortak.Isci(form, "OrientyolAl");
+                Ortak.Isci(form, "OrientyolAl");
 
-            Assert.True(Ortak.Bekle(() => sunucu.Havuz.Count > 0));
-            HavuzSurregate kayit = Assert.Single(sunucu.Havuz);
-            Assert.Equal("5550002", kayit.PoliceNo);
-            Assert.Equal("0", kayit.ZeyilNo);
-            Assert.Equal(40, kayit.SirketID);
-            Assert.Equal(new DateTime(2026, 12, 14), kayit.TanzimTarihi);
-            Assert.Equal(new DateTime(2026, 12, 15), kayit.BaslangicTarihi);
-            Assert.Equal(new DateTime(2027, 12, 15), kayit.BitisTarihi);
-            Assert.Equal(1000.5m, kayit.NetPrimTL);
-            Assert.Equal(1180.25m, kayit.BrutPrimTL);
-            Assert.Equal(100m, kayit.KomisyonTL);
-            Assert.Equal("AYŞE NUR", kayit.SigortaliAdi);
-            Assert.Equal("KAYA", kayit.SigortaliSoyadi);
-            Assert.False(File.Exists(dosya));
+                Assert.True(Ortak.Bekle(() => sunucu.Havuz.Count > 0));
+                HavuzSurregate kayit = Assert.Single(sunucu.Havuz);
+                Assert.Equal("5550002", kayit.PoliceNo);
+                Assert.Equal("0", kayit.ZeyilNo);
+                Assert.Equal(40, kayit.SirketID);
+                Assert.Equal(new DateTime(2026, 12, 14), kayit.TanzimTarihi);
+                Assert.Equal(new DateTime(2026, 12, 15), kayit.BaslangicTarihi);
+                Assert.Equal(new DateTime(2027, 12, 15), kayit.BitisTarihi);
+                Assert.Equal(1000.5m, kayit.NetPrimTL);
+                Assert.Equal(1180.25m, kayit.BrutPrimTL);
+                Assert.Equal(100m, kayit.KomisyonTL);
+                Assert.Equal("AYŞE NUR", kayit.SigortaliAdi);
+                Assert.Equal("KAYA", kayit.SigortaliSoyadi);
+                Assert.Equal((3, "OTOMOBİL", "34ABC123"), (kayit.BransNo, kayit.Brans, kayit.Plaka));
+                Assert.False(File.Exists(dosya));
+            }
+        }
+        finally
+        {
+            TransferLibrary.Branslar.branslar.Remove(kasko);
         }
     }
 }

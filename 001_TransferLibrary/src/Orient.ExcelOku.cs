@@ -263,10 +263,11 @@ namespace TransferLibrary
                                 Guvence.Taksit.Add(Taksit);
                                 try
                                 {
-                                    // The branch is looked up by Guvence.Brans; when nothing
-                                    // matches, the branch number falls back to 99 and Brans is
-                                    // left unchanged. Lookup errors are ignored.
-                                    Branslar.Brans Brans = Branslar.branslar.Find(x => x.BransAdi == Guvence.Brans);
+                                    // The branch is looked up by company 40 and the product
+                                    // code, as the online reader does; when nothing matches, the
+                                    // branch number falls back to 99 and Brans is left unset.
+                                    // Lookup errors are ignored.
+                                    Branslar.Brans Brans = Branslar.branslar.Find(x => x.SirketKodu == 40 && x.Kod == Guvence.UrunKodu);
                                     if (Brans != null)
                                     {
                                         Guvence.Brans = Brans.BransAdi;
