@@ -23,9 +23,9 @@ public class DogaKoruTestleri
             ("AcenteSubeKodu", "1234"), ("SigortaEttirenAdi", "ALI"), ("SigortaEttirenSoyadi", "VELI"), ("SigortaEttirenIlAdi", "ANKARA"),
             ("SigortaEttirenIlceAdi", "CANKAYA"), ("SigortaEttirenIlceKodu", "1"), ("SigortaEttirenIlKodu", "6"),
             ("SigortaEttirenTCNo", "12345678901"), ("SigortaEttirenVergiNo", ""), ("SigortaliAdi", "AYSE"), ("SigortaliSoyadi", "KAYA"),
-            ("SigortaliDogumTarihi", "01.01.1980"), ("SigortaliEPosta", ""), ("SigortaliIlceKodu", "1"), ("SigortaliIlceAdi", "CANKAYA"),
-            ("SigortaliTcVergi", "12345678901"), ("SigortaliVergiNo", ""), ("NetPrim", "1.000,50"), ("BrutPrim", "1180.25"),
-            ("Komisyon", "100"), ("BSMV", "50"), ("DovizTipi", "01"), ("DovizKuru", "0"), ("Plaka", "34ABC123"),
+            ("SigortaliDogumTarihi", "01.01.1980"), ("SigortaliEPosta", ""), ("SigortaliIlAdi", "ANKARA"), ("SigortaliIlceKodu", "1"),
+            ("SigortaliIlceAdi", "CANKAYA"), ("SigortaliTcVergi", "12345678901"), ("SigortaliVergiNo", ""), ("NetPrim", "1.000,50"),
+            ("BrutPrim", "1180.25"), ("Komisyon", "100"), ("BSMV", "50"), ("DovizTipi", "01"), ("DovizKuru", "0"), ("Plaka", "34ABC123"),
             ("AracMarkasi", "M"), ("AracMarkaTipi", "T"), ("AracKodu", "1"), ("AracModelYili", "2020"), ("AracMotorNo", "M1"), ("AracSasiNo", "S1"));
     }
 
@@ -69,6 +69,7 @@ public class DogaKoruTestleri
         Assert.Equal(1230.25m, kayit.BrutPrim);
         Assert.Equal(100m, kayit.Komisyon);
         Assert.Equal("Doğa Sigorta", kayit.SirketAdi);
+        Assert.Equal(("ANKARA", "CANKAYA"), (kayit.SigortaliIlAdi, kayit.SigortaliIlceAdi));
         Assert.Equal(15, kayit.SirketID);
     }
 

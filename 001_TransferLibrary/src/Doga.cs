@@ -258,7 +258,7 @@ namespace TransferLibrary
                                             havuzSurregate.SigortaliAdi = fatura.Element("SigortaliAdi").Value;
                                             havuzSurregate.SigortaliDogumTarihi = fatura.Element("SigortaliDogumTarihi").Value;
                                             havuzSurregate.SigortaliEPosta = fatura.Element("SigortaliEPosta").Value;
-                                            havuzSurregate.SigortaliIlAdi = fatura.Element("SigortaliIlceKodu").Value;
+                                            havuzSurregate.SigortaliIlAdi = fatura.Element("SigortaliIlAdi").Value;
                                             havuzSurregate.SigortaliIlceAdi = fatura.Element("SigortaliIlceAdi").Value;
                                             havuzSurregate.SigortaliSoyadi = fatura.Element("SigortaliSoyadi").Value;
                                             havuzSurregate.SigortaliUnvan = fatura.Element("SigortaliAdi").Value + " " + fatura.Element("SigortaliSoyadi").Value;
