@@ -64,7 +64,7 @@ namespace TransferLibrary
           // the enum order changes this text.
           zeyilTipi[0] = ((int)ZeyilTuru.Tahakkuk).ToString();
           // The description is not derived from the type. Each entry picks one of two bv.bit
-          // values on its own. In most entries the cancellation kinds (Iptal, Satisİptal,
+          // values on its own. In every entry the cancellation kinds (Iptal, Satisİptal,
           // SigortalıIstegiIptal) take bv.bit(-1534491368) and the rest take bv.bit(-1534118667).
           // Changing a type therefore may also need its description changed by hand.
           zeyilTipi[1] = bv.bit(-1534118667);
@@ -385,7 +385,7 @@ namespace TransferLibrary
         else if (zKodu == bv.bit(-1534485216))
         {
           zeyilTipi[0] = ((int)ZeyilTuru.Plaka).ToString();
-          zeyilTipi[1] = bv.bit(-1534491368);
+          zeyilTipi[1] = bv.bit(-1534118667);
         }
       }
       else if (sirketkod == bv.bit(-1534322239))
@@ -498,7 +498,7 @@ namespace TransferLibrary
         else if (zKodu == bv.bit(-1534485867))
         {
           zeyilTipi[0] = ((int)ZeyilTuru.Satisİptal).ToString();
-          zeyilTipi[1] = bv.bit(-1534118667);
+          zeyilTipi[1] = bv.bit(-1534491368);
         }
         else if (zKodu == bv.bit(-1534485459))
         {
