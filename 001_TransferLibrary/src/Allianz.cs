@@ -419,6 +419,8 @@ namespace TransferLibrary
                 {
                 }
             }
+            excelWorkbook.Close(false);
+            excel.Quit();
             // Every path ends with an empty string. Results reach the caller only through havuz
             // and dosyaAdi.
             return String.Empty;
