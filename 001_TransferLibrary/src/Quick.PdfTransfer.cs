@@ -559,7 +559,7 @@ namespace TransferLibrary
 
 				// The folder segment is the part of documentPageValue from the start of a marker up to the first
 				// &amp;. If either is missing, or &amp; comes first, Substring throws and the
-				// empty catch skips this policy.
+				// catch closes the reply and skips this policy.
 				int first = documentPageValue.IndexOf(bv.bit(-1534269763));
 
 				int last = documentPageValue.IndexOf("&amp;");
@@ -570,8 +570,8 @@ namespace TransferLibrary
 				// value IslemBekleniyor cut from the page.
 				documentPageValue = klasor + documentPageValue.Substring(first, last - first) + @"\\Bilgilendirme.pdf";
 				// Rejects any segment that resolves outside the folder, for example one containing
-				// ..\. The IOException lands in the empty catch, so nothing is written and no
-				// record is added.
+				// ..\. The IOException lands in the catch, so nothing is written and no record is
+				// added.
 				if (!Path.GetFullPath(documentPageValue).StartsWith(Path.GetFullPath(klasor), StringComparison.OrdinalIgnoreCase))
 				{
 					throw new IOException();
@@ -606,6 +606,7 @@ namespace TransferLibrary
 			}
 			catch
 			{
+				response.Close();
 			}
 		}
 	}
