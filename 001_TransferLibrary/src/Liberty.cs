@@ -818,6 +818,10 @@ namespace TransferLibrary
                 #endregion
             }
             catch { }
+            finally
+            {
+                response.Close();
+            }
         }
 
         /// <summary>

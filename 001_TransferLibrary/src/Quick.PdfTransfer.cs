@@ -559,7 +559,7 @@ namespace TransferLibrary
 
 				// The folder segment is the part of documentPageValue from the start of a marker up to the first
 				// &amp;. If either is missing, or &amp; comes first, Substring throws and the
-				// catch closes the reply and skips this policy.
+				// catch skips this policy; the reply is closed in any case.
 				int first = documentPageValue.IndexOf(bv.bit(-1534269763));
 
 				int last = documentPageValue.IndexOf("&amp;");
@@ -605,6 +605,9 @@ namespace TransferLibrary
 				ekler.Add(PoliceEkler);
 			}
 			catch
+			{
+			}
+			finally
 			{
 				response.Close();
 			}
