@@ -288,7 +288,9 @@ namespace TransferServer
         public static X509Certificate2 Sertifika()
         {
             string pfx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "portal.pfx");
-            if (!File.Exists(pfx))
+            // Mono reads about one key in a hundred back without its private half (a private value
+            // starting with a zero byte); such a key is made anew.
+            while (!File.Exists(pfx) || new X509Certificate2(pfx, PortalAdi).PrivateKey == null)
             {
                 RSA anahtar = new RSACryptoServiceProvider(2048);
                 // A subject of its own, so that no earlier portal certificate in the trust store
